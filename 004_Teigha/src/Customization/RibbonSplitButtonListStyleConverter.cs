@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel;
+using System.Globalization;
+
+namespace Teigha.Customization
+{
+  /// <summary>
+  /// Dropdown converter for split button list style. Both directions return null for any input.
+  /// </summary>
+  public class RibbonSplitButtonListStyleConverter : DropdownListConvert
+  {
+    public RibbonSplitButtonListStyleConverter()
+    {
+    }
+
+    public override object ConvertTo(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, Type destinationType)
+    {
+        return null;
+    }
+
+    public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+    {
+        return null;
+    }
+  };
+}
