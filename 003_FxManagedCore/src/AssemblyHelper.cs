@@ -448,7 +448,7 @@ public static class AssemblyHelper
             {
                 // The Libraries folder is the sibling of the host directory: the parent of host
                 // plus "Libraries".
-                var pluginRoot = Path.GetDirectoryName(hostDirectory) ?? ""; // plugins/FxArgon
+                var pluginRoot = Path.GetDirectoryName(Path.TrimEndingDirectorySeparator(hostDirectory)) ?? ""; // plugins/FxArgon
                 var libPath = Path.Combine(pluginRoot, "Libraries"); // plugins/FxArgon/Libraries
                 if (Directory.Exists(libPath))
                 {
