@@ -1,0 +1,55 @@
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+
+using System;
+using System.Runtime.InteropServices;
+using QUALENIX.Kernel.TD_RootIntegrated;
+
+/// <summary>
+/// State of an audit run.
+/// </summary>
+public class OdDbAuditInfo : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdDbAuditInfo(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDbAuditInfo obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~OdDbAuditInfo() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_DbCoreIntegrated_GlobalsPINVOKE.delete_OdDbAuditInfo(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  /// <summary>
+  /// Wraps cPtr without taking ownership.
+  /// </summary>
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdDbAuditInfo(IntPtr cPtr) : this(cPtr, false) {
+  }
+
+}
+
+}

@@ -1,0 +1,54 @@
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+
+using System;
+using System.Runtime.InteropServices;
+using QUALENIX.Kernel.TD_RootIntegrated;
+
+/// <summary>
+/// Evaluation options of smart objects.
+/// </summary>
+public class OdDbBaseSmartObjectEvaluationOptions : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdDbBaseSmartObjectEvaluationOptions(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDbBaseSmartObjectEvaluationOptions obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~OdDbBaseSmartObjectEvaluationOptions() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_DbCoreIntegrated_GlobalsPINVOKE.delete_OdDbBaseSmartObjectEvaluationOptions(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  /// <summary>
+  /// Kinds of evaluation option.
+  /// </summary>
+  public enum EvalOptionsType {
+  }
+
+}
+
+}

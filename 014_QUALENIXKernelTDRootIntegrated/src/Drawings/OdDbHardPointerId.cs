@@ -1,0 +1,38 @@
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+
+using System;
+using System.Runtime.InteropServices;
+using QUALENIX.Kernel.TD_RootIntegrated;
+
+/// <summary>
+/// Object id that keeps its target from being purged.
+/// </summary>
+public class OdDbHardPointerId : OdDbObjectId {
+  private HandleRef swigCPtr;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdDbHardPointerId(IntPtr cPtr, bool cMemoryOwn) : base(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbHardPointerId_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDbHardPointerId obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_DbCoreIntegrated_GlobalsPINVOKE.delete_OdDbHardPointerId(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+}
+
+}

@@ -1,0 +1,38 @@
+namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
+
+using System;
+using System.Runtime.InteropServices;
+using QUALENIX.Kernel.TD_RootIntegrated;
+
+/// <summary>
+/// Spline curve entity.
+/// </summary>
+public class OdDbSpline : OdDbCurve {
+  private HandleRef swigCPtr;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdDbSpline(IntPtr cPtr, bool cMemoryOwn) : base(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbSpline_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDbSpline obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_DbCoreIntegrated_GlobalsPINVOKE.delete_OdDbSpline(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+}
+
+}

@@ -1,0 +1,47 @@
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Material mapper.
+/// </summary>
+public class OdGiMapper : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdGiMapper(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdGiMapper obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~OdGiMapper() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_RootIntegrated_GlobalsPINVOKE.delete_OdGiMapper(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+}
+
+}

@@ -1,0 +1,47 @@
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Polyline handed to the graphics pipeline.
+/// </summary>
+public class OdGiPolyline : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdGiPolyline(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdGiPolyline obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~OdGiPolyline() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_RootIntegrated_GlobalsPINVOKE.delete_OdGiPolyline(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+}
+
+}
