@@ -36,15 +36,28 @@ namespace Tests
       }
     }
 
-    [Fact]
-    public void StartLoadsTheExampleListsItsCommandsRunsOneAndTerminates()
+    /// <summary>Each example command typed at the start, and the line it prints.</summary>
+    private static readonly string[][] Commands =
     {
-      string output = RunStart("CONSTRAINTS");
-      int listed = output.IndexOf("Command: CONSTRAINTS");
+      new[] { "CONSTRAINTS", "Constraints: Horizontal" },
+      new[] { "APPLICATION", "Application: point prompt allows none True, checks limits True, allows arbitrary input False" },
+    };
+
+    [Fact]
+    public void StartLoadsTheExampleListsItsCommandsRunsThemAndTerminates()
+    {
+      string[] typed = Array.ConvertAll(Commands, c => c[0]);
+      string output = RunStart(typed);
       int initialized = output.IndexOf("Example: initialized");
-      int ran = output.IndexOf("Constraints: Horizontal");
-      int terminated = output.IndexOf("Example: terminated");
-      Assert.True(listed >= 0 && listed < initialized && initialized < ran && ran < terminated, output);
+      int last = initialized;
+      foreach (string[] command in Commands)
+      {
+        int listed = output.IndexOf("Command: " + command[0]);
+        int ran = output.IndexOf(command[1]);
+        Assert.True(listed >= 0 && listed < initialized && ran > last, output);
+        last = ran;
+      }
+      Assert.True(output.IndexOf("Example: terminated") > last, output);
     }
   }
 }

@@ -21,7 +21,7 @@ namespace Teigha.ApplicationServices
 
       // The record is logged only after both fields are set, so the argument state is complete
       // before the log call.
-      Logging.LogEntry(args: doc,
+      Logging.APILogger.LogEntry(args: doc,
                        args2: globalcommandname);
 
     } // DocumentLockModeChangeVetoedEventArgs
@@ -41,7 +41,7 @@ namespace Teigha.ApplicationServices
       m_filename = filename;
       m_database = database;
 
-      Logging.LogEntry(Logging.APILogger.APIType.eInternal, args: filename, 
+      Logging.APILogger.LogEntry(Logging.APILogger.APIType.eInternal, args: filename, 
                                                     args2: database);
 
     } // DrawingOpenEventArgs
@@ -58,7 +58,7 @@ namespace Teigha.ApplicationServices
     {
       m_filename = filename;
 
-      Logging.LogEntry(Logging.APILogger.APIType.eInternal, args: filename);
+      Logging.APILogger.LogEntry(Logging.APILogger.APIType.eInternal, args: filename);
     } // DocumentDestroyedEventArgs
   } // class DocumentDestroyedEventArgs
 
@@ -75,7 +75,7 @@ namespace Teigha.ApplicationServices
     {
       // This constructor logs first and assigns afterwards, unlike the document and drawing
       // arguments.
-      Logging.LogEntry(Logging.APILogger.APIType.eInternal, args: changed, args2: name);
+      Logging.APILogger.LogEntry(Logging.APILogger.APIType.eInternal, args: changed, args2: name);
 
       m_changed = changed;
       m_name = name;
@@ -91,7 +91,7 @@ namespace Teigha.ApplicationServices
 
     internal SystemVariableChangingEventArgs(string name)
     {
-      Logging.LogEntry(Logging.APILogger.APIType.eInternal, args: name);
+      Logging.APILogger.LogEntry(Logging.APILogger.APIType.eInternal, args: name);
 
       m_name = name;
     } // SystemVariableChangingEventArgs
@@ -108,7 +108,7 @@ namespace Teigha.ApplicationServices
     {
       m_veto = false;
 
-      Logging.LogEntry(Logging.APILogger.APIType.eInternal);
+      Logging.APILogger.LogEntry(Logging.APILogger.APIType.eInternal);
     } // BeginQuitEventArgs
 
     /// <summary>
@@ -120,7 +120,7 @@ namespace Teigha.ApplicationServices
       [param: MarshalAs(UnmanagedType.U1)]
       set
       {
-        Logging.LogEntry(args: value);
+        Logging.APILogger.LogEntry(args: value);
 
         m_veto = value;
       }
@@ -138,7 +138,7 @@ namespace Teigha.ApplicationServices
 
     internal PreTranslateMessageEventArgs(MSG pMsg)
     {
-      Logging.LogEntry(Logging.APILogger.APIType.eInternal, args: pMsg);
+      Logging.APILogger.LogEntry(Logging.APILogger.APIType.eInternal, args: pMsg);
 
       // Handled starts false, so a message counts as unconsumed unless some handler claims it.
       Handled = false;
@@ -183,7 +183,7 @@ namespace Teigha.ApplicationServices
     {
       m_document = doc;
 
-      Logging.LogEntry(Logging.APILogger.APIType.eInternal, args: doc);
+      Logging.APILogger.LogEntry(Logging.APILogger.APIType.eInternal, args: doc);
     } // DocumentCollectionEventArgs
   } // class DocumentCollectionEventArgs
 
@@ -195,7 +195,7 @@ namespace Teigha.ApplicationServices
     internal LayoutSwitchingEventArgs(string newLayout, 
                                       string oldLayout)
     {
-      Logging.LogEntry(Logging.APILogger.APIType.eInternal, args: newLayout,
+      Logging.APILogger.LogEntry(Logging.APILogger.APIType.eInternal, args: newLayout,
                                                     args2: oldLayout);
 
       m_pNewLayout = newLayout;
@@ -211,7 +211,7 @@ namespace Teigha.ApplicationServices
     {
       m_pNewLayout = newLayout;
 
-      Logging.LogEntry(Logging.APILogger.APIType.eInternal, args: newLayout);
+      Logging.APILogger.LogEntry(Logging.APILogger.APIType.eInternal, args: newLayout);
     } // LayoutSwitchedEventArgs
   } // class LayoutSwitchedEventArgs
 
@@ -223,7 +223,7 @@ namespace Teigha.ApplicationServices
     {
       m_pContext = context;
 
-      Logging.LogEntry(Logging.APILogger.APIType.eInternal, args: context);
+      Logging.APILogger.LogEntry(Logging.APILogger.APIType.eInternal, args: context);
     } // ModelessOperationEventArgs
   } // class ModelessOperationEventArgs
 

@@ -14,6 +14,7 @@ using Teigha.Windows;
 using Teigha.GraphicsSystem;
 using Constants = Teigha.Geometry.Constants;
 using Exception = System.Exception;
+using Window = System.Windows.Window;
 
 namespace Teigha.ApplicationServices
 {
@@ -70,7 +71,7 @@ namespace Teigha.ApplicationServices
       /// Stays null until modal windows are tracked. List order is show order, and the last entry
       /// is the one that receives focus.
       /// </summary>
-      internal static List<System.Windows.Forms.Form> m_modalWindows = null;
+      internal static List<System.Windows.Forms.Form> m_modalWindows;
 
       public unsafe static void Quit()
       {

@@ -7,7 +7,7 @@ namespace Teigha.Customization
         const string SourceFile = "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\Customization\\Customization_ToolTip.cpp";
 
         /// <summary>
-        /// Only HelpSource writes this field, and nothing here reads it.
+        /// Only HelpSource writes this field and reads it back.
         /// </summary>
         internal string m_pHelpSource;
 
@@ -41,11 +41,12 @@ namespace Teigha.Customization
         }
 
         /// <summary>
-        /// Write-only. Assigning a different macro does not unhook this tooltip from the previous
-        /// macro's ToolTip.
+        /// Assigning a different macro does not unhook this tooltip from the previous macro's
+        /// ToolTip.
         /// </summary>
         public Macro Parent
         {
+            get { return m_Parent; }
             set
             {
                 if (Module1.fms(false, false))
@@ -113,6 +114,7 @@ namespace Teigha.Customization
         /// </summary>
         public string CommandName
         {
+            get { return Parent.Name; }
             set
             {
                 if (Module1.fms(false, false))
@@ -137,6 +139,7 @@ namespace Teigha.Customization
         /// </summary>
         public string HelpSource
         {
+            get { return m_pHelpSource; }
             set
             {
                 if (Module1.fms(false, false))
@@ -162,6 +165,7 @@ namespace Teigha.Customization
         /// </summary>
         public string BasicContent
         {
+            get { return Parent.HelpString; }
             set
             {
                 if (Module1.fms(false, false))

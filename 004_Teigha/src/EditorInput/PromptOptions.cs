@@ -80,6 +80,7 @@ namespace Teigha.EditorInput
         /// message. Setting false discards any stored default, and setting true keeps it.
         /// </summary>
         private protected Boolean UseDefaultValue {
+            [return:MarshalAs(UnmanagedType.U1)]get { return m_defaultValue != null; }
             [param:MarshalAs(UnmanagedType.U1)]set {
                 if (m_keywords == null)
                     m_keywords = new KeywordCollection();
@@ -506,6 +507,14 @@ namespace Teigha.EditorInput
     /// </summary>
     public class PromptPointOptions : PromptCornerOptions
     {
+        public PromptPointOptions(String messageAndKeywords, String globalKeywords)
+            : base(messageAndKeywords, globalKeywords, new Point3d()) {
+        }
+
+        public PromptPointOptions(String message)
+            : base(message, new Point3d()) {
+        }
+
         public Boolean UseBasePoint {
             [param:MarshalAs(UnmanagedType.U1)]set
             { 

@@ -141,6 +141,7 @@ namespace Teigha.Windows
 
     new public System.Drawing.Point Location
     {
+      get { return System.Drawing.Point.Empty; }
       set 
       { 
       }
@@ -148,6 +149,7 @@ namespace Teigha.Windows
 
     new public System.Drawing.Size Size
     {
+      get { return System.Drawing.Size.Empty; }
       set 
       { 
       }

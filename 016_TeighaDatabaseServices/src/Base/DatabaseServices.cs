@@ -32,6 +32,14 @@ public enum DragStatus
 {
 }
 
+public enum ColumnType
+{
+}
+
+public enum AttachmentPoint
+{
+}
+
 public sealed class Database : DisposableWrapper
 {
   internal Database(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
@@ -118,8 +126,17 @@ internal static class NamespaceDoc
 
 namespace Teigha.Geometry
 {
-// Named by the wrappers' using lines; nothing of it is used yet.
-internal static class NamespaceDoc
+/// <summary>
+/// A point in 3D space.
+/// </summary>
+public struct Point3d
+{
+}
+
+/// <summary>
+/// The geometry constants.
+/// </summary>
+public static class Constants
 {
 }
 }

@@ -79,6 +79,17 @@ public class RXObject : DisposableWrapper
 }
 
 /// <summary>
+/// The runtime class of a native object.
+/// </summary>
+public class RXClass : RXObject
+{
+  protected internal RXClass(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+    : base(unmanagedPointer, autoDelete)
+  {
+  }
+}
+
+/// <summary>
 /// Implemented by a plug-in's application class: Initialize when it is loaded, Terminate when the
 /// host unloads it.
 /// </summary>
