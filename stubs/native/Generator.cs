@@ -262,15 +262,19 @@ static class Generator {
   // not "settings").
   static bool HasPrefix(string m, string p) => m.Length > p.Length && m.StartsWith(p, StringComparison.Ordinal) && !char.IsLower(m[p.Length]);
 
+  // "SetIsVisible", "IsVisible" and "GetIsVisible" share one key: an is/Is after set/get goes too.
   public static string KeyOf(string member) {
-    string k = member;
-    foreach (string p in new[] { "set", "Set", "get", "Get", "is", "Is" }) {
+    string k = StripVerb(member, new[] { "set", "Set", "get", "Get" });
+    return StripVerb(k, new[] { "is", "Is" }).ToLowerInvariant();
+  }
+
+  static string StripVerb(string k, string[] verbs) {
+    foreach (string p in verbs) {
       if (!HasPrefix(k, p)) continue;
       string t = k.Substring(p.Length).TrimStart('_');
-      if (t.Length > 0) k = t;
-      break;
+      return t.Length > 0 ? t : k;
     }
-    return k.ToLowerInvariant();
+    return k;
   }
 
   // ---- C ----
