@@ -41,6 +41,8 @@ namespace Tests
     {
       new[] { "CONSTRAINTS", "Constraints: Horizontal" },
       new[] { "APPLICATION", "Application: point prompt allows none True, checks limits True, allows arbitrary input False" },
+      new[] { "FACETMODELER", "FacetModeler: contour closed True, profile contours 0, body tag 13, volume 0, ok False" },
+      new[] { "AECGEOMETRY", "AecGeometry: offset 0.25 from a base contour kept" },
     };
 
     [Fact]

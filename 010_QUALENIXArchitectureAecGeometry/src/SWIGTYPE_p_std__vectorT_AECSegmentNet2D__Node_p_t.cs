@@ -1,0 +1,26 @@
+namespace QUALENIX.Architecture.AecGeometry {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque handle to a native vector of segment-net node pointers, from
+/// AECGe_Profile2DBoundary.getAllNodesBoundary. This wrapper never frees the pointer.
+/// </summary>
+public class SWIGTYPE_p_std__vectorT_AECSegmentNet2D__Node_p_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_std__vectorT_AECSegmentNet2D__Node_p_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_std__vectorT_AECSegmentNet2D__Node_p_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_std__vectorT_AECSegmentNet2D__Node_p_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
