@@ -43,6 +43,7 @@ namespace Tests
       new[] { "APPLICATION", "Application: point prompt allows none True, checks limits True, allows arbitrary input False" },
       new[] { "FACETMODELER", "FacetModeler: contour closed True, profile contours 0, body tag 13, volume 0, ok False" },
       new[] { "AECGEOMETRY", "AecGeometry: offset 0.25 from a base contour kept" },
+      new[] { "BIM", "BIM: section A-A, Detail, depth 12" },
     };
 
     [Fact]

@@ -1,0 +1,9 @@
+namespace QUAVALIA {
+
+/// <summary>
+/// Units of area (CFxBIMUnits).
+/// </summary>
+public enum BimUnitsArea {
+}
+
+}

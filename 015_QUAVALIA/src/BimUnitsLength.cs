@@ -1,0 +1,9 @@
+namespace QUAVALIA {
+
+/// <summary>
+/// Units of length (CFxBIMUnits).
+/// </summary>
+public enum BimUnitsLength {
+}
+
+}

@@ -1,0 +1,9 @@
+namespace QUAVALIA {
+
+/// <summary>
+/// Units of volume (CFxBIMUnits).
+/// </summary>
+public enum BimUnitsVolume {
+}
+
+}

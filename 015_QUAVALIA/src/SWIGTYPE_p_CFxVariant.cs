@@ -1,0 +1,25 @@
+namespace QUAVALIA {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque handle to a native object; this wrapper never frees it.
+/// </summary>
+public class SWIGTYPE_p_CFxVariant {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_CFxVariant(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_CFxVariant() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_CFxVariant obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
