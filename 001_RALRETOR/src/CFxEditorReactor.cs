@@ -1170,7 +1170,7 @@ public class CFxEditorReactor : QUALENIX.Drawings.TD_DbCoreIntegrated.OdEditorRe
   /// Native entry for slot 33, the xrefSubCommandStart overload that takes the trailing bool. The
   /// id array and both string arrays are wrapped with ownership true.
   /// </summary>
-  private void SwigDirectorMethodxrefSubCommandStart__SWIG_1(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths, bool veto) {
+  private void SwigDirectorMethodxrefSubCommandStart__SWIG_1(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths, ref bool veto) {
 	  try {
     // subCmd is cast without a range check. A value outside OdXrefSubCommand reaches the handler
     // as an unnamed enum value.
@@ -2289,7 +2289,7 @@ public class CFxEditorReactor : QUALENIX.Drawings.TD_DbCoreIntegrated.OdEditorRe
   public delegate void SwigDelegateCFxEditorReactor_30(IntPtr idMap);
   public delegate void SwigDelegateCFxEditorReactor_31(IntPtr idMap);
   public delegate void SwigDelegateCFxEditorReactor_32(IntPtr pDb);
-  public delegate void SwigDelegateCFxEditorReactor_33(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths, bool veto);
+  public delegate void SwigDelegateCFxEditorReactor_33(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths, ref bool veto);
   public delegate void SwigDelegateCFxEditorReactor_34(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths);
   public delegate void SwigDelegateCFxEditorReactor_35(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths);
   public delegate void SwigDelegateCFxEditorReactor_36([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string filename);

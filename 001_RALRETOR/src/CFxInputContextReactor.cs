@@ -27,6 +27,18 @@ public class CFxInputContextReactor : QUALENIX.Kernel.TD_RootIntegrated.OdRxObje
   }
 
   /// <summary>
+  /// Creates the native reactor and connects the hooks a subclass overrides, as CFxEditorReactor
+  /// does. Inside a memory transaction, the transaction owns the native object.
+  /// </summary>
+  public CFxInputContextReactor() : this(RALVENORGlobalsPINVOKE.new_CFxInputContextReactor(), QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mtr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    if (mtr != null)
+      mtr.AddObject(new CFxInputContextReactor(swigCPtr.Handle, true));
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+  }
+
+  /// <summary>
   /// A null wrapper maps to a zero handle, so a null argument reaches native code as a null pointer
   /// instead of throwing here. The HandleRef keeps the wrapper reachable until the native call
   /// returns.
@@ -764,7 +776,7 @@ public class CFxInputContextReactor : QUALENIX.Kernel.TD_RootIntegrated.OdRxObje
     }
   }
 
-  private void SwigDirectorMethodBeginGetInteger(int pDefault, IntPtr arg1) {
+  private void SwigDirectorMethodBeginGetInteger(ref int pDefault, IntPtr arg1) {
     try {
       BeginGetInteger(out pDefault, (arg1 == IntPtr.Zero) ? null : new CFxUserIO(arg1, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput __ex) {
@@ -877,7 +889,7 @@ public class CFxInputContextReactor : QUALENIX.Kernel.TD_RootIntegrated.OdRxObje
     }
   }
 
-  private void SwigDirectorMethodBeginGetColor(int pDefault, IntPtr arg1) {
+  private void SwigDirectorMethodBeginGetColor(ref int pDefault, IntPtr arg1) {
     try {
       BeginGetColor(out pDefault, (arg1 == IntPtr.Zero) ? null : new CFxUserIO(arg1, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput __ex) {
@@ -905,7 +917,7 @@ public class CFxInputContextReactor : QUALENIX.Kernel.TD_RootIntegrated.OdRxObje
     }
   }
 
-  private void SwigDirectorMethodBeginGetReal(double pDefault, IntPtr arg1) {
+  private void SwigDirectorMethodBeginGetReal(ref double pDefault, IntPtr arg1) {
     try {
       BeginGetReal(out pDefault, (arg1 == IntPtr.Zero) ? null : new CFxUserIO(arg1, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput __ex) {
@@ -1081,7 +1093,7 @@ public class CFxInputContextReactor : QUALENIX.Kernel.TD_RootIntegrated.OdRxObje
   public delegate void SwigDelegateCFxInputContextReactor_18(int returnStatus, IntPtr arg1, IntPtr outString);
   public delegate void SwigDelegateCFxInputContextReactor_19(IntPtr arg0);
   public delegate void SwigDelegateCFxInputContextReactor_20(int returnStatus, IntPtr arg1, IntPtr outKeyword);
-  public delegate void SwigDelegateCFxInputContextReactor_21(int pDefault, IntPtr arg1);
+  public delegate void SwigDelegateCFxInputContextReactor_21(ref int pDefault, IntPtr arg1);
   public delegate void SwigDelegateCFxInputContextReactor_22(int returnStatus, IntPtr arg1, int retValue);
   public delegate void SwigDelegateCFxInputContextReactor_23(IntPtr arg0);
   public delegate void SwigDelegateCFxInputContextReactor_24(int returnStatus, IntPtr arg1, IntPtr retValue);
@@ -1089,9 +1101,9 @@ public class CFxInputContextReactor : QUALENIX.Kernel.TD_RootIntegrated.OdRxObje
   public delegate void SwigDelegateCFxInputContextReactor_26(int returnStatus, IntPtr arg1, IntPtr retValue);
   public delegate void SwigDelegateCFxInputContextReactor_27(IntPtr arg0);
   public delegate void SwigDelegateCFxInputContextReactor_28(int returnStatus, IntPtr arg1, IntPtr retValue);
-  public delegate void SwigDelegateCFxInputContextReactor_29(int pDefault, IntPtr arg1);
+  public delegate void SwigDelegateCFxInputContextReactor_29(ref int pDefault, IntPtr arg1);
   public delegate void SwigDelegateCFxInputContextReactor_30(int returnStatus, IntPtr arg1, int retValue);
-  public delegate void SwigDelegateCFxInputContextReactor_31(double pDefault, IntPtr arg1);
+  public delegate void SwigDelegateCFxInputContextReactor_31(ref double pDefault, IntPtr arg1);
   public delegate void SwigDelegateCFxInputContextReactor_32(int returnStatus, IntPtr arg1, double retValue);
   public delegate void SwigDelegateCFxInputContextReactor_33(IntPtr arg0);
   public delegate void SwigDelegateCFxInputContextReactor_34(int returnStatus, IntPtr arg1, IntPtr entPicked);

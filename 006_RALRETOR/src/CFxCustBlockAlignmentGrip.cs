@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
  using System.ComponentModel;
 using QUALENIX.Indouble;
 using QUALENIX.Kernel.TD_RootIntegrated;
-using QUALENIX.Kernel.TD_RootIntegrated.Helpers;
 using QUALENIX.Drawings.TD_DbCoreIntegrated;
 
 

@@ -44,6 +44,8 @@ namespace Tests
       new[] { "FACETMODELER", "FacetModeler: contour closed True, profile contours 0, body tag 13, volume 0, ok False" },
       new[] { "AECGEOMETRY", "AecGeometry: offset 0.25 from a base contour kept" },
       new[] { "BIM", "BIM: section A-A, Detail, depth 12" },
+      new[] { "REACTORS", "Reactors: SaveReactor and PointReactor connected to the host" },
+      new[] { "CUSTOMBLOCKS", "CustomBlocks: CFxCustBlockLinearParameter 'Distance1', chain True, base kMidPoint" },
     };
 
     [Fact]
