@@ -4,15 +4,12 @@ using System.Runtime.InteropServices;
 
 using OdCmColorValueType = QUALENIX.Kernel.TD_RootIntegrated.OdCmColorBase.ValueType;
 using OdDbBaseSmartObjectEvaluationOptions_EvalOptionsType = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBaseSmartObjectEvaluationOptions.EvalOptionsType;
-using OdDbLinkTable_LinkTableType = QUALENIX.Architecture.AecBase.AecBase_Globals.OdDbLinkTable_LinkTableType;
 using OdDgBaseDimStyleDef_TickType = QUALENIX.Kernel.TD_RootIntegrated.OdDgBaseDimStyleDef.TickType;
 using OdDgDimStyleOverrideProperty = QUALENIX.Kernel.TD_RootIntegrated.OdDgBaseDimStyleDef.OdDgDimStyleOverrideProperty;
 using OdDgDimUnitsFormat = QUALENIX.Kernel.TD_RootIntegrated.OdDgBaseDimStyleDef.OdDgDimUnitsFormat;
 using OdDgDimUnitSystem = QUALENIX.Kernel.TD_RootIntegrated.OdDgBaseDimStyleDef.OdDgDimUnitSystem;
-using OdDgMeasurementGeomCacheProps = QUALENIX.Architecture.AecBase.AecBase_Globals.OdDgMeasurementGeomCacheProps;
 using OdGiGeometrySimplifier_SimplificationOptions_FlagBits = QUALENIX.Kernel.TD_RootIntegrated.OdGiGeometrySimplifier.SimplificationOptions.FlagBits;
 using OdModelType = QUALENIX.Kernel.TD_RootIntegrated.OdSiteModelingModelObject.OdModelType;
-using OdPolygonMeshModel = QUALENIX.Architecture.AecBase.AecBase_Globals.OdPolygonMeshModel;
 
 public partial class AECDb2dSection : AECDbGeo {
   /// <summary>

@@ -1112,7 +1112,7 @@ public class AECDbAnchorEntToCurve : AECDbAnchorToRef {
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
     // The filer result is cast to int for the native caller. Both save-version callbacks have no
     // try block.
-    int getObjectSaveVersionResult = (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), out pMaintVer);
+    int getObjectSaveVersionResult = (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), ref pMaintVer);
     return getObjectSaveVersionResult;
   }
 
@@ -1124,11 +1124,11 @@ public class AECDbAnchorEntToCurve : AECDbAnchorToRef {
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
     // The version arrives as an int and is cast to DwgVersion. The replacement object returned by
     // the override crosses back as its native address, and a null result becomes zero.
-    return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {

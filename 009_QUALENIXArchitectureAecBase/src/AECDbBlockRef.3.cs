@@ -62,14 +62,14 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   }
 
   /// <summary>
-  /// exchangeXData arrives by value and is only a local out target here. The flag that
+  /// exchangeXData arrives by value and is only a local ref target here. The flag that
   /// decomposeForSave sets is not returned to the caller, and only the replacement object's handle
   /// is.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
     // The id is wrapped with ownership false. This wrapper only borrows the native id that
     // replaceId points to.
-    return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
@@ -78,7 +78,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   /// numbering.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
-    return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((TD_DbCoreIntegrated.OdDb_SaveType)format, (TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((TD_DbCoreIntegrated.OdDb_SaveType)format, (TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>

@@ -16,18 +16,18 @@ public partial class AECDbBlockRef : AECDbGeo {
     // cPtr is the object currently held by the native slot. smartWritePtr is the handle used to
     // replace it. Both are needed before the override can run.
     OdSwigDirectorHelper.director_UnpackData(pCopy, out cPtr, out smartWritePtr);
-    // The incoming slot is wrapped first so the out parameter starts with the native object and
+    // The incoming slot is wrapped first so the ref parameter starts with the native object and
     // can be compared after the call.
     OdDbEntity ppOdDbEntity = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbEntity>(cPtr, true, true);
     // The HRESULT-style status from the managed override is returned to native code as a plain
     // int.
-    try { return (int)subGetTransformedCopy(new OdGeMatrix3d(xfm, false), out ppOdDbEntity);
+    try { return (int)subGetTransformedCopy(new OdGeMatrix3d(xfm, false), ref ppOdDbEntity);
     } finally {
       // This runs in finally so the native slot is updated, and the packed data freed, even when
       // the override throws.
       IntPtr newPtr = OdDbEntity.getCPtr(ppOdDbEntity).Handle;
       // Native code is only told of a new pointer when the override put a different object in the
-      // out parameter. Rewriting an unchanged slot is skipped.
+      // ref parameter. Rewriting an unchanged slot is skipped.
       if (cPtr != newPtr) {
         OdSwigDirectorHelper.director_callUpdateFunction(smartWritePtr, newPtr);
       }
@@ -297,10 +297,10 @@ public partial class AECDbBlockRef : AECDbGeo {
     IntPtr cPtr;
     IntPtr smartWritePtr;
     OdSwigDirectorHelper.director_UnpackData(spline, out cPtr, out smartWritePtr);
-    // The wrapper is created over the current slot object, so an override that leaves the out
+    // The wrapper is created over the current slot object, so an override that leaves the ref
     // value unchanged causes no update.
     OdDbSpline ppSpline = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbSpline>(cPtr, true, true);
-    try { return (int)getSpline(out ppSpline);
+    try { return (int)getSpline(ref ppSpline);
     } finally {
       IntPtr newPtr = OdDbSpline.getCPtr(ppSpline).Handle;
       if (cPtr != newPtr) {
@@ -331,7 +331,7 @@ public partial class AECDbBlockRef : AECDbGeo {
     IntPtr smartWritePtr;
     OdSwigDirectorHelper.director_UnpackData(pProjCurve, out cPtr, out smartWritePtr);
     OdDbCurve ppProjCurve = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbCurve>(cPtr, true, true);
-    try { return (int)getOrthoProjectedCurve(new OdGePlane(projPlane, false), out ppProjCurve);
+    try { return (int)getOrthoProjectedCurve(new OdGePlane(projPlane, false), ref ppProjCurve);
     } finally {
       IntPtr newPtr = OdDbCurve.getCPtr(ppProjCurve).Handle;
       if (cPtr != newPtr) {
@@ -346,7 +346,7 @@ public partial class AECDbBlockRef : AECDbGeo {
     IntPtr smartWritePtr;
     OdSwigDirectorHelper.director_UnpackData(pProjCurve, out cPtr, out smartWritePtr);
     OdDbCurve ppProjCurve = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbCurve>(cPtr, true, true);
-    try { return (int)getProjectedCurve(new OdGePlane(projPlane, false), new OdGeVector3d(projDirection, false), out ppProjCurve);
+    try { return (int)getProjectedCurve(new OdGePlane(projPlane, false), new OdGeVector3d(projDirection, false), ref ppProjCurve);
     } finally {
       IntPtr newPtr = OdDbCurve.getCPtr(ppProjCurve).Handle;
       if (cPtr != newPtr) {
@@ -389,10 +389,10 @@ public partial class AECDbBlockRef : AECDbGeo {
   /// not changed by this assignment.
   /// </summary>
   private int SwigDirectorMethodgetOdGeCurve__SWIG_0(IntPtr pGeCurve, IntPtr tol) {
-    // The curve is wrapped with ownership true before the override replaces it through the out
+    // The curve is wrapped with ownership true before the override replaces it through the ref
     // parameter.
     OdGeCurve3d ppGeCurve = new OdGeCurve3d(pGeCurve, true);
-    try { return (int)getOdGeCurve(out ppGeCurve, new OdGeTol(tol, false));
+    try { return (int)getOdGeCurve(ref ppGeCurve, new OdGeTol(tol, false));
     } finally {
       pGeCurve = OdGeCurve3d.getCPtr(ppGeCurve).Handle;
     }
@@ -400,7 +400,7 @@ public partial class AECDbBlockRef : AECDbGeo {
 
   private int SwigDirectorMethodgetOdGeCurve__SWIG_1(IntPtr pGeCurve) {
     OdGeCurve3d ppGeCurve = new OdGeCurve3d(pGeCurve, true);
-    try { return (int)getOdGeCurve(out ppGeCurve);
+    try { return (int)getOdGeCurve(ref ppGeCurve);
     } finally {
       pGeCurve = OdGeCurve3d.getCPtr(ppGeCurve).Handle;
     }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace QUALENIX.Architecture.AecBase {
-using ManagedCallbackAPI = QUALENIX.Kernel.TD_RootIntegrated.ODNet.ManagedCallbackAPI;
 
 public partial class AECDbBlockRef : AECDbGeo {
 

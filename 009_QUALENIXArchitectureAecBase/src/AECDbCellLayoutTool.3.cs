@@ -59,11 +59,11 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   /// The Int32 from native code is cast straight to DwgVersion, so the numbering on both sides must
   /// stay the same. The returned object is handed back as a raw native pointer.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(global::System.Int32 ver, global::System.IntPtr replaceId, out global::System.Boolean exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(global::System.Int32 ver, global::System.IntPtr replaceId, ref global::System.Boolean exchangeXData) {
       // The replacement id is wrapped with ownership false, so disposing the wrapper leaves the
-      // native id in place. The exchangeXData result flows back to native code through the out
+      // native id in place. The exchangeXData result flows back to native code through the ref
       // parameter.
-      return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+      return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
   /// <summary>
   /// Unlike the other overload, exchangeXData is passed in by reference here. Its incoming value is

@@ -57,14 +57,14 @@ namespace QUALENIX.Architecture.AecBase {
     }
 
     /// <summary>
-    /// exchangeXData arrives by value, so the out value the override sets stays inside this method.
+    /// exchangeXData arrives by value, so the value the override sets stays inside this method.
     /// The returned handle points at the OdDbObject that getCPtr wraps. If the override returns
     /// null, the caller gets whatever getCPtr gives for null.
     /// </summary>
     private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
       // The replacement id is wrapped with ownership false, following the SWIG convention, so
       // disposing this wrapper does not free the native id.
-      IntPtr retVal = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+      IntPtr retVal = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
       return retVal;
     }
 

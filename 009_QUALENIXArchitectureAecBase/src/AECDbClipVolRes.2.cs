@@ -71,12 +71,12 @@ namespace QUALENIX.Architecture.AecBase
     }
 
     /// <summary>
-    /// exchangeXData arrives by value and is overwritten by the out argument, so whatever the
+    /// exchangeXData arrives by value and is passed on by ref, so whatever the
     /// override sets is seen only inside this method, never by the native caller. The returned
     /// handle is the raw pointer of the object the override produced; no reference is added here.
     /// </summary>
     private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
-      return OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+      return OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
     /// <summary>

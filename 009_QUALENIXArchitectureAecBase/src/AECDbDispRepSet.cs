@@ -1159,15 +1159,15 @@ try {
   }
 
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
-    // exchangeXData is passed to the override as out. Every override must assign it before
-    // returning, and the value the native side sent is not visible to the override.
-    return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    // exchangeXData is passed to the override by ref, so the override sees the value the native
+    // side sent.
+    return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
     // format and ver arrive as ints and are cast straight to OdDb_SaveType and DwgVersion. The
     // numeric values must therefore agree on both sides.
-    return OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, global::System.IntPtr pAuditInfo) {
@@ -1309,8 +1309,8 @@ try {
   private static global::System.Type[] swigMethodTypes50 = new global::System.Type[] { typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
   private static global::System.Type[] swigMethodTypes51 = new global::System.Type[] { typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler) };
   /// <summary>
-  /// The by-ref bool stands for the out exchangeXData parameter. Reflection uses the same by-ref
-  /// type for out and ref, so this array matches an override declared with out.
+  /// The by-ref bool stands for the ref exchangeXData parameter. Reflection uses the same by-ref
+  /// type for out and ref, so this array matches the override declared with ref.
   /// </summary>
   private static global::System.Type[] swigMethodTypes52 = new global::System.Type[] { typeof(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
   private static global::System.Type[] swigMethodTypes53 = new global::System.Type[] { typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };

@@ -56,7 +56,7 @@ namespace QUALENIX.Architecture.AecBase {
         /// object.
         /// </summary>
         private nint SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, nint replaceId, bool exchangeXData) {
-            QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject returnValue = this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData);
+            QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject returnValue = this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
             // getCPtr yields a zero handle when the override returns null. The native object keeps
             // belonging to the returned managed wrapper.
             return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(returnValue).Handle;

@@ -7,7 +7,7 @@ using QUALENIX.Drawings.TD_DbCoreIntegrated;
 /// Forwards native overridable calls to managed overrides; each director method converts managed
 /// exceptions into native errors so no managed exception crosses the boundary unconverted.
 /// </summary>
-public class AECDbDisplayTheme : AECDbGeo {
+public partial class AECDbDisplayTheme : AECDbGeo {
   private bool SwigDerivedClassHasMethod(string methodName, System.Type[] methodTypes) {
     // The method is looked up by exact parameter types across public and non-public instance
     // members, so an overload with different parameter types is not matched.

@@ -47,12 +47,12 @@ public partial class AECDbEntRef : AECDbBlockRef {
   }
 
   /// <summary>
-  /// The out value written into pMaintVer never reaches the native caller. The parameter is a
+  /// The value written into pMaintVer never reaches the native caller. The parameter is a
   /// by-value copy, so only the returned version integer crosses back.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
     // The result is cast to int because enums cross the native boundary as plain integers.
-    return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), out pMaintVer);
+    return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
@@ -60,17 +60,17 @@ public partial class AECDbEntRef : AECDbBlockRef {
   }
 
   /// <summary>
-  /// exchangeXData is a by-value parameter here too. The out assignment is dropped, and the native
+  /// exchangeXData is a by-value parameter here too. The ref assignment is dropped, and the native
   /// side sees only the returned pointer.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
     // Only the raw handle is returned. The managed wrapper does not keep the native object alive,
     // so its lifetime has to be managed by the native side.
-    return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    return OdDbObject.getCPtr(this.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(this.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>

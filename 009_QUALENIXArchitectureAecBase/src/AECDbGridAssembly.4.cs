@@ -60,12 +60,12 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   /// <summary>
   /// The native caller's save version arrives as a plain int and is cast to DwgVersion without a
   /// range check, so any value the native side sends reaches decomposeForSave unchanged.
-  /// exchangeXData is an out parameter here, so the override must assign it on every path, and that
-  /// value goes back to the native caller. Only the handle of the returned object crosses back; a
+  /// exchangeXData is a ref parameter here, so the value the override leaves in it goes back to the
+  /// native caller. Only the handle of the returned object crosses back; a
   /// null result yields a zero handle if getCPtr maps null that way.
   /// </summary>
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, out bool exchangeXData) {
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr( decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData) ).Handle;
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr( decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData) ).Handle;
   }
 
   /// <summary>

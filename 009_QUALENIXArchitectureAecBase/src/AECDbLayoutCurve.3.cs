@@ -68,7 +68,7 @@ private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver
   
       // The last argument to the OdDbObjectId constructor is the SWIG memory-ownership flag. Here
       // it is false, so the wrapper borrows replaceId and does not free it.
-      return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+      return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   
 }
 
@@ -79,7 +79,7 @@ private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver
 /// </summary>
 private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
   
-      return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+      return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   
 }
 

@@ -20,7 +20,7 @@ public partial class AECDbLayoutCurve : AECDbLayoutTool
     {
       // Any result code or exception from the override passes through, but the finally block still
       // runs. Native state is therefore reconciled and the packed block released on every path.
-      return (int)subGetTransformedCopy(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d(xfm, false), out pCopyWrapper);
+      return (int)subGetTransformedCopy(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d(xfm, false), ref pCopyWrapper);
     } finally 
     {
       // Reads the native handle the wrapper holds after the override has run. If the override
@@ -328,7 +328,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
     global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline splineWrapper = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline>(ptr, true, true);
     try 
     {
-      return (int)getSpline(out splineWrapper);
+      return (int)getSpline(ref splineWrapper);
     } finally 
     {
       global::System.IntPtr new_ptr = global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline.getCPtr(splineWrapper).Handle;
@@ -364,7 +364,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
     global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve pProjCurveWrapper = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve>(ptr, true, true);
     try 
     {
-      return (int)getOrthoProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(projPlane, false), out pProjCurveWrapper);
+      return (int)getOrthoProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(projPlane, false), ref pProjCurveWrapper);
     } finally 
     {
       global::System.IntPtr new_ptr = global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve.getCPtr(pProjCurveWrapper).Handle;
@@ -384,7 +384,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
     global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve pProjCurveWrapper = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve>(ptr, true, true);
     try 
     {
-      return (int)getProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(projPlane, false), new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(projDirection, false), out pProjCurveWrapper);
+      return (int)getProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(projPlane, false), new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(projDirection, false), ref pProjCurveWrapper);
     } finally 
     {
       global::System.IntPtr new_ptr = global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve.getCPtr(pProjCurveWrapper).Handle;
@@ -428,7 +428,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
     global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurveWrapper = new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try 
     {
-      return (int)getOdGeCurve(out pGeCurveWrapper, new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
+      return (int)getOdGeCurve(ref pGeCurveWrapper, new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
     } finally 
     {
       pGeCurve = global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(pGeCurveWrapper).Handle;
@@ -438,7 +438,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
     global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurveWrapper = new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try 
     {
-      return (int)getOdGeCurve(out pGeCurveWrapper);
+      return (int)getOdGeCurve(ref pGeCurveWrapper);
     } finally 
     {
       pGeCurve = global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(pGeCurveWrapper).Handle;

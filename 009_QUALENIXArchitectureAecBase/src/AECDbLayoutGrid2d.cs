@@ -22,7 +22,7 @@ namespace QUALENIX.Architecture.AecBase {
     /// in the void callbacks. The result crosses back to native code as a raw handle.
     /// </summary>
     private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxClass ret = queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false));
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = queryX(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(protocolClass, false, false));
     return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(ret).Handle;
 }
     /// <summary>
@@ -138,7 +138,7 @@ namespace QUALENIX.Architecture.AecBase {
     /// ones one-to-one.
     /// </summary>
     private int SwigDirectorMethodsubOpen(int mode) {
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode ret = this.subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
+    QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = this.subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
     return (int)ret;
 }
     private void SwigDirectorMethodsubClose() {
@@ -159,7 +159,7 @@ namespace QUALENIX.Architecture.AecBase {
     /// not by throwing.
     /// </summary>
     private int SwigDirectorMethodsubErase(bool erasing) {
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdResult ret = this.subErase(erasing);
+    QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = this.subErase(erasing);
     return (int)ret;
 }
     private void SwigDirectorMethodsubHandOverTo(IntPtr pNewObject) {
@@ -240,7 +240,7 @@ namespace QUALENIX.Architecture.AecBase {
     /// nothing and convert exceptions instead.
     /// </summary>
     private int SwigDirectorMethoddxfIn(IntPtr pFiler) {
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdResult ret = this.dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
+    QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = this.dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
     return (int)ret;
 }
     private void SwigDirectorMethoddxfOut(IntPtr pFiler) {
@@ -260,7 +260,7 @@ namespace QUALENIX.Architecture.AecBase {
     /// Returns the status code of the read as an int.
     /// </summary>
     private int SwigDirectorMethoddwgInFields(IntPtr pFiler) {
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdResult ret = dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false, false));
+    QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false, false));
     return (int)ret;
 }
     private void SwigDirectorMethoddwgOutFields(IntPtr pFiler) {
@@ -277,7 +277,7 @@ namespace QUALENIX.Architecture.AecBase {
     }
 }
     private int SwigDirectorMethoddxfInFields(IntPtr pFiler) {
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdResult ret = dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
+    QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
     return (int)ret;
 }
     private void SwigDirectorMethoddxfOutFields(IntPtr pFiler) {
@@ -297,7 +297,7 @@ namespace QUALENIX.Architecture.AecBase {
     /// Same shape as dxfInFields, for the R12 entry point.
     /// </summary>
     private int SwigDirectorMethoddxfInFields_R12(IntPtr pFiler) {
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdResult ret = this.dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
+    QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = this.dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
     return (int)ret;
 }
     private void SwigDirectorMethoddxfOutFields_R12(IntPtr pFiler) {
@@ -317,7 +317,7 @@ namespace QUALENIX.Architecture.AecBase {
     /// The merge style crosses the boundary as its int value.
     /// </summary>
     private int SwigDirectorMethodmergeStyle() {
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.OdDbMergeStyle ret = this.mergeStyle();
+    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject_DbObjectMergeStyle ret = this.mergeStyle();
     return (int)ret;
 }
     /// <summary>

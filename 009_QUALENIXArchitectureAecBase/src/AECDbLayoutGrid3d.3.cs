@@ -54,7 +54,7 @@ public partial class AECDbLayoutGrid3d : AECDbVolumeLayoutTool {
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
     // The enum result is cast to int because the native side receives the raw enum value.
     int swig_r = (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler
-    , false, false), pMaintVer);
+    , false, false), ref pMaintVer);
     return swig_r;
   }
   
@@ -69,16 +69,16 @@ public partial class AECDbLayoutGrid3d : AECDbVolumeLayoutTool {
   /// id wraps the native pointer without ownership.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
-    // exchangeXData is passed by value, so the out value set by decomposeForSave stays in this
+    // exchangeXData is passed by value, so the value decomposeForSave leaves in it stays in this
     // method and never reaches the native caller.
-    return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
   
   /// <summary>
   /// Same as the previous overload, with the save format also cast from its raw integer.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
   
   /// <summary>

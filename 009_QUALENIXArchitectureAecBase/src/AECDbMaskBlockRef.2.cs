@@ -38,7 +38,7 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
     // The native int is produced by casting the managed result to int, so the managed enum values
     // must line up with the native ones.
-    return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), out pMaintVer);
+    return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(global::System.IntPtr pFiler) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
@@ -47,7 +47,7 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
     // getCPtr(...).Handle hands native code the raw pointer of the returned wrapper. The object
     // must therefore outlive the managed reference, or native code is left holding a dangling
     // pointer.
-    return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData))
+    return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData))
       .Handle;
   }
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(
@@ -59,7 +59,7 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
     // The format and version ints are cast to enums without a range check, so any value the native
     // caller sends reaches the override unchanged.
     return OdDbObject.getCPtr(
-        decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)
+        decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)
     ).Handle;
   }
   /// <summary>

@@ -10,7 +10,7 @@ public partial class AECDbMassElem : AECDbGeo {
   /// Called from native code when it needs a transformed copy of this entity. pCopy is a packed
   /// slot rather than a plain pointer: director_UnpackData splits it into the handle currently in
   /// the slot and an old handle that later identifies the slot for the update call. Whatever the
-  /// managed override returns through its out parameter must be written back to native code.
+  /// managed override returns through its ref parameter must be written back to native code.
   /// </summary>
   private int SwigDirectorMethodsubGetTransformedCopy(IntPtr xfm, IntPtr pCopy) {
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity tempCopy;
@@ -20,9 +20,9 @@ public partial class AECDbMassElem : AECDbGeo {
     // This wraps the handle already in the slot, so m has a value if the override throws before
     // assigning tempCopy. In that case the finally block compares the same handle with itself and
     // no update is sent.
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity m = Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity>(handle, true, true);
+    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity m = tempCopy = Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity>(handle, true, true);
     try {
-      int rVal = (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).subGetTransformedCopy(new QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d(xfm, false), out tempCopy);
+      int rVal = (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).subGetTransformedCopy(new QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d(xfm, false), ref tempCopy);
       // The slot object is replaced by the override's result, so the finally block reads the
       // pointer of the new object and not of the one that came in.
       m = tempCopy;
@@ -324,9 +324,9 @@ public partial class AECDbMassElem : AECDbGeo {
     IntPtr handle;
     IntPtr oldhandle;
     OdSwigDirectorHelper.director_UnpackData(spline, out handle, out oldhandle);
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline m = Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline>(handle, true, true);
+    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline m = tempSpline = Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline>(handle, true, true);
     try {
-      int rVal = (int)getSpline(out tempSpline);
+      int rVal = (int)getSpline(ref tempSpline);
       m = tempSpline;
       return (int)rVal;
     } finally {
@@ -360,9 +360,9 @@ public partial class AECDbMassElem : AECDbGeo {
     IntPtr handle;
     IntPtr oldhandle;
     OdSwigDirectorHelper.director_UnpackData(pProjCurve, out handle, out oldhandle);
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve m = Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve>(handle, true, true);
+    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve m = tempProjCurve = Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve>(handle, true, true);
     try {
-      int rVal = (int)getOrthoProjectedCurve(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(projPlane, false), out tempProjCurve);
+      int rVal = (int)getOrthoProjectedCurve(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(projPlane, false), ref tempProjCurve);
       m = tempProjCurve;
       return (int)rVal;
     } finally {
@@ -382,9 +382,9 @@ public partial class AECDbMassElem : AECDbGeo {
     IntPtr handle;
     IntPtr oldhandle;
     OdSwigDirectorHelper.director_UnpackData(pProjCurve, out handle, out oldhandle);
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve m = Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve>(handle, true, true);
+    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve m = tempProjCurve = Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve>(handle, true, true);
     try {
-      int rVal = (int)getProjectedCurve(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(projPlane, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(projDirection, false), out tempProjCurve);
+      int rVal = (int)getProjectedCurve(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(projPlane, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(projDirection, false), ref tempProjCurve);
       m = tempProjCurve;
       return (int)rVal;
     } finally {
@@ -417,13 +417,13 @@ public partial class AECDbMassElem : AECDbGeo {
 
   /// <summary>
   /// The curve wrapper is built over pGeCurve with ownership set to true, and is then overwritten
-  /// by the out argument. The finally block reads the pointer of whatever object the override
+  /// through the ref argument. The finally block reads the pointer of whatever object the override
   /// produced.
   /// </summary>
   private int SwigDirectorMethodgetOdGeCurve__SWIG_0(IntPtr pGeCurve, IntPtr tol) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d temptmpGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
-      return (int)getOdGeCurve(out temptmpGeCurve, new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
+      return (int)getOdGeCurve(ref temptmpGeCurve, new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
     } finally {
       pGeCurve = QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(temptmpGeCurve).Handle;
     }
@@ -435,7 +435,7 @@ public partial class AECDbMassElem : AECDbGeo {
   private int SwigDirectorMethodgetOdGeCurve__SWIG_1(IntPtr pGeCurve) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d temptmpGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
-      return (int)getOdGeCurve(out temptmpGeCurve);
+      return (int)getOdGeCurve(ref temptmpGeCurve);
     } finally {
       pGeCurve = QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(temptmpGeCurve).Handle;
     }

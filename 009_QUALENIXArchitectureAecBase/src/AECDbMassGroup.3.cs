@@ -72,7 +72,7 @@ namespace QUALENIX.Architecture.AecBase
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer)
     {
       // The enum result is cast to int because that is how the value crosses back to native code.
-      return (int)this.getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), out pMaintVer);
+      return (int)this.getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(System.IntPtr pFiler)
@@ -85,7 +85,7 @@ namespace QUALENIX.Architecture.AecBase
       // The int from native code is cast straight to DwgVersion. A C# enum cast does not check
       // range, so an unknown value arrives unchanged. The returned object's native pointer goes
       // back to the caller; in SWIG, getCPtr on null yields a zero handle.
-      return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+      return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
     private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData)

@@ -1278,11 +1278,11 @@ namespace QUALENIX.Architecture.AecBase
         }
 
         /// <summary>
-        /// ver arrives as int and is cast to DwgVersion. exchangeXData is passed as out to match
+        /// ver arrives as int and is cast to DwgVersion. exchangeXData is passed by ref to match
         /// swigMethodTypes52. The override's returned object goes back as its raw native address.
         /// </summary>
         private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
-          return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+          return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
 
         /// <summary>

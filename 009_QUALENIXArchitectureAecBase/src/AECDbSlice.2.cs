@@ -70,7 +70,7 @@ namespace QUALENIX.Architecture.AecBase {
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
     // The false flag leaves the native replaceId with its caller, so this wrapper does not release
     // it.
-    OdDbObject proxyObject = decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), out exchangeXData);
+    OdDbObject proxyObject = decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData);
     return OdDbObject.getCPtr(proxyObject).Handle;
   }
   
@@ -78,7 +78,7 @@ namespace QUALENIX.Architecture.AecBase {
   /// Same as the overload above, with the save format passed first as an int.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
-    OdDbObject proxyObject = decomposeForSave((OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), out exchangeXData);
+    OdDbObject proxyObject = decomposeForSave((OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData);
     return OdDbObject.getCPtr(proxyObject).Handle;
   }
   

@@ -2,7 +2,7 @@ namespace QUALENIX.Architecture.AecBase {
   using System;
   using System.Runtime.InteropServices;
   
-  public class AECDbSlice : AECDbLayoutTool {
+  public partial class AECDbSlice : AECDbLayoutTool {
     private int SwigDirectorMethodsubGetTransformedCopy(global::System.IntPtr xfm, global::System.IntPtr pCopy) {
       global::System.IntPtr cPtr_pCopy, swig_mem_pCopy;
       // The native argument packs the entity pointer together with a slot the native caller reads

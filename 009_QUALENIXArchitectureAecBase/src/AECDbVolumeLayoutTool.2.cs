@@ -68,9 +68,9 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
 
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
     
-    // The out argument overwrites the local exchangeXData only, so the value chosen by the
+    // The ref argument updates the local exchangeXData only, so the value chosen by the
     // override never reaches native code through this bool parameter.
-    global::System.IntPtr _result = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    global::System.IntPtr _result = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     return _result;
   }
 

@@ -45,6 +45,7 @@ namespace Tests
       new[] { "AECGEOMETRY", "AecGeometry: offset 0.25 from a base contour kept" },
       new[] { "BIM", "BIM: section A-A, Detail, depth 12" },
       new[] { "REACTORS", "Reactors: SaveReactor and PointReactor connected to the host" },
+      new[] { "AECBASE", "AecBase: display configuration cut plane 1.2" },
       new[] { "CUSTOMBLOCKS", "CustomBlocks: CFxCustBlockLinearParameter 'Distance1', chain True, base kMidPoint" },
     };
 

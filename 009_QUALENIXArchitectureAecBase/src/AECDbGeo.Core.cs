@@ -1,0 +1,991 @@
+using System;
+using System.Runtime.InteropServices;
+using QUALENIX.Kernel.TD_RootIntegrated;
+using QUALENIX.Drawings.TD_DbCoreIntegrated;
+
+namespace QUALENIX.Architecture.AecBase {
+
+/// <summary>
+/// Core piece of the managed wrapper over a native AECDbGeo: the native pointer, disposal, the
+/// runtime class and the director connection. The other pieces of this partial class hold the
+/// overrides and the SwigDirectorMethod callbacks that SwigDirectorConnect hands to native code.
+/// </summary>
+public partial class AECDbGeo : AECDbEntity {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// Wraps an existing native pointer. The base receives the pointer converted by the native
+  /// upcast; this level keeps it as given. With cMemoryOwn true, Dispose deletes the native object.
+  /// </summary>
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public AECDbGeo(IntPtr cPtr, bool cMemoryOwn) : base(AecBase_GlobalsPINVOKE.AECDbGeo_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(AECDbGeo obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          AecBase_GlobalsPINVOKE.delete_AECDbGeo(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static AECDbGeo cast(OdRxObject pObj) {
+    AECDbGeo ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<AECDbGeo>(AecBase_GlobalsPINVOKE.AECDbGeo_cast(OdRxObject.getCPtr(pObj)), true, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static OdRxClass desc() {
+    OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxClass>(AecBase_GlobalsPINVOKE.AECDbGeo_desc(), false, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// With a subclass override the explicit entry point runs the native implementation, so a
+  /// base call from the override does not loop back into it.
+  /// </summary>
+  public override OdRxClass isA() {
+    OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? AecBase_GlobalsPINVOKE.AECDbGeo_isASwigExplicitAECDbGeo(swigCPtr) : AecBase_GlobalsPINVOKE.AECDbGeo_isA(swigCPtr)), false, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxObject queryX(OdRxClass protocolClass) {
+    OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? AecBase_GlobalsPINVOKE.AECDbGeo_queryXSwigExplicitAECDbGeo(swigCPtr, OdRxClass.getCPtr(protocolClass)) : AecBase_GlobalsPINVOKE.AECDbGeo_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Creates the native object, owned by this wrapper, and connects the virtuals a subclass
+  /// overrides; the (IntPtr, bool) constructor connects nothing.
+  /// </summary>
+  public AECDbGeo() : this(AecBase_GlobalsPINVOKE.new_AECDbGeo(), true) {
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+    DelegateHolder.OnHoldSwigDirectorDelegates(this);
+    MemoryManager.GetMemoryManager().GetCurrentTransaction();
+  }
+
+  /// <summary>
+  /// Callback signatures in native slot order, as the SwigDirectorMethod callbacks take them.
+  /// </summary>
+  public delegate IntPtr SwigDelegateAECDbGeo_0(IntPtr protocolClass);
+  public delegate IntPtr SwigDelegateAECDbGeo_1();
+  public delegate void SwigDelegateAECDbGeo_2(IntPtr pSource);
+  public delegate int SwigDelegateAECDbGeo_3();
+  public delegate bool SwigDelegateAECDbGeo_4();
+  public delegate IntPtr SwigDelegateAECDbGeo_5();
+  public delegate void SwigDelegateAECDbGeo_6(IntPtr pNode);
+  public delegate IntPtr SwigDelegateAECDbGeo_7();
+  public delegate void SwigDelegateAECDbGeo_8(IntPtr ownerId);
+  public delegate int SwigDelegateAECDbGeo_9(int mode);
+  public delegate void SwigDelegateAECDbGeo_10();
+  public delegate int SwigDelegateAECDbGeo_11(bool erasing);
+  public delegate void SwigDelegateAECDbGeo_12(IntPtr pNewObject);
+  public delegate void SwigDelegateAECDbGeo_13(IntPtr otherId, bool swapXdata, bool swapExtDict);
+  public delegate void SwigDelegateAECDbGeo_14(IntPtr otherId, bool swapXdata);
+  public delegate void SwigDelegateAECDbGeo_15(IntPtr otherId);
+  public delegate void SwigDelegateAECDbGeo_16(IntPtr pAuditInfo);
+  public delegate int SwigDelegateAECDbGeo_17(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbGeo_18(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbGeo_19(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbGeo_20(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbGeo_21(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbGeo_22(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbGeo_23(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbGeo_24(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbGeo_25();
+  public delegate IntPtr SwigDelegateAECDbGeo_26([MarshalAs(UnmanagedType.LPWStr)] string regappName);
+  public delegate void SwigDelegateAECDbGeo_27(IntPtr pRb);
+  public delegate void SwigDelegateAECDbGeo_28(IntPtr pUndoFiler, IntPtr pClassObj);
+  public delegate void SwigDelegateAECDbGeo_29(IntPtr objId);
+  public delegate void SwigDelegateAECDbGeo_30(IntPtr objId);
+  public delegate void SwigDelegateAECDbGeo_31(IntPtr pSubObj);
+  public delegate void SwigDelegateAECDbGeo_32();
+  public delegate void SwigDelegateAECDbGeo_33(IntPtr idPair, IntPtr pOwnerObject, IntPtr ownerIdMap);
+  public delegate void SwigDelegateAECDbGeo_34(IntPtr pObject, IntPtr pNewObject);
+  public delegate void SwigDelegateAECDbGeo_35(IntPtr pObject, bool erasing);
+  public delegate void SwigDelegateAECDbGeo_36(IntPtr pObject);
+  public delegate void SwigDelegateAECDbGeo_37(IntPtr pObject);
+  public delegate void SwigDelegateAECDbGeo_38(IntPtr pObject);
+  public delegate void SwigDelegateAECDbGeo_39(IntPtr pObject);
+  public delegate void SwigDelegateAECDbGeo_40(IntPtr pObject, IntPtr pSubObj);
+  public delegate void SwigDelegateAECDbGeo_41(IntPtr pObject);
+  public delegate void SwigDelegateAECDbGeo_42(IntPtr pObject);
+  public delegate void SwigDelegateAECDbGeo_43(IntPtr pObject);
+  public delegate void SwigDelegateAECDbGeo_44(IntPtr pObject);
+  public delegate void SwigDelegateAECDbGeo_45(IntPtr objectId);
+  public delegate void SwigDelegateAECDbGeo_46(IntPtr pObject);
+  public delegate void SwigDelegateAECDbGeo_47(IntPtr pSource);
+  public delegate int SwigDelegateAECDbGeo_48(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbGeo_49(IntPtr pFiler);
+  public delegate IntPtr SwigDelegateAECDbGeo_50(int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbGeo_51(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate void SwigDelegateAECDbGeo_52(int format, int version, IntPtr pAuditInfo);
+  public delegate IntPtr SwigDelegateAECDbGeo_53();
+  public delegate IntPtr SwigDelegateAECDbGeo_54([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
+  public delegate int SwigDelegateAECDbGeo_55(IntPtr fieldId);
+  public delegate IntPtr SwigDelegateAECDbGeo_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName);
+  public delegate IntPtr SwigDelegateAECDbGeo_57(IntPtr pClass);
+  public delegate int SwigDelegateAECDbGeo_58(IntPtr color, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_59(IntPtr color);
+  public delegate IntPtr SwigDelegateAECDbGeo_60();
+  public delegate int SwigDelegateAECDbGeo_61(ushort colorIndex, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_62(ushort colorIndex);
+  public delegate int SwigDelegateAECDbGeo_63(IntPtr colorId, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_64(IntPtr colorId);
+  public delegate int SwigDelegateAECDbGeo_65(IntPtr transparency, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_66(IntPtr transparency);
+  public delegate int SwigDelegateAECDbGeo_67([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_68([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName);
+  public delegate int SwigDelegateAECDbGeo_69(int plotStyleNameType, IntPtr plotStyleNameId, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_70(int plotStyleNameType, IntPtr plotStyleNameId);
+  public delegate int SwigDelegateAECDbGeo_71(int plotStyleNameType);
+  public delegate int SwigDelegateAECDbGeo_72([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents, bool allowHiddenLayer);
+  public delegate int SwigDelegateAECDbGeo_73([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_74([MarshalAs(UnmanagedType.LPWStr)] string layerName);
+  public delegate int SwigDelegateAECDbGeo_75(IntPtr layerId, bool doSubents, bool allowHiddenLayer);
+  public delegate int SwigDelegateAECDbGeo_76(IntPtr layerId, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_77(IntPtr layerId);
+  public delegate int SwigDelegateAECDbGeo_78([MarshalAs(UnmanagedType.LPWStr)] string linetypeName, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_79([MarshalAs(UnmanagedType.LPWStr)] string linetypeName);
+  public delegate int SwigDelegateAECDbGeo_80(IntPtr linetypeID, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_81(IntPtr linetypeID);
+  public delegate int SwigDelegateAECDbGeo_82([MarshalAs(UnmanagedType.LPWStr)] string materialName, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_83([MarshalAs(UnmanagedType.LPWStr)] string materialName);
+  public delegate int SwigDelegateAECDbGeo_84(IntPtr materialID, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_85(IntPtr materialID);
+  public delegate int SwigDelegateAECDbGeo_86(IntPtr visualStyleId, int vstype, bool doSubents);
+  public delegate IntPtr SwigDelegateAECDbGeo_87();
+  public delegate void SwigDelegateAECDbGeo_88(IntPtr mapper, bool doSubents);
+  public delegate void SwigDelegateAECDbGeo_89(IntPtr mapper);
+  public delegate int SwigDelegateAECDbGeo_90(double linetypeScale, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_91(double linetypeScale);
+  public delegate int SwigDelegateAECDbGeo_92(int lineWeight, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_93(int lineWeight);
+  public delegate bool SwigDelegateAECDbGeo_94();
+  public delegate void SwigDelegateAECDbGeo_95(bool castShadows);
+  public delegate bool SwigDelegateAECDbGeo_96();
+  public delegate void SwigDelegateAECDbGeo_97(bool receiveShadows);
+  public delegate int SwigDelegateAECDbGeo_98();
+  public delegate bool SwigDelegateAECDbGeo_99();
+  public delegate int SwigDelegateAECDbGeo_100(IntPtr plane, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
+  public delegate int SwigDelegateAECDbGeo_101(IntPtr pBlockRecord, IntPtr ids);
+  public delegate int SwigDelegateAECDbGeo_102(IntPtr pBlockRecord);
+  public delegate int SwigDelegateAECDbGeo_103(IntPtr entitySet);
+  public delegate int SwigDelegateAECDbGeo_104(IntPtr pBlockRecord, IntPtr ids);
+  public delegate int SwigDelegateAECDbGeo_105(IntPtr pBlockRecord);
+  public delegate void SwigDelegateAECDbGeo_106(IntPtr pDb, bool doSubents);
+  public delegate void SwigDelegateAECDbGeo_107();
+  public delegate void SwigDelegateAECDbGeo_108(int status);
+  public delegate void SwigDelegateAECDbGeo_109(IntPtr pWd, int ver);
+  public delegate IntPtr SwigDelegateAECDbGeo_110();
+  public delegate int SwigDelegateAECDbGeo_111(System.IntPtr xfm, System.IntPtr pCopy);
+  public delegate int SwigDelegateAECDbGeo_112(System.IntPtr xM);
+  public delegate bool SwigDelegateAECDbGeo_113();
+  public delegate int SwigDelegateAECDbGeo_114(System.IntPtr pEnt, int intType, System.IntPtr points, System.IntPtr thisGsMarker);
+  public delegate int SwigDelegateAECDbGeo_115(System.IntPtr pEnt, int intType, System.IntPtr points);
+  public delegate int SwigDelegateAECDbGeo_116(System.IntPtr pEnt, int intType, System.IntPtr projPlane, System.IntPtr points, System.IntPtr thisGsMarker, System.IntPtr otherGsMarker);
+  public delegate int SwigDelegateAECDbGeo_117(System.IntPtr pEnt, int intType, System.IntPtr projPlane, System.IntPtr points, System.IntPtr thisGsMarker);
+  public delegate int SwigDelegateAECDbGeo_118(System.IntPtr pEnt, int intType, System.IntPtr projPlane, System.IntPtr points);
+  public delegate void SwigDelegateAECDbGeo_119(bool bDoIt, System.IntPtr pSubId);
+  public delegate void SwigDelegateAECDbGeo_120(bool bDoIt);
+  public delegate void SwigDelegateAECDbGeo_121();
+  public delegate int SwigDelegateAECDbGeo_122();
+  public delegate int SwigDelegateAECDbGeo_123(int visibility, bool doSubents);
+  public delegate int SwigDelegateAECDbGeo_124(int visibility);
+  public delegate int SwigDelegateAECDbGeo_125(System.IntPtr extents);
+  public delegate int SwigDelegateAECDbGeo_126(System.IntPtr paths);
+  public delegate int SwigDelegateAECDbGeo_127(System.IntPtr paths);
+  public delegate int SwigDelegateAECDbGeo_128(System.IntPtr paths, System.IntPtr gripAppData, System.IntPtr offset, uint bitflags);
+  public delegate int SwigDelegateAECDbGeo_129(System.IntPtr path, System.IntPtr grips, double curViewUnitSize, int gripSize, System.IntPtr curViewDir, uint bitflags);
+  public delegate int SwigDelegateAECDbGeo_130(int type, System.IntPtr gsMark, System.IntPtr pickPoint, System.IntPtr xfm, System.IntPtr subentPaths, System.IntPtr pEntAndInsertStack);
+  public delegate int SwigDelegateAECDbGeo_131(int type, System.IntPtr gsMark, System.IntPtr pickPoint, System.IntPtr xfm, System.IntPtr subentPaths);
+  public delegate int SwigDelegateAECDbGeo_132(System.IntPtr subPath, System.IntPtr gsMarkers);
+  public delegate IntPtr SwigDelegateAECDbGeo_133(System.IntPtr path);
+  public delegate int SwigDelegateAECDbGeo_134(System.IntPtr paths, System.IntPtr xform);
+  public delegate int SwigDelegateAECDbGeo_135(System.IntPtr path, System.IntPtr clsId);
+  public delegate int SwigDelegateAECDbGeo_136(System.IntPtr path, System.IntPtr extents);
+  public delegate void SwigDelegateAECDbGeo_137(int status, System.IntPtr subentity);
+  public delegate bool SwigDelegateAECDbGeo_138();
+  public delegate bool SwigDelegateAECDbGeo_139();
+  public delegate int SwigDelegateAECDbGeo_140(double param);
+  public delegate int SwigDelegateAECDbGeo_141(double param);
+  public delegate int SwigDelegateAECDbGeo_142(System.IntPtr pt);
+  public delegate int SwigDelegateAECDbGeo_143(System.IntPtr pt);
+  public delegate int SwigDelegateAECDbGeo_144(double arg0, System.IntPtr arg1);
+  public delegate int SwigDelegateAECDbGeo_145(System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbGeo_146(double param, double dist);
+  public delegate int SwigDelegateAECDbGeo_147(double dist, double param);
+  public delegate int SwigDelegateAECDbGeo_148(System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbGeo_149(double arg0, System.IntPtr arg1);
+  public delegate int SwigDelegateAECDbGeo_150(double param, System.IntPtr firstDeriv);
+  public delegate int SwigDelegateAECDbGeo_151(System.IntPtr pointOnCurve, System.IntPtr firstDeriv);
+  public delegate int SwigDelegateAECDbGeo_152(double param, System.IntPtr secondDeriv);
+  public delegate int SwigDelegateAECDbGeo_153(System.IntPtr pointOnCurve, System.IntPtr secondDeriv);
+  public delegate int SwigDelegateAECDbGeo_154(System.IntPtr givenPoint, System.IntPtr pointOnCurve, bool extend);
+  public delegate int SwigDelegateAECDbGeo_155(System.IntPtr givenPoint, System.IntPtr pointOnCurve);
+  public delegate int SwigDelegateAECDbGeo_156(System.IntPtr givenPoint, System.IntPtr normal, System.IntPtr pointOnCurve, bool extend);
+  public delegate int SwigDelegateAECDbGeo_157(System.IntPtr givenPoint, System.IntPtr normal, System.IntPtr pointOnCurve);
+  public delegate int SwigDelegateAECDbGeo_158(System.IntPtr spline);
+  public delegate int SwigDelegateAECDbGeo_159(double param);
+  public delegate int SwigDelegateAECDbGeo_160(bool extendStart, System.IntPtr toPoint);
+  public delegate int SwigDelegateAECDbGeo_161(double area);
+  public delegate int SwigDelegateAECDbGeo_162(System.IntPtr projPlane, System.IntPtr pProjCurve);
+  public delegate int SwigDelegateAECDbGeo_163(System.IntPtr projPlane, System.IntPtr projDirection, System.IntPtr pProjCurve);
+  public delegate int SwigDelegateAECDbGeo_164(double offsetDistance, System.IntPtr offsetCurves);
+  public delegate int SwigDelegateAECDbGeo_165(System.IntPtr normal, double offsetDistance, System.IntPtr offsetCurves);
+  public delegate int SwigDelegateAECDbGeo_166(System.IntPtr params_, System.IntPtr curveSegments);
+  public delegate int SwigDelegateAECDbGeo_167(System.IntPtr points, System.IntPtr curveSegments);
+  public delegate int SwigDelegateAECDbGeo_168();
+  public delegate int SwigDelegateAECDbGeo_169(System.IntPtr pGeCurve, System.IntPtr tol);
+  public delegate int SwigDelegateAECDbGeo_170(System.IntPtr pGeCurve);
+  public delegate int SwigDelegateAECDbGeo_171(System.IntPtr geCurve, System.IntPtr normal, System.IntPtr tol);
+  public delegate int SwigDelegateAECDbGeo_172(System.IntPtr geCurve, System.IntPtr normal);
+  public delegate int SwigDelegateAECDbGeo_173(System.IntPtr geCurve);
+  public delegate int SwigDelegateAECDbGeo_174(System.IntPtr arg0);
+  public delegate ushort SwigDelegateAECDbGeo_175();
+  public delegate ushort SwigDelegateAECDbGeo_176();
+  public delegate int SwigDelegateAECDbGeo_177();
+
+  private SwigDelegateAECDbGeo_0 swigDelegate0;
+  private SwigDelegateAECDbGeo_1 swigDelegate1;
+  private SwigDelegateAECDbGeo_2 swigDelegate2;
+  private SwigDelegateAECDbGeo_3 swigDelegate3;
+  private SwigDelegateAECDbGeo_4 swigDelegate4;
+  private SwigDelegateAECDbGeo_5 swigDelegate5;
+  private SwigDelegateAECDbGeo_6 swigDelegate6;
+  private SwigDelegateAECDbGeo_7 swigDelegate7;
+  private SwigDelegateAECDbGeo_8 swigDelegate8;
+  private SwigDelegateAECDbGeo_9 swigDelegate9;
+  private SwigDelegateAECDbGeo_10 swigDelegate10;
+  private SwigDelegateAECDbGeo_11 swigDelegate11;
+  private SwigDelegateAECDbGeo_12 swigDelegate12;
+  private SwigDelegateAECDbGeo_13 swigDelegate13;
+  private SwigDelegateAECDbGeo_14 swigDelegate14;
+  private SwigDelegateAECDbGeo_15 swigDelegate15;
+  private SwigDelegateAECDbGeo_16 swigDelegate16;
+  private SwigDelegateAECDbGeo_17 swigDelegate17;
+  private SwigDelegateAECDbGeo_18 swigDelegate18;
+  private SwigDelegateAECDbGeo_19 swigDelegate19;
+  private SwigDelegateAECDbGeo_20 swigDelegate20;
+  private SwigDelegateAECDbGeo_21 swigDelegate21;
+  private SwigDelegateAECDbGeo_22 swigDelegate22;
+  private SwigDelegateAECDbGeo_23 swigDelegate23;
+  private SwigDelegateAECDbGeo_24 swigDelegate24;
+  private SwigDelegateAECDbGeo_25 swigDelegate25;
+  private SwigDelegateAECDbGeo_26 swigDelegate26;
+  private SwigDelegateAECDbGeo_27 swigDelegate27;
+  private SwigDelegateAECDbGeo_28 swigDelegate28;
+  private SwigDelegateAECDbGeo_29 swigDelegate29;
+  private SwigDelegateAECDbGeo_30 swigDelegate30;
+  private SwigDelegateAECDbGeo_31 swigDelegate31;
+  private SwigDelegateAECDbGeo_32 swigDelegate32;
+  private SwigDelegateAECDbGeo_33 swigDelegate33;
+  private SwigDelegateAECDbGeo_34 swigDelegate34;
+  private SwigDelegateAECDbGeo_35 swigDelegate35;
+  private SwigDelegateAECDbGeo_36 swigDelegate36;
+  private SwigDelegateAECDbGeo_37 swigDelegate37;
+  private SwigDelegateAECDbGeo_38 swigDelegate38;
+  private SwigDelegateAECDbGeo_39 swigDelegate39;
+  private SwigDelegateAECDbGeo_40 swigDelegate40;
+  private SwigDelegateAECDbGeo_41 swigDelegate41;
+  private SwigDelegateAECDbGeo_42 swigDelegate42;
+  private SwigDelegateAECDbGeo_43 swigDelegate43;
+  private SwigDelegateAECDbGeo_44 swigDelegate44;
+  private SwigDelegateAECDbGeo_45 swigDelegate45;
+  private SwigDelegateAECDbGeo_46 swigDelegate46;
+  private SwigDelegateAECDbGeo_47 swigDelegate47;
+  private SwigDelegateAECDbGeo_48 swigDelegate48;
+  private SwigDelegateAECDbGeo_49 swigDelegate49;
+  private SwigDelegateAECDbGeo_50 swigDelegate50;
+  private SwigDelegateAECDbGeo_51 swigDelegate51;
+  private SwigDelegateAECDbGeo_52 swigDelegate52;
+  private SwigDelegateAECDbGeo_53 swigDelegate53;
+  private SwigDelegateAECDbGeo_54 swigDelegate54;
+  private SwigDelegateAECDbGeo_55 swigDelegate55;
+  private SwigDelegateAECDbGeo_56 swigDelegate56;
+  private SwigDelegateAECDbGeo_57 swigDelegate57;
+  private SwigDelegateAECDbGeo_58 swigDelegate58;
+  private SwigDelegateAECDbGeo_59 swigDelegate59;
+  private SwigDelegateAECDbGeo_60 swigDelegate60;
+  private SwigDelegateAECDbGeo_61 swigDelegate61;
+  private SwigDelegateAECDbGeo_62 swigDelegate62;
+  private SwigDelegateAECDbGeo_63 swigDelegate63;
+  private SwigDelegateAECDbGeo_64 swigDelegate64;
+  private SwigDelegateAECDbGeo_65 swigDelegate65;
+  private SwigDelegateAECDbGeo_66 swigDelegate66;
+  private SwigDelegateAECDbGeo_67 swigDelegate67;
+  private SwigDelegateAECDbGeo_68 swigDelegate68;
+  private SwigDelegateAECDbGeo_69 swigDelegate69;
+  private SwigDelegateAECDbGeo_70 swigDelegate70;
+  private SwigDelegateAECDbGeo_71 swigDelegate71;
+  private SwigDelegateAECDbGeo_72 swigDelegate72;
+  private SwigDelegateAECDbGeo_73 swigDelegate73;
+  private SwigDelegateAECDbGeo_74 swigDelegate74;
+  private SwigDelegateAECDbGeo_75 swigDelegate75;
+  private SwigDelegateAECDbGeo_76 swigDelegate76;
+  private SwigDelegateAECDbGeo_77 swigDelegate77;
+  private SwigDelegateAECDbGeo_78 swigDelegate78;
+  private SwigDelegateAECDbGeo_79 swigDelegate79;
+  private SwigDelegateAECDbGeo_80 swigDelegate80;
+  private SwigDelegateAECDbGeo_81 swigDelegate81;
+  private SwigDelegateAECDbGeo_82 swigDelegate82;
+  private SwigDelegateAECDbGeo_83 swigDelegate83;
+  private SwigDelegateAECDbGeo_84 swigDelegate84;
+  private SwigDelegateAECDbGeo_85 swigDelegate85;
+  private SwigDelegateAECDbGeo_86 swigDelegate86;
+  private SwigDelegateAECDbGeo_87 swigDelegate87;
+  private SwigDelegateAECDbGeo_88 swigDelegate88;
+  private SwigDelegateAECDbGeo_89 swigDelegate89;
+  private SwigDelegateAECDbGeo_90 swigDelegate90;
+  private SwigDelegateAECDbGeo_91 swigDelegate91;
+  private SwigDelegateAECDbGeo_92 swigDelegate92;
+  private SwigDelegateAECDbGeo_93 swigDelegate93;
+  private SwigDelegateAECDbGeo_94 swigDelegate94;
+  private SwigDelegateAECDbGeo_95 swigDelegate95;
+  private SwigDelegateAECDbGeo_96 swigDelegate96;
+  private SwigDelegateAECDbGeo_97 swigDelegate97;
+  private SwigDelegateAECDbGeo_98 swigDelegate98;
+  private SwigDelegateAECDbGeo_99 swigDelegate99;
+  private SwigDelegateAECDbGeo_100 swigDelegate100;
+  private SwigDelegateAECDbGeo_101 swigDelegate101;
+  private SwigDelegateAECDbGeo_102 swigDelegate102;
+  private SwigDelegateAECDbGeo_103 swigDelegate103;
+  private SwigDelegateAECDbGeo_104 swigDelegate104;
+  private SwigDelegateAECDbGeo_105 swigDelegate105;
+  private SwigDelegateAECDbGeo_106 swigDelegate106;
+  private SwigDelegateAECDbGeo_107 swigDelegate107;
+  private SwigDelegateAECDbGeo_108 swigDelegate108;
+  private SwigDelegateAECDbGeo_109 swigDelegate109;
+  private SwigDelegateAECDbGeo_110 swigDelegate110;
+  private SwigDelegateAECDbGeo_111 swigDelegate111;
+  private SwigDelegateAECDbGeo_112 swigDelegate112;
+  private SwigDelegateAECDbGeo_113 swigDelegate113;
+  private SwigDelegateAECDbGeo_114 swigDelegate114;
+  private SwigDelegateAECDbGeo_115 swigDelegate115;
+  private SwigDelegateAECDbGeo_116 swigDelegate116;
+  private SwigDelegateAECDbGeo_117 swigDelegate117;
+  private SwigDelegateAECDbGeo_118 swigDelegate118;
+  private SwigDelegateAECDbGeo_119 swigDelegate119;
+  private SwigDelegateAECDbGeo_120 swigDelegate120;
+  private SwigDelegateAECDbGeo_121 swigDelegate121;
+  private SwigDelegateAECDbGeo_122 swigDelegate122;
+  private SwigDelegateAECDbGeo_123 swigDelegate123;
+  private SwigDelegateAECDbGeo_124 swigDelegate124;
+  private SwigDelegateAECDbGeo_125 swigDelegate125;
+  private SwigDelegateAECDbGeo_126 swigDelegate126;
+  private SwigDelegateAECDbGeo_127 swigDelegate127;
+  private SwigDelegateAECDbGeo_128 swigDelegate128;
+  private SwigDelegateAECDbGeo_129 swigDelegate129;
+  private SwigDelegateAECDbGeo_130 swigDelegate130;
+  private SwigDelegateAECDbGeo_131 swigDelegate131;
+  private SwigDelegateAECDbGeo_132 swigDelegate132;
+  private SwigDelegateAECDbGeo_133 swigDelegate133;
+  private SwigDelegateAECDbGeo_134 swigDelegate134;
+  private SwigDelegateAECDbGeo_135 swigDelegate135;
+  private SwigDelegateAECDbGeo_136 swigDelegate136;
+  private SwigDelegateAECDbGeo_137 swigDelegate137;
+  private SwigDelegateAECDbGeo_138 swigDelegate138;
+  private SwigDelegateAECDbGeo_139 swigDelegate139;
+  private SwigDelegateAECDbGeo_140 swigDelegate140;
+  private SwigDelegateAECDbGeo_141 swigDelegate141;
+  private SwigDelegateAECDbGeo_142 swigDelegate142;
+  private SwigDelegateAECDbGeo_143 swigDelegate143;
+  private SwigDelegateAECDbGeo_144 swigDelegate144;
+  private SwigDelegateAECDbGeo_145 swigDelegate145;
+  private SwigDelegateAECDbGeo_146 swigDelegate146;
+  private SwigDelegateAECDbGeo_147 swigDelegate147;
+  private SwigDelegateAECDbGeo_148 swigDelegate148;
+  private SwigDelegateAECDbGeo_149 swigDelegate149;
+  private SwigDelegateAECDbGeo_150 swigDelegate150;
+  private SwigDelegateAECDbGeo_151 swigDelegate151;
+  private SwigDelegateAECDbGeo_152 swigDelegate152;
+  private SwigDelegateAECDbGeo_153 swigDelegate153;
+  private SwigDelegateAECDbGeo_154 swigDelegate154;
+  private SwigDelegateAECDbGeo_155 swigDelegate155;
+  private SwigDelegateAECDbGeo_156 swigDelegate156;
+  private SwigDelegateAECDbGeo_157 swigDelegate157;
+  private SwigDelegateAECDbGeo_158 swigDelegate158;
+  private SwigDelegateAECDbGeo_159 swigDelegate159;
+  private SwigDelegateAECDbGeo_160 swigDelegate160;
+  private SwigDelegateAECDbGeo_161 swigDelegate161;
+  private SwigDelegateAECDbGeo_162 swigDelegate162;
+  private SwigDelegateAECDbGeo_163 swigDelegate163;
+  private SwigDelegateAECDbGeo_164 swigDelegate164;
+  private SwigDelegateAECDbGeo_165 swigDelegate165;
+  private SwigDelegateAECDbGeo_166 swigDelegate166;
+  private SwigDelegateAECDbGeo_167 swigDelegate167;
+  private SwigDelegateAECDbGeo_168 swigDelegate168;
+  private SwigDelegateAECDbGeo_169 swigDelegate169;
+  private SwigDelegateAECDbGeo_170 swigDelegate170;
+  private SwigDelegateAECDbGeo_171 swigDelegate171;
+  private SwigDelegateAECDbGeo_172 swigDelegate172;
+  private SwigDelegateAECDbGeo_173 swigDelegate173;
+  private SwigDelegateAECDbGeo_174 swigDelegate174;
+  private SwigDelegateAECDbGeo_175 swigDelegate175;
+  private SwigDelegateAECDbGeo_176 swigDelegate176;
+  private SwigDelegateAECDbGeo_177 swigDelegate177;
+
+  /// <summary>
+  /// Parameter lists of the managed overloads, by slot; array n pairs with delegate n.
+  /// </summary>
+  private static System.Type[] swigMethodTypes0 = new System.Type[] { typeof(OdRxClass) };
+  private static System.Type[] swigMethodTypes1 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes2 = new System.Type[] { typeof(OdRxObject) };
+  private static System.Type[] swigMethodTypes3 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes4 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes5 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes6 = new System.Type[] { typeof(OdGsCache) };
+  private static System.Type[] swigMethodTypes7 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes8 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes9 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode) };
+  private static System.Type[] swigMethodTypes10 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes11 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes12 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes13 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool), typeof(bool) };
+  private static System.Type[] swigMethodTypes14 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes15 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes16 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo) };
+  private static System.Type[] swigMethodTypes17 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes18 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes19 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler) };
+  private static System.Type[] swigMethodTypes20 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler) };
+  private static System.Type[] swigMethodTypes21 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes22 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes23 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes24 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes25 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes26 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes27 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf) };
+  private static System.Type[] swigMethodTypes28 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler), typeof(OdRxClass) };
+  private static System.Type[] swigMethodTypes29 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes30 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes31 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes32 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes33 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping).MakeByRefType() };
+  private static System.Type[] swigMethodTypes34 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes35 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(bool) };
+  private static System.Type[] swigMethodTypes36 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes37 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes38 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes39 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes40 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes41 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes42 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes43 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes44 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes45 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes46 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes47 = new System.Type[] { typeof(OdRxObject) };
+  private static System.Type[] swigMethodTypes48 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(MaintReleaseVer).MakeByRefType() };
+  private static System.Type[] swigMethodTypes49 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler) };
+  private static System.Type[] swigMethodTypes50 = new System.Type[] { typeof(DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
+  private static System.Type[] swigMethodTypes51 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
+  private static System.Type[] swigMethodTypes52 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo) };
+  private static System.Type[] swigMethodTypes53 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes54 = new System.Type[] { typeof(string), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField) };
+  private static System.Type[] swigMethodTypes55 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes56 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes57 = new System.Type[] { typeof(OdRxClass) };
+  private static System.Type[] swigMethodTypes58 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor), typeof(bool) };
+  private static System.Type[] swigMethodTypes59 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor) };
+  private static System.Type[] swigMethodTypes60 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes61 = new System.Type[] { typeof(ushort), typeof(bool) };
+  private static System.Type[] swigMethodTypes62 = new System.Type[] { typeof(ushort) };
+  private static System.Type[] swigMethodTypes63 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes64 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes65 = new System.Type[] { typeof(OdCmTransparency), typeof(bool) };
+  private static System.Type[] swigMethodTypes66 = new System.Type[] { typeof(OdCmTransparency) };
+  private static System.Type[] swigMethodTypes67 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes68 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes69 = new System.Type[] { typeof(PlotStyleNameType), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes70 = new System.Type[] { typeof(PlotStyleNameType), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes71 = new System.Type[] { typeof(PlotStyleNameType) };
+  private static System.Type[] swigMethodTypes72 = new System.Type[] { typeof(string), typeof(bool), typeof(bool) };
+  private static System.Type[] swigMethodTypes73 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes74 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes75 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool), typeof(bool) };
+  private static System.Type[] swigMethodTypes76 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes77 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes78 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes79 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes80 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes81 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes82 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes83 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes84 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes85 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes86 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType), typeof(bool) };
+  private static System.Type[] swigMethodTypes87 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes88 = new System.Type[] { typeof(OdGiMapper), typeof(bool) };
+  private static System.Type[] swigMethodTypes89 = new System.Type[] { typeof(OdGiMapper) };
+  private static System.Type[] swigMethodTypes90 = new System.Type[] { typeof(double), typeof(bool) };
+  private static System.Type[] swigMethodTypes91 = new System.Type[] { typeof(double) };
+  private static System.Type[] swigMethodTypes92 = new System.Type[] { typeof(LineWeight), typeof(bool) };
+  private static System.Type[] swigMethodTypes93 = new System.Type[] { typeof(LineWeight) };
+  private static System.Type[] swigMethodTypes94 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes95 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes96 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes97 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes98 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes99 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes100 = new System.Type[] { typeof(OdGePlane), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity).MakeByRefType() };
+  private static System.Type[] swigMethodTypes101 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray) };
+  private static System.Type[] swigMethodTypes102 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord) };
+  private static System.Type[] swigMethodTypes103 = new System.Type[] { typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes104 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray) };
+  private static System.Type[] swigMethodTypes105 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord) };
+  private static System.Type[] swigMethodTypes106 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase), typeof(bool) };
+  private static System.Type[] swigMethodTypes107 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes108 = new System.Type[] { typeof(OdDb_DragStat) };
+  private static System.Type[] swigMethodTypes109 = new System.Type[] { typeof(OdGiWorldDraw), typeof(DwgVersion) };
+  private static System.Type[] swigMethodTypes110 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes111 = new System.Type[] { typeof(OdGeMatrix3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity).MakeByRefType() };
+  private static System.Type[] swigMethodTypes112 = new System.Type[] { typeof(OdGeMatrix3d) };
+  private static System.Type[] swigMethodTypes113 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes114 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePoint3dArray), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes115 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePoint3dArray) };
+  private static System.Type[] swigMethodTypes116 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePlane), typeof(OdGePoint3dArray), typeof(IntPtr), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes117 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePlane), typeof(OdGePoint3dArray), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes118 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePlane), typeof(OdGePoint3dArray) };
+  private static System.Type[] swigMethodTypes119 = new System.Type[] { typeof(bool), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath) };
+  private static System.Type[] swigMethodTypes120 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes121 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes122 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes123 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Visibility), typeof(bool) };
+  private static System.Type[] swigMethodTypes124 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Visibility) };
+  private static System.Type[] swigMethodTypes125 = new System.Type[] { typeof(OdGeExtents3d) };
+  private static System.Type[] swigMethodTypes126 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray) };
+  private static System.Type[] swigMethodTypes127 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray) };
+  private static System.Type[] swigMethodTypes128 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray), typeof(OdDbVoidPtrArray), typeof(OdGeVector3d), typeof(uint) };
+  private static System.Type[] swigMethodTypes129 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(OdDbGripDataPtrArray), typeof(double), typeof(int), typeof(OdGeVector3d), typeof(uint) };
+  private static System.Type[] swigMethodTypes130 = new System.Type[] { typeof(OdDb_SubentType), typeof(IntPtr), typeof(OdGePoint3d), typeof(OdGeMatrix3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray) };
+  private static System.Type[] swigMethodTypes131 = new System.Type[] { typeof(OdDb_SubentType), typeof(IntPtr), typeof(OdGePoint3d), typeof(OdGeMatrix3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray) };
+  private static System.Type[] swigMethodTypes132 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(OdGsMarkerArray) };
+  private static System.Type[] swigMethodTypes133 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath) };
+  private static System.Type[] swigMethodTypes134 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray), typeof(OdGeMatrix3d) };
+  private static System.Type[] swigMethodTypes135 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes136 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(OdGeExtents3d) };
+  private static System.Type[] swigMethodTypes137 = new System.Type[] { typeof(OdDb_GripStat), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath) };
+  private static System.Type[] swigMethodTypes138 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes139 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes140 = new System.Type[] { typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes141 = new System.Type[] { typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes142 = new System.Type[] { typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes143 = new System.Type[] { typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes144 = new System.Type[] { typeof(double), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes145 = new System.Type[] { typeof(OdGePoint3d), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes146 = new System.Type[] { typeof(double), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes147 = new System.Type[] { typeof(double), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes148 = new System.Type[] { typeof(OdGePoint3d), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes149 = new System.Type[] { typeof(double), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes150 = new System.Type[] { typeof(double), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes151 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes152 = new System.Type[] { typeof(double), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes153 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes154 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGePoint3d), typeof(bool) };
+  private static System.Type[] swigMethodTypes155 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes156 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d), typeof(OdGePoint3d), typeof(bool) };
+  private static System.Type[] swigMethodTypes157 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes158 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline).MakeByRefType() };
+  private static System.Type[] swigMethodTypes159 = new System.Type[] { typeof(double) };
+  private static System.Type[] swigMethodTypes160 = new System.Type[] { typeof(bool), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes161 = new System.Type[] { typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes162 = new System.Type[] { typeof(OdGePlane), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve).MakeByRefType() };
+  private static System.Type[] swigMethodTypes163 = new System.Type[] { typeof(OdGePlane), typeof(OdGeVector3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve).MakeByRefType() };
+  private static System.Type[] swigMethodTypes164 = new System.Type[] { typeof(double), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes165 = new System.Type[] { typeof(OdGeVector3d), typeof(double), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes166 = new System.Type[] { typeof(OdDoubleArray), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes167 = new System.Type[] { typeof(OdGePoint3dArray), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes168 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes169 = new System.Type[] { typeof(OdGeCurve3d).MakeByRefType(), typeof(OdGeTol) };
+  private static System.Type[] swigMethodTypes170 = new System.Type[] { typeof(OdGeCurve3d).MakeByRefType() };
+  private static System.Type[] swigMethodTypes171 = new System.Type[] { typeof(OdGeCurve3d), typeof(OdGeVector3d), typeof(OdGeTol) };
+  private static System.Type[] swigMethodTypes172 = new System.Type[] { typeof(OdGeCurve3d), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes173 = new System.Type[] { typeof(OdGeCurve3d) };
+  private static System.Type[] swigMethodTypes174 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbVertex) };
+  private static System.Type[] swigMethodTypes175 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes176 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes177 = new System.Type[] {  };
+
+  /// <summary>
+  /// Builds a delegate for each virtual the runtime type overrides and hands all slots to the
+  /// native object; a null slot makes native code run its own implementation.
+  /// </summary>
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateAECDbGeo_0(SwigDirectorMethodqueryX);
+    if (SwigDerivedClassHasMethod("isA", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateAECDbGeo_1(SwigDirectorMethodisA);
+    if (SwigDerivedClassHasMethod("copyFrom", swigMethodTypes2))
+      swigDelegate2 = new SwigDelegateAECDbGeo_2(SwigDirectorMethodcopyFrom);
+    if (SwigDerivedClassHasMethod("drawableType", swigMethodTypes3))
+      swigDelegate3 = new SwigDelegateAECDbGeo_3(SwigDirectorMethoddrawableType);
+    if (SwigDerivedClassHasMethod("isPersistent", swigMethodTypes4))
+      swigDelegate4 = new SwigDelegateAECDbGeo_4(SwigDirectorMethodisPersistent);
+    if (SwigDerivedClassHasMethod("id", swigMethodTypes5))
+      swigDelegate5 = new SwigDelegateAECDbGeo_5(SwigDirectorMethodid);
+    if (SwigDerivedClassHasMethod("setGsNode", swigMethodTypes6))
+      swigDelegate6 = new SwigDelegateAECDbGeo_6(SwigDirectorMethodsetGsNode);
+    if (SwigDerivedClassHasMethod("gsNode", swigMethodTypes7))
+      swigDelegate7 = new SwigDelegateAECDbGeo_7(SwigDirectorMethodgsNode);
+    if (SwigDerivedClassHasMethod("setOwnerId", swigMethodTypes8))
+      swigDelegate8 = new SwigDelegateAECDbGeo_8(SwigDirectorMethodsetOwnerId);
+    if (SwigDerivedClassHasMethod("subOpen", swigMethodTypes9))
+      swigDelegate9 = new SwigDelegateAECDbGeo_9(SwigDirectorMethodsubOpen);
+    if (SwigDerivedClassHasMethod("subClose", swigMethodTypes10))
+      swigDelegate10 = new SwigDelegateAECDbGeo_10(SwigDirectorMethodsubClose);
+    if (SwigDerivedClassHasMethod("subErase", swigMethodTypes11))
+      swigDelegate11 = new SwigDelegateAECDbGeo_11(SwigDirectorMethodsubErase);
+    if (SwigDerivedClassHasMethod("subHandOverTo", swigMethodTypes12))
+      swigDelegate12 = new SwigDelegateAECDbGeo_12(SwigDirectorMethodsubHandOverTo);
+    if (SwigDerivedClassHasMethod("subSwapIdWith", swigMethodTypes13))
+      swigDelegate13 = new SwigDelegateAECDbGeo_13(SwigDirectorMethodsubSwapIdWith__SWIG_0);
+    if (SwigDerivedClassHasMethod("subSwapIdWith", swigMethodTypes14))
+      swigDelegate14 = new SwigDelegateAECDbGeo_14(SwigDirectorMethodsubSwapIdWith__SWIG_1);
+    if (SwigDerivedClassHasMethod("subSwapIdWith", swigMethodTypes15))
+      swigDelegate15 = new SwigDelegateAECDbGeo_15(SwigDirectorMethodsubSwapIdWith__SWIG_2);
+    if (SwigDerivedClassHasMethod("audit", swigMethodTypes16))
+      swigDelegate16 = new SwigDelegateAECDbGeo_16(SwigDirectorMethodaudit);
+    if (SwigDerivedClassHasMethod("dxfIn", swigMethodTypes17))
+      swigDelegate17 = new SwigDelegateAECDbGeo_17(SwigDirectorMethoddxfIn);
+    if (SwigDerivedClassHasMethod("dxfOut", swigMethodTypes18))
+      swigDelegate18 = new SwigDelegateAECDbGeo_18(SwigDirectorMethoddxfOut);
+    if (SwigDerivedClassHasMethod("dwgInFields", swigMethodTypes19))
+      swigDelegate19 = new SwigDelegateAECDbGeo_19(SwigDirectorMethoddwgInFields);
+    if (SwigDerivedClassHasMethod("dwgOutFields", swigMethodTypes20))
+      swigDelegate20 = new SwigDelegateAECDbGeo_20(SwigDirectorMethoddwgOutFields);
+    if (SwigDerivedClassHasMethod("dxfInFields", swigMethodTypes21))
+      swigDelegate21 = new SwigDelegateAECDbGeo_21(SwigDirectorMethoddxfInFields);
+    if (SwigDerivedClassHasMethod("dxfOutFields", swigMethodTypes22))
+      swigDelegate22 = new SwigDelegateAECDbGeo_22(SwigDirectorMethoddxfOutFields);
+    if (SwigDerivedClassHasMethod("dxfInFields_R12", swigMethodTypes23))
+      swigDelegate23 = new SwigDelegateAECDbGeo_23(SwigDirectorMethoddxfInFields_R12);
+    if (SwigDerivedClassHasMethod("dxfOutFields_R12", swigMethodTypes24))
+      swigDelegate24 = new SwigDelegateAECDbGeo_24(SwigDirectorMethoddxfOutFields_R12);
+    if (SwigDerivedClassHasMethod("mergeStyle", swigMethodTypes25))
+      swigDelegate25 = new SwigDelegateAECDbGeo_25(SwigDirectorMethodmergeStyle);
+    if (SwigDerivedClassHasMethod("xData", swigMethodTypes26))
+      swigDelegate26 = new SwigDelegateAECDbGeo_26(SwigDirectorMethodxData);
+    if (SwigDerivedClassHasMethod("setXData", swigMethodTypes27))
+      swigDelegate27 = new SwigDelegateAECDbGeo_27(SwigDirectorMethodsetXData);
+    if (SwigDerivedClassHasMethod("applyPartialUndo", swigMethodTypes28))
+      swigDelegate28 = new SwigDelegateAECDbGeo_28(SwigDirectorMethodapplyPartialUndo);
+    if (SwigDerivedClassHasMethod("addPersistentReactor", swigMethodTypes29))
+      swigDelegate29 = new SwigDelegateAECDbGeo_29(SwigDirectorMethodaddPersistentReactor);
+    if (SwigDerivedClassHasMethod("removePersistentReactor", swigMethodTypes30))
+      swigDelegate30 = new SwigDelegateAECDbGeo_30(SwigDirectorMethodremovePersistentReactor);
+    if (SwigDerivedClassHasMethod("recvPropagateModify", swigMethodTypes31))
+      swigDelegate31 = new SwigDelegateAECDbGeo_31(SwigDirectorMethodrecvPropagateModify);
+    if (SwigDerivedClassHasMethod("xmitPropagateModify", swigMethodTypes32))
+      swigDelegate32 = new SwigDelegateAECDbGeo_32(SwigDirectorMethodxmitPropagateModify);
+    if (SwigDerivedClassHasMethod("appendToOwner", swigMethodTypes33))
+      swigDelegate33 = new SwigDelegateAECDbGeo_33(SwigDirectorMethodappendToOwner);
+    if (SwigDerivedClassHasMethod("copied", swigMethodTypes34))
+      swigDelegate34 = new SwigDelegateAECDbGeo_34(SwigDirectorMethodcopied);
+    if (SwigDerivedClassHasMethod("erased", swigMethodTypes35))
+      swigDelegate35 = new SwigDelegateAECDbGeo_35(SwigDirectorMethoderased__SWIG_0);
+    if (SwigDerivedClassHasMethod("erased", swigMethodTypes36))
+      swigDelegate36 = new SwigDelegateAECDbGeo_36(SwigDirectorMethoderased__SWIG_1);
+    if (SwigDerivedClassHasMethod("goodbye", swigMethodTypes37))
+      swigDelegate37 = new SwigDelegateAECDbGeo_37(SwigDirectorMethodgoodbye);
+    if (SwigDerivedClassHasMethod("openedForModify", swigMethodTypes38))
+      swigDelegate38 = new SwigDelegateAECDbGeo_38(SwigDirectorMethodopenedForModify);
+    if (SwigDerivedClassHasMethod("modified", swigMethodTypes39))
+      swigDelegate39 = new SwigDelegateAECDbGeo_39(SwigDirectorMethodmodified);
+    if (SwigDerivedClassHasMethod("subObjModified", swigMethodTypes40))
+      swigDelegate40 = new SwigDelegateAECDbGeo_40(SwigDirectorMethodsubObjModified);
+    if (SwigDerivedClassHasMethod("modifyUndone", swigMethodTypes41))
+      swigDelegate41 = new SwigDelegateAECDbGeo_41(SwigDirectorMethodmodifyUndone);
+    if (SwigDerivedClassHasMethod("modifiedXData", swigMethodTypes42))
+      swigDelegate42 = new SwigDelegateAECDbGeo_42(SwigDirectorMethodmodifiedXData);
+    if (SwigDerivedClassHasMethod("unappended", swigMethodTypes43))
+      swigDelegate43 = new SwigDelegateAECDbGeo_43(SwigDirectorMethodunappended);
+    if (SwigDerivedClassHasMethod("reappended", swigMethodTypes44))
+      swigDelegate44 = new SwigDelegateAECDbGeo_44(SwigDirectorMethodreappended);
+    if (SwigDerivedClassHasMethod("objectClosed", swigMethodTypes45))
+      swigDelegate45 = new SwigDelegateAECDbGeo_45(SwigDirectorMethodobjectClosed);
+    if (SwigDerivedClassHasMethod("modifiedGraphics", swigMethodTypes46))
+      swigDelegate46 = new SwigDelegateAECDbGeo_46(SwigDirectorMethodmodifiedGraphics);
+    if (SwigDerivedClassHasMethod("copyMeFrom", swigMethodTypes47))
+      swigDelegate47 = new SwigDelegateAECDbGeo_47(SwigDirectorMethodcopyMeFrom);
+    if (SwigDerivedClassHasMethod("getObjectSaveVersion", swigMethodTypes48))
+      swigDelegate48 = new SwigDelegateAECDbGeo_48(SwigDirectorMethodgetObjectSaveVersion__SWIG_0);
+    if (SwigDerivedClassHasMethod("getObjectSaveVersion", swigMethodTypes49))
+      swigDelegate49 = new SwigDelegateAECDbGeo_49(SwigDirectorMethodgetObjectSaveVersion__SWIG_1);
+    if (SwigDerivedClassHasMethod("decomposeForSave", swigMethodTypes50))
+      swigDelegate50 = new SwigDelegateAECDbGeo_50(SwigDirectorMethoddecomposeForSave__SWIG_0);
+    if (SwigDerivedClassHasMethod("decomposeForSave", swigMethodTypes51))
+      swigDelegate51 = new SwigDelegateAECDbGeo_51(SwigDirectorMethoddecomposeForSave__SWIG_1);
+    if (SwigDerivedClassHasMethod("composeForLoad", swigMethodTypes52))
+      swigDelegate52 = new SwigDelegateAECDbGeo_52(SwigDirectorMethodcomposeForLoad);
+    if (SwigDerivedClassHasMethod("drawable", swigMethodTypes53))
+      swigDelegate53 = new SwigDelegateAECDbGeo_53(SwigDirectorMethoddrawable);
+    if (SwigDerivedClassHasMethod("setField", swigMethodTypes54))
+      swigDelegate54 = new SwigDelegateAECDbGeo_54(SwigDirectorMethodsetField);
+    if (SwigDerivedClassHasMethod("removeField", swigMethodTypes55))
+      swigDelegate55 = new SwigDelegateAECDbGeo_55(SwigDirectorMethodremoveField__SWIG_0);
+    if (SwigDerivedClassHasMethod("removeField", swigMethodTypes56))
+      swigDelegate56 = new SwigDelegateAECDbGeo_56(SwigDirectorMethodremoveField__SWIG_1);
+    if (SwigDerivedClassHasMethod("saveAsClass", swigMethodTypes57))
+      swigDelegate57 = new SwigDelegateAECDbGeo_57(SwigDirectorMethodsaveAsClass);
+    if (SwigDerivedClassHasMethod("setColor", swigMethodTypes58))
+      swigDelegate58 = new SwigDelegateAECDbGeo_58(SwigDirectorMethodsetColor__SWIG_0);
+    if (SwigDerivedClassHasMethod("setColor", swigMethodTypes59))
+      swigDelegate59 = new SwigDelegateAECDbGeo_59(SwigDirectorMethodsetColor__SWIG_1);
+    if (SwigDerivedClassHasMethod("entityColor", swigMethodTypes60))
+      swigDelegate60 = new SwigDelegateAECDbGeo_60(SwigDirectorMethodentityColor);
+    if (SwigDerivedClassHasMethod("setColorIndex", swigMethodTypes61))
+      swigDelegate61 = new SwigDelegateAECDbGeo_61(SwigDirectorMethodsetColorIndex__SWIG_0);
+    if (SwigDerivedClassHasMethod("setColorIndex", swigMethodTypes62))
+      swigDelegate62 = new SwigDelegateAECDbGeo_62(SwigDirectorMethodsetColorIndex__SWIG_1);
+    if (SwigDerivedClassHasMethod("setColorId", swigMethodTypes63))
+      swigDelegate63 = new SwigDelegateAECDbGeo_63(SwigDirectorMethodsetColorId__SWIG_0);
+    if (SwigDerivedClassHasMethod("setColorId", swigMethodTypes64))
+      swigDelegate64 = new SwigDelegateAECDbGeo_64(SwigDirectorMethodsetColorId__SWIG_1);
+    if (SwigDerivedClassHasMethod("setTransparency", swigMethodTypes65))
+      swigDelegate65 = new SwigDelegateAECDbGeo_65(SwigDirectorMethodsetTransparency__SWIG_0);
+    if (SwigDerivedClassHasMethod("setTransparency", swigMethodTypes66))
+      swigDelegate66 = new SwigDelegateAECDbGeo_66(SwigDirectorMethodsetTransparency__SWIG_1);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes67))
+      swigDelegate67 = new SwigDelegateAECDbGeo_67(SwigDirectorMethodsetPlotStyleName__SWIG_0);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes68))
+      swigDelegate68 = new SwigDelegateAECDbGeo_68(SwigDirectorMethodsetPlotStyleName__SWIG_1);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes69))
+      swigDelegate69 = new SwigDelegateAECDbGeo_69(SwigDirectorMethodsetPlotStyleName__SWIG_2);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes70))
+      swigDelegate70 = new SwigDelegateAECDbGeo_70(SwigDirectorMethodsetPlotStyleName__SWIG_3);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes71))
+      swigDelegate71 = new SwigDelegateAECDbGeo_71(SwigDirectorMethodsetPlotStyleName__SWIG_4);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes72))
+      swigDelegate72 = new SwigDelegateAECDbGeo_72(SwigDirectorMethodsetLayer__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes73))
+      swigDelegate73 = new SwigDelegateAECDbGeo_73(SwigDirectorMethodsetLayer__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes74))
+      swigDelegate74 = new SwigDelegateAECDbGeo_74(SwigDirectorMethodsetLayer__SWIG_2);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes75))
+      swigDelegate75 = new SwigDelegateAECDbGeo_75(SwigDirectorMethodsetLayer__SWIG_3);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes76))
+      swigDelegate76 = new SwigDelegateAECDbGeo_76(SwigDirectorMethodsetLayer__SWIG_4);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes77))
+      swigDelegate77 = new SwigDelegateAECDbGeo_77(SwigDirectorMethodsetLayer__SWIG_5);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes78))
+      swigDelegate78 = new SwigDelegateAECDbGeo_78(SwigDirectorMethodsetLinetype__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes79))
+      swigDelegate79 = new SwigDelegateAECDbGeo_79(SwigDirectorMethodsetLinetype__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes80))
+      swigDelegate80 = new SwigDelegateAECDbGeo_80(SwigDirectorMethodsetLinetype__SWIG_2);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes81))
+      swigDelegate81 = new SwigDelegateAECDbGeo_81(SwigDirectorMethodsetLinetype__SWIG_3);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes82))
+      swigDelegate82 = new SwigDelegateAECDbGeo_82(SwigDirectorMethodsetMaterial__SWIG_0);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes83))
+      swigDelegate83 = new SwigDelegateAECDbGeo_83(SwigDirectorMethodsetMaterial__SWIG_1);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes84))
+      swigDelegate84 = new SwigDelegateAECDbGeo_84(SwigDirectorMethodsetMaterial__SWIG_2);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes85))
+      swigDelegate85 = new SwigDelegateAECDbGeo_85(SwigDirectorMethodsetMaterial__SWIG_3);
+    if (SwigDerivedClassHasMethod("setVisualStyle", swigMethodTypes86))
+      swigDelegate86 = new SwigDelegateAECDbGeo_86(SwigDirectorMethodsetVisualStyle);
+    if (SwigDerivedClassHasMethod("materialMapper", swigMethodTypes87))
+      swigDelegate87 = new SwigDelegateAECDbGeo_87(SwigDirectorMethodmaterialMapper);
+    if (SwigDerivedClassHasMethod("setMaterialMapper", swigMethodTypes88))
+      swigDelegate88 = new SwigDelegateAECDbGeo_88(SwigDirectorMethodsetMaterialMapper__SWIG_0);
+    if (SwigDerivedClassHasMethod("setMaterialMapper", swigMethodTypes89))
+      swigDelegate89 = new SwigDelegateAECDbGeo_89(SwigDirectorMethodsetMaterialMapper__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLinetypeScale", swigMethodTypes90))
+      swigDelegate90 = new SwigDelegateAECDbGeo_90(SwigDirectorMethodsetLinetypeScale__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLinetypeScale", swigMethodTypes91))
+      swigDelegate91 = new SwigDelegateAECDbGeo_91(SwigDirectorMethodsetLinetypeScale__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLineWeight", swigMethodTypes92))
+      swigDelegate92 = new SwigDelegateAECDbGeo_92(SwigDirectorMethodsetLineWeight__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLineWeight", swigMethodTypes93))
+      swigDelegate93 = new SwigDelegateAECDbGeo_93(SwigDirectorMethodsetLineWeight__SWIG_1);
+    if (SwigDerivedClassHasMethod("castShadows", swigMethodTypes94))
+      swigDelegate94 = new SwigDelegateAECDbGeo_94(SwigDirectorMethodcastShadows);
+    if (SwigDerivedClassHasMethod("setCastShadows", swigMethodTypes95))
+      swigDelegate95 = new SwigDelegateAECDbGeo_95(SwigDirectorMethodsetCastShadows);
+    if (SwigDerivedClassHasMethod("receiveShadows", swigMethodTypes96))
+      swigDelegate96 = new SwigDelegateAECDbGeo_96(SwigDirectorMethodreceiveShadows);
+    if (SwigDerivedClassHasMethod("setReceiveShadows", swigMethodTypes97))
+      swigDelegate97 = new SwigDelegateAECDbGeo_97(SwigDirectorMethodsetReceiveShadows);
+    if (SwigDerivedClassHasMethod("collisionType", swigMethodTypes98))
+      swigDelegate98 = new SwigDelegateAECDbGeo_98(SwigDirectorMethodcollisionType);
+    if (SwigDerivedClassHasMethod("isPlanar", swigMethodTypes99))
+      swigDelegate99 = new SwigDelegateAECDbGeo_99(SwigDirectorMethodisPlanar);
+    if (SwigDerivedClassHasMethod("getPlane", swigMethodTypes100))
+      swigDelegate100 = new SwigDelegateAECDbGeo_100(SwigDirectorMethodgetPlane);
+    if (SwigDerivedClassHasMethod("explodeToBlock", swigMethodTypes101))
+      swigDelegate101 = new SwigDelegateAECDbGeo_101(SwigDirectorMethodexplodeToBlock__SWIG_0);
+    if (SwigDerivedClassHasMethod("explodeToBlock", swigMethodTypes102))
+      swigDelegate102 = new SwigDelegateAECDbGeo_102(SwigDirectorMethodexplodeToBlock__SWIG_1);
+    if (SwigDerivedClassHasMethod("explodeGeometry", swigMethodTypes103))
+      swigDelegate103 = new SwigDelegateAECDbGeo_103(SwigDirectorMethodexplodeGeometry);
+    if (SwigDerivedClassHasMethod("explodeGeometryToBlock", swigMethodTypes104))
+      swigDelegate104 = new SwigDelegateAECDbGeo_104(SwigDirectorMethodexplodeGeometryToBlock__SWIG_0);
+    if (SwigDerivedClassHasMethod("explodeGeometryToBlock", swigMethodTypes105))
+      swigDelegate105 = new SwigDelegateAECDbGeo_105(SwigDirectorMethodexplodeGeometryToBlock__SWIG_1);
+    if (SwigDerivedClassHasMethod("subSetDatabaseDefaults", swigMethodTypes106))
+      swigDelegate106 = new SwigDelegateAECDbGeo_106(SwigDirectorMethodsubSetDatabaseDefaults);
+    if (SwigDerivedClassHasMethod("subList", swigMethodTypes107))
+      swigDelegate107 = new SwigDelegateAECDbGeo_107(SwigDirectorMethodsubList);
+    if (SwigDerivedClassHasMethod("dragStatus", swigMethodTypes108))
+      swigDelegate108 = new SwigDelegateAECDbGeo_108(SwigDirectorMethoddragStatus);
+    if (SwigDerivedClassHasMethod("saveAs", swigMethodTypes109))
+      swigDelegate109 = new SwigDelegateAECDbGeo_109(SwigDirectorMethodsaveAs);
+    if (SwigDerivedClassHasMethod("getEcs", swigMethodTypes110))
+      swigDelegate110 = new SwigDelegateAECDbGeo_110(SwigDirectorMethodgetEcs);
+    if (SwigDerivedClassHasMethod("subGetTransformedCopy", swigMethodTypes111))
+      swigDelegate111 = new SwigDelegateAECDbGeo_111(SwigDirectorMethodsubGetTransformedCopy);
+    if (SwigDerivedClassHasMethod("subGetCompoundObjectTransform", swigMethodTypes112))
+      swigDelegate112 = new SwigDelegateAECDbGeo_112(SwigDirectorMethodsubGetCompoundObjectTransform);
+    if (SwigDerivedClassHasMethod("subIsContentSnappable", swigMethodTypes113))
+      swigDelegate113 = new SwigDelegateAECDbGeo_113(SwigDirectorMethodsubIsContentSnappable);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes114))
+      swigDelegate114 = new SwigDelegateAECDbGeo_114(SwigDirectorMethodsubIntersectWith__SWIG_0);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes115))
+      swigDelegate115 = new SwigDelegateAECDbGeo_115(SwigDirectorMethodsubIntersectWith__SWIG_1);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes116))
+      swigDelegate116 = new SwigDelegateAECDbGeo_116(SwigDirectorMethodsubIntersectWith__SWIG_3);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes117))
+      swigDelegate117 = new SwigDelegateAECDbGeo_117(SwigDirectorMethodsubIntersectWith__SWIG_4);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes118))
+      swigDelegate118 = new SwigDelegateAECDbGeo_118(SwigDirectorMethodsubIntersectWith__SWIG_5);
+    if (SwigDerivedClassHasMethod("subHighlight", swigMethodTypes119))
+      swigDelegate119 = new SwigDelegateAECDbGeo_119(SwigDirectorMethodsubHighlight__SWIG_0);
+    if (SwigDerivedClassHasMethod("subHighlight", swigMethodTypes120))
+      swigDelegate120 = new SwigDelegateAECDbGeo_120(SwigDirectorMethodsubHighlight__SWIG_1);
+    if (SwigDerivedClassHasMethod("subHighlight", swigMethodTypes121))
+      swigDelegate121 = new SwigDelegateAECDbGeo_121(SwigDirectorMethodsubHighlight__SWIG_2);
+    if (SwigDerivedClassHasMethod("subVisibility", swigMethodTypes122))
+      swigDelegate122 = new SwigDelegateAECDbGeo_122(SwigDirectorMethodsubVisibility);
+    if (SwigDerivedClassHasMethod("subSetVisibility", swigMethodTypes123))
+      swigDelegate123 = new SwigDelegateAECDbGeo_123(SwigDirectorMethodsubSetVisibility__SWIG_0);
+    if (SwigDerivedClassHasMethod("subSetVisibility", swigMethodTypes124))
+      swigDelegate124 = new SwigDelegateAECDbGeo_124(SwigDirectorMethodsubSetVisibility__SWIG_1);
+    if (SwigDerivedClassHasMethod("subGetGeomExtents", swigMethodTypes125))
+      swigDelegate125 = new SwigDelegateAECDbGeo_125(SwigDirectorMethodsubGetGeomExtents);
+    if (SwigDerivedClassHasMethod("subDeleteSubentPaths", swigMethodTypes126))
+      swigDelegate126 = new SwigDelegateAECDbGeo_126(SwigDirectorMethodsubDeleteSubentPaths);
+    if (SwigDerivedClassHasMethod("subAddSubentPaths", swigMethodTypes127))
+      swigDelegate127 = new SwigDelegateAECDbGeo_127(SwigDirectorMethodsubAddSubentPaths);
+    if (SwigDerivedClassHasMethod("subMoveGripPointsAtSubentPaths", swigMethodTypes128))
+      swigDelegate128 = new SwigDelegateAECDbGeo_128(SwigDirectorMethodsubMoveGripPointsAtSubentPaths);
+    if (SwigDerivedClassHasMethod("subGetGripPointsAtSubentPath", swigMethodTypes129))
+      swigDelegate129 = new SwigDelegateAECDbGeo_129(SwigDirectorMethodsubGetGripPointsAtSubentPath);
+    if (SwigDerivedClassHasMethod("subGetSubentPathsAtGsMarker", swigMethodTypes130))
+      swigDelegate130 = new SwigDelegateAECDbGeo_130(SwigDirectorMethodsubGetSubentPathsAtGsMarker__SWIG_0);
+    if (SwigDerivedClassHasMethod("subGetSubentPathsAtGsMarker", swigMethodTypes131))
+      swigDelegate131 = new SwigDelegateAECDbGeo_131(SwigDirectorMethodsubGetSubentPathsAtGsMarker__SWIG_1);
+    if (SwigDerivedClassHasMethod("subGetGsMarkersAtSubentPath", swigMethodTypes132))
+      swigDelegate132 = new SwigDelegateAECDbGeo_132(SwigDirectorMethodsubGetGsMarkersAtSubentPath);
+    if (SwigDerivedClassHasMethod("subSubentPtr", swigMethodTypes133))
+      swigDelegate133 = new SwigDelegateAECDbGeo_133(SwigDirectorMethodsubSubentPtr);
+    if (SwigDerivedClassHasMethod("subTransformSubentPathsBy", swigMethodTypes134))
+      swigDelegate134 = new SwigDelegateAECDbGeo_134(SwigDirectorMethodsubTransformSubentPathsBy);
+    if (SwigDerivedClassHasMethod("subGetSubentClassId", swigMethodTypes135))
+      swigDelegate135 = new SwigDelegateAECDbGeo_135(SwigDirectorMethodsubGetSubentClassId);
+    if (SwigDerivedClassHasMethod("subGetSubentPathGeomExtents", swigMethodTypes136))
+      swigDelegate136 = new SwigDelegateAECDbGeo_136(SwigDirectorMethodsubGetSubentPathGeomExtents);
+    if (SwigDerivedClassHasMethod("subSubentGripStatus", swigMethodTypes137))
+      swigDelegate137 = new SwigDelegateAECDbGeo_137(SwigDirectorMethodsubSubentGripStatus);
+    if (SwigDerivedClassHasMethod("isClosed", swigMethodTypes138))
+      swigDelegate138 = new SwigDelegateAECDbGeo_138(SwigDirectorMethodisClosed);
+    if (SwigDerivedClassHasMethod("isPeriodic", swigMethodTypes139))
+      swigDelegate139 = new SwigDelegateAECDbGeo_139(SwigDirectorMethodisPeriodic);
+    if (SwigDerivedClassHasMethod("getStartParam", swigMethodTypes140))
+      swigDelegate140 = new SwigDelegateAECDbGeo_140(SwigDirectorMethodgetStartParam);
+    if (SwigDerivedClassHasMethod("getEndParam", swigMethodTypes141))
+      swigDelegate141 = new SwigDelegateAECDbGeo_141(SwigDirectorMethodgetEndParam);
+    if (SwigDerivedClassHasMethod("getStartPoint", swigMethodTypes142))
+      swigDelegate142 = new SwigDelegateAECDbGeo_142(SwigDirectorMethodgetStartPoint);
+    if (SwigDerivedClassHasMethod("getEndPoint", swigMethodTypes143))
+      swigDelegate143 = new SwigDelegateAECDbGeo_143(SwigDirectorMethodgetEndPoint);
+    if (SwigDerivedClassHasMethod("getPointAtParam", swigMethodTypes144))
+      swigDelegate144 = new SwigDelegateAECDbGeo_144(SwigDirectorMethodgetPointAtParam);
+    if (SwigDerivedClassHasMethod("getParamAtPoint", swigMethodTypes145))
+      swigDelegate145 = new SwigDelegateAECDbGeo_145(SwigDirectorMethodgetParamAtPoint);
+    if (SwigDerivedClassHasMethod("getDistAtParam", swigMethodTypes146))
+      swigDelegate146 = new SwigDelegateAECDbGeo_146(SwigDirectorMethodgetDistAtParam);
+    if (SwigDerivedClassHasMethod("getParamAtDist", swigMethodTypes147))
+      swigDelegate147 = new SwigDelegateAECDbGeo_147(SwigDirectorMethodgetParamAtDist);
+    if (SwigDerivedClassHasMethod("getDistAtPoint", swigMethodTypes148))
+      swigDelegate148 = new SwigDelegateAECDbGeo_148(SwigDirectorMethodgetDistAtPoint);
+    if (SwigDerivedClassHasMethod("getPointAtDist", swigMethodTypes149))
+      swigDelegate149 = new SwigDelegateAECDbGeo_149(SwigDirectorMethodgetPointAtDist);
+    if (SwigDerivedClassHasMethod("getFirstDeriv", swigMethodTypes150))
+      swigDelegate150 = new SwigDelegateAECDbGeo_150(SwigDirectorMethodgetFirstDeriv);
+    if (SwigDerivedClassHasMethod("getFirstDeriv", swigMethodTypes151))
+      swigDelegate151 = new SwigDelegateAECDbGeo_151(SwigDirectorMethodgetFirstDeriv__SWIG_1);
+    if (SwigDerivedClassHasMethod("getSecondDeriv", swigMethodTypes152))
+      swigDelegate152 = new SwigDelegateAECDbGeo_152(SwigDirectorMethodgetSecondDeriv__SWIG_0);
+    if (SwigDerivedClassHasMethod("getSecondDeriv", swigMethodTypes153))
+      swigDelegate153 = new SwigDelegateAECDbGeo_153(SwigDirectorMethodgetSecondDeriv__SWIG_1);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes154))
+      swigDelegate154 = new SwigDelegateAECDbGeo_154(SwigDirectorMethodgetClosestPointTo__SWIG_0);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes155))
+      swigDelegate155 = new SwigDelegateAECDbGeo_155(SwigDirectorMethodgetClosestPointTo__SWIG_1);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes156))
+      swigDelegate156 = new SwigDelegateAECDbGeo_156(SwigDirectorMethodgetClosestPointTo__SWIG_2);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes157))
+      swigDelegate157 = new SwigDelegateAECDbGeo_157(SwigDirectorMethodgetClosestPointTo__SWIG_3);
+    if (SwigDerivedClassHasMethod("getSpline", swigMethodTypes158))
+      swigDelegate158 = new SwigDelegateAECDbGeo_158(SwigDirectorMethodgetSpline);
+    if (SwigDerivedClassHasMethod("extend", swigMethodTypes159))
+      swigDelegate159 = new SwigDelegateAECDbGeo_159(SwigDirectorMethodextend__SWIG_0);
+    if (SwigDerivedClassHasMethod("extend", swigMethodTypes160))
+      swigDelegate160 = new SwigDelegateAECDbGeo_160(SwigDirectorMethodextend__SWIG_1);
+    if (SwigDerivedClassHasMethod("getArea", swigMethodTypes161))
+      swigDelegate161 = new SwigDelegateAECDbGeo_161(SwigDirectorMethodgetArea);
+    if (SwigDerivedClassHasMethod("getOrthoProjectedCurve", swigMethodTypes162))
+      swigDelegate162 = new SwigDelegateAECDbGeo_162(SwigDirectorMethodgetOrthoProjectedCurve);
+    if (SwigDerivedClassHasMethod("getProjectedCurve", swigMethodTypes163))
+      swigDelegate163 = new SwigDelegateAECDbGeo_163(SwigDirectorMethodgetProjectedCurve);
+    if (SwigDerivedClassHasMethod("getOffsetCurves", swigMethodTypes164))
+      swigDelegate164 = new SwigDelegateAECDbGeo_164(SwigDirectorMethodgetOffsetCurves);
+    if (SwigDerivedClassHasMethod("getOffsetCurvesGivenPlaneNormal", swigMethodTypes165))
+      swigDelegate165 = new SwigDelegateAECDbGeo_165(SwigDirectorMethodgetOffsetCurvesGivenPlaneNormal);
+    if (SwigDerivedClassHasMethod("getSplitCurves", swigMethodTypes166))
+      swigDelegate166 = new SwigDelegateAECDbGeo_166(SwigDirectorMethodgetSplitCurves__SWIG_0);
+    if (SwigDerivedClassHasMethod("getSplitCurves", swigMethodTypes167))
+      swigDelegate167 = new SwigDelegateAECDbGeo_167(SwigDirectorMethodgetSplitCurves__SWIG_1);
+    if (SwigDerivedClassHasMethod("reverseCurve", swigMethodTypes168))
+      swigDelegate168 = new SwigDelegateAECDbGeo_168(SwigDirectorMethodreverseCurve);
+    if (SwigDerivedClassHasMethod("getOdGeCurve", swigMethodTypes169))
+      swigDelegate169 = new SwigDelegateAECDbGeo_169(SwigDirectorMethodgetOdGeCurve__SWIG_0);
+    if (SwigDerivedClassHasMethod("getOdGeCurve", swigMethodTypes170))
+      swigDelegate170 = new SwigDelegateAECDbGeo_170(SwigDirectorMethodgetOdGeCurve__SWIG_1);
+    if (SwigDerivedClassHasMethod("setFromOdGeCurve", swigMethodTypes171))
+      swigDelegate171 = new SwigDelegateAECDbGeo_171(SwigDirectorMethodsetFromOdGeCurve__SWIG_0);
+    if (SwigDerivedClassHasMethod("setFromOdGeCurve", swigMethodTypes172))
+      swigDelegate172 = new SwigDelegateAECDbGeo_172(SwigDirectorMethodsetFromOdGeCurve__SWIG_1);
+    if (SwigDerivedClassHasMethod("setFromOdGeCurve", swigMethodTypes173))
+      swigDelegate173 = new SwigDelegateAECDbGeo_173(SwigDirectorMethodsetFromOdGeCurve__SWIG_2);
+    if (SwigDerivedClassHasMethod("findVertexIndex", swigMethodTypes174))
+      swigDelegate174 = new SwigDelegateAECDbGeo_174(SwigDirectorMethodfindVertexIndex);
+    if (SwigDerivedClassHasMethod("GetAECType", swigMethodTypes175))
+      swigDelegate175 = new SwigDelegateAECDbGeo_175(SwigDirectorMethodGetAECType);
+    if (SwigDerivedClassHasMethod("minSupportedVersion", swigMethodTypes176))
+      swigDelegate176 = new SwigDelegateAECDbGeo_176(SwigDirectorMethodminSupportedVersion);
+    if (SwigDerivedClassHasMethod("GetRelGraphStrategy", swigMethodTypes177))
+      swigDelegate177 = new SwigDelegateAECDbGeo_177(SwigDirectorMethodGetRelGraphStrategy);
+    AecBase_GlobalsPINVOKE.AECDbGeo_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4, swigDelegate5, swigDelegate6, swigDelegate7, swigDelegate8, swigDelegate9, swigDelegate10, swigDelegate11, swigDelegate12, swigDelegate13, swigDelegate14, swigDelegate15, swigDelegate16, swigDelegate17, swigDelegate18, swigDelegate19, swigDelegate20, swigDelegate21, swigDelegate22, swigDelegate23, swigDelegate24, swigDelegate25, swigDelegate26, swigDelegate27, swigDelegate28, swigDelegate29, swigDelegate30, swigDelegate31, swigDelegate32, swigDelegate33, swigDelegate34, swigDelegate35, swigDelegate36, swigDelegate37, swigDelegate38, swigDelegate39, swigDelegate40, swigDelegate41, swigDelegate42, swigDelegate43, swigDelegate44, swigDelegate45, swigDelegate46, swigDelegate47, swigDelegate48, swigDelegate49, swigDelegate50, swigDelegate51, swigDelegate52, swigDelegate53, swigDelegate54, swigDelegate55, swigDelegate56, swigDelegate57, swigDelegate58, swigDelegate59, swigDelegate60, swigDelegate61, swigDelegate62, swigDelegate63, swigDelegate64, swigDelegate65, swigDelegate66, swigDelegate67, swigDelegate68, swigDelegate69, swigDelegate70, swigDelegate71, swigDelegate72, swigDelegate73, swigDelegate74, swigDelegate75, swigDelegate76, swigDelegate77, swigDelegate78, swigDelegate79, swigDelegate80, swigDelegate81, swigDelegate82, swigDelegate83, swigDelegate84, swigDelegate85, swigDelegate86, swigDelegate87, swigDelegate88, swigDelegate89, swigDelegate90, swigDelegate91, swigDelegate92, swigDelegate93, swigDelegate94, swigDelegate95, swigDelegate96, swigDelegate97, swigDelegate98, swigDelegate99, swigDelegate100, swigDelegate101, swigDelegate102, swigDelegate103, swigDelegate104, swigDelegate105, swigDelegate106, swigDelegate107, swigDelegate108, swigDelegate109, swigDelegate110, swigDelegate111, swigDelegate112, swigDelegate113, swigDelegate114, swigDelegate115, swigDelegate116, swigDelegate117, swigDelegate118, swigDelegate119, swigDelegate120, swigDelegate121, swigDelegate122, swigDelegate123, swigDelegate124, swigDelegate125, swigDelegate126, swigDelegate127, swigDelegate128, swigDelegate129, swigDelegate130, swigDelegate131, swigDelegate132, swigDelegate133, swigDelegate134, swigDelegate135, swigDelegate136, swigDelegate137, swigDelegate138, swigDelegate139, swigDelegate140, swigDelegate141, swigDelegate142, swigDelegate143, swigDelegate144, swigDelegate145, swigDelegate146, swigDelegate147, swigDelegate148, swigDelegate149, swigDelegate150, swigDelegate151, swigDelegate152, swigDelegate153, swigDelegate154, swigDelegate155, swigDelegate156, swigDelegate157, swigDelegate158, swigDelegate159, swigDelegate160, swigDelegate161, swigDelegate162, swigDelegate163, swigDelegate164, swigDelegate165, swigDelegate166, swigDelegate167, swigDelegate168, swigDelegate169, swigDelegate170, swigDelegate171, swigDelegate172, swigDelegate173, swigDelegate174, swigDelegate175, swigDelegate176, swigDelegate177);
+  }
+
+}
+
+}

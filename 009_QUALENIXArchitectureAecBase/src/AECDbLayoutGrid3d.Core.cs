@@ -1,0 +1,1036 @@
+using System;
+using System.Runtime.InteropServices;
+using QUALENIX.Kernel.TD_RootIntegrated;
+using QUALENIX.Drawings.TD_DbCoreIntegrated;
+
+namespace QUALENIX.Architecture.AecBase {
+
+/// <summary>
+/// Core piece of the managed wrapper over a native AECDbLayoutGrid3d: the native pointer, disposal, the
+/// runtime class and the director connection. The other pieces of this partial class hold the
+/// overrides and the SwigDirectorMethod callbacks that SwigDirectorConnect hands to native code.
+/// </summary>
+public partial class AECDbLayoutGrid3d : AECDbVolumeLayoutTool {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// Wraps an existing native pointer. The base receives the pointer converted by the native
+  /// upcast; this level keeps it as given. With cMemoryOwn true, Dispose deletes the native object.
+  /// </summary>
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public AECDbLayoutGrid3d(IntPtr cPtr, bool cMemoryOwn) : base(AecBase_GlobalsPINVOKE.AECDbLayoutGrid3d_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(AECDbLayoutGrid3d obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          AecBase_GlobalsPINVOKE.delete_AECDbLayoutGrid3d(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static AECDbLayoutGrid3d cast(OdRxObject pObj) {
+    AECDbLayoutGrid3d ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<AECDbLayoutGrid3d>(AecBase_GlobalsPINVOKE.AECDbLayoutGrid3d_cast(OdRxObject.getCPtr(pObj)), true, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static OdRxClass desc() {
+    OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxClass>(AecBase_GlobalsPINVOKE.AECDbLayoutGrid3d_desc(), false, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// With a subclass override the explicit entry point runs the native implementation, so a
+  /// base call from the override does not loop back into it.
+  /// </summary>
+  public override OdRxClass isA() {
+    OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? AecBase_GlobalsPINVOKE.AECDbLayoutGrid3d_isASwigExplicitAECDbLayoutGrid3d(swigCPtr) : AecBase_GlobalsPINVOKE.AECDbLayoutGrid3d_isA(swigCPtr)), false, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxObject queryX(OdRxClass protocolClass) {
+    OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? AecBase_GlobalsPINVOKE.AECDbLayoutGrid3d_queryXSwigExplicitAECDbLayoutGrid3d(swigCPtr, OdRxClass.getCPtr(protocolClass)) : AecBase_GlobalsPINVOKE.AECDbLayoutGrid3d_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Creates the native object, owned by this wrapper, and connects the virtuals a subclass
+  /// overrides; the (IntPtr, bool) constructor connects nothing.
+  /// </summary>
+  public AECDbLayoutGrid3d() : this(AecBase_GlobalsPINVOKE.new_AECDbLayoutGrid3d(), true) {
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+    DelegateHolder.OnHoldSwigDirectorDelegates(this);
+    MemoryManager.GetMemoryManager().GetCurrentTransaction();
+  }
+
+  /// <summary>
+  /// Callback signatures in native slot order, as the SwigDirectorMethod callbacks take them.
+  /// </summary>
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_0(IntPtr protocolClass);
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_1();
+  public delegate void SwigDelegateAECDbLayoutGrid3d_2(IntPtr pSource);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_3();
+  public delegate bool SwigDelegateAECDbLayoutGrid3d_4();
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_5();
+  public delegate void SwigDelegateAECDbLayoutGrid3d_6(IntPtr pNode);
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_7();
+  public delegate void SwigDelegateAECDbLayoutGrid3d_8(IntPtr ownerId);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_9(int mode);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_10();
+  public delegate int SwigDelegateAECDbLayoutGrid3d_11(bool erasing);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_12(IntPtr pNewObject);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_13(IntPtr otherId, bool swapXdata, bool swapExtDict);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_14(IntPtr otherId, bool swapXdata);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_15(IntPtr otherId);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_16(IntPtr pAuditInfo);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_17(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_18(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_19(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_20(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_21(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_22(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_23(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_24(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_25();
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_26([MarshalAs(UnmanagedType.LPWStr)] String regappName);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_27(IntPtr pRb);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_28(IntPtr pUndoFiler, IntPtr pClassObj);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_29(IntPtr objId);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_30(IntPtr objId);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_31(IntPtr pSubObj);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_32();
+  public delegate void SwigDelegateAECDbLayoutGrid3d_33(IntPtr idPair, IntPtr pOwnerObject, IntPtr ownerIdMap);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_34(IntPtr pObject, IntPtr pNewObject);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_35(IntPtr pObject, bool erasing);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_36(IntPtr pObject);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_37(IntPtr pObject);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_38(IntPtr pObject);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_39(IntPtr pObject);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_40(IntPtr pObject, IntPtr pSubObj);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_41(IntPtr pObject);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_42(IntPtr pObject);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_43(IntPtr pObject);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_44(IntPtr pObject);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_45(IntPtr objectId);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_46(IntPtr pObject);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_47(IntPtr pSource);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_48(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_49(IntPtr pFiler);
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_50(int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_51(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_52(int format, int version, IntPtr pAuditInfo);
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_53();
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_54([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_55(IntPtr fieldId);
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName);
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_57(IntPtr pClass);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_58(IntPtr color, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_59(IntPtr color);
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_60();
+  public delegate int SwigDelegateAECDbLayoutGrid3d_61(ushort colorIndex, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_62(ushort colorIndex);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_63(IntPtr colorId, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_64(IntPtr colorId);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_65(IntPtr transparency, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_66(IntPtr transparency);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_67([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_68([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_69(int plotStyleNameType, IntPtr plotStyleNameId, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_70(int plotStyleNameType, IntPtr plotStyleNameId);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_71(int plotStyleNameType);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_72([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents, bool allowHiddenLayer);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_73([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_74([MarshalAs(UnmanagedType.LPWStr)] string layerName);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_75(IntPtr layerId, bool doSubents, bool allowHiddenLayer);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_76(IntPtr layerId, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_77(IntPtr layerId);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_78([MarshalAs(UnmanagedType.LPWStr)] string linetypeName, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_79([MarshalAs(UnmanagedType.LPWStr)] string linetypeName);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_80(IntPtr linetypeID, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_81(IntPtr linetypeID);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_82([MarshalAs(UnmanagedType.LPWStr)] string materialName, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_83([MarshalAs(UnmanagedType.LPWStr)] string materialName);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_84(IntPtr materialID, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_85(IntPtr materialID);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_86(IntPtr visualStyleId, int vstype, bool doSubents);
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_87();
+  public delegate void SwigDelegateAECDbLayoutGrid3d_88(IntPtr mapper, bool doSubents);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_89(IntPtr mapper);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_90(double linetypeScale, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_91(double linetypeScale);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_92(int lineWeight, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_93(int lineWeight);
+  public delegate bool SwigDelegateAECDbLayoutGrid3d_94();
+  public delegate void SwigDelegateAECDbLayoutGrid3d_95(bool castShadows);
+  public delegate bool SwigDelegateAECDbLayoutGrid3d_96();
+  public delegate void SwigDelegateAECDbLayoutGrid3d_97(bool receiveShadows);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_98();
+  public delegate bool SwigDelegateAECDbLayoutGrid3d_99();
+  public delegate int SwigDelegateAECDbLayoutGrid3d_100(IntPtr plane, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_101(IntPtr pBlockRecord, IntPtr ids);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_102(IntPtr pBlockRecord);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_103(IntPtr entitySet);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_104(IntPtr pBlockRecord, IntPtr ids);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_105(IntPtr pBlockRecord);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_106(IntPtr pDb, bool doSubents);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_107();
+  public delegate void SwigDelegateAECDbLayoutGrid3d_108(int status);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_109(IntPtr pWd, int ver);
+  public delegate IntPtr SwigDelegateAECDbLayoutGrid3d_110();
+  public delegate int SwigDelegateAECDbLayoutGrid3d_111(global::System.IntPtr xfm, global::System.IntPtr pCopy);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_112(global::System.IntPtr xM);
+  public delegate bool SwigDelegateAECDbLayoutGrid3d_113();
+  public delegate int SwigDelegateAECDbLayoutGrid3d_114(global::System.IntPtr pEnt, int intType, global::System.IntPtr points, global::System.IntPtr thisGsMarker);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_115(global::System.IntPtr pEnt, int intType, global::System.IntPtr points);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_116(global::System.IntPtr pEnt, int intType, global::System.IntPtr projPlane, global::System.IntPtr points, global::System.IntPtr thisGsMarker, global::System.IntPtr otherGsMarker);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_117(global::System.IntPtr pEnt, int intType, global::System.IntPtr projPlane, global::System.IntPtr points, global::System.IntPtr thisGsMarker);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_118(global::System.IntPtr pEnt, int intType, global::System.IntPtr projPlane, global::System.IntPtr points);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_119(bool bDoIt, global::System.IntPtr pSubId);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_120(bool bDoIt);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_121();
+  public delegate int SwigDelegateAECDbLayoutGrid3d_122();
+  public delegate int SwigDelegateAECDbLayoutGrid3d_123(int visibility, bool doSubents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_124(int visibility);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_125(global::System.IntPtr extents);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_126(global::System.IntPtr paths);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_127(global::System.IntPtr paths);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_128(global::System.IntPtr paths, global::System.IntPtr gripAppData, global::System.IntPtr offset, uint bitflags);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_129(global::System.IntPtr path, global::System.IntPtr grips, double curViewUnitSize, int gripSize, global::System.IntPtr curViewDir, uint bitflags);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_130(int type, global::System.IntPtr gsMark, global::System.IntPtr pickPoint, global::System.IntPtr xfm, global::System.IntPtr subentPaths, global::System.IntPtr pEntAndInsertStack);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_131(int type, global::System.IntPtr gsMark, global::System.IntPtr pickPoint, global::System.IntPtr xfm, global::System.IntPtr subentPaths);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_132(global::System.IntPtr subPath, global::System.IntPtr gsMarkers);
+  public delegate global::System.IntPtr SwigDelegateAECDbLayoutGrid3d_133(global::System.IntPtr path);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_134(global::System.IntPtr paths, global::System.IntPtr xform);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_135(global::System.IntPtr path, global::System.IntPtr clsId);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_136(global::System.IntPtr path, global::System.IntPtr extents);
+  public delegate void SwigDelegateAECDbLayoutGrid3d_137(int status, global::System.IntPtr subentity);
+  public delegate bool SwigDelegateAECDbLayoutGrid3d_138();
+  public delegate bool SwigDelegateAECDbLayoutGrid3d_139();
+  public delegate int SwigDelegateAECDbLayoutGrid3d_140(double param);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_141(double param);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_142(global::System.IntPtr pt);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_143(global::System.IntPtr pt);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_144(double arg0, global::System.IntPtr arg1);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_145(global::System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_146(double param, double dist);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_147(double dist, double param);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_148(global::System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_149(double arg0, global::System.IntPtr arg1);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_150(double param, global::System.IntPtr firstDeriv);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_151(global::System.IntPtr pointOnCurve, global::System.IntPtr firstDeriv);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_152(double param, global::System.IntPtr secondDeriv);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_153(global::System.IntPtr pointOnCurve, global::System.IntPtr secondDeriv);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_154(global::System.IntPtr givenPoint, global::System.IntPtr pointOnCurve, bool extend);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_155(global::System.IntPtr givenPoint, global::System.IntPtr pointOnCurve);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_156(global::System.IntPtr givenPoint, global::System.IntPtr normal, global::System.IntPtr pointOnCurve, bool extend);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_157(global::System.IntPtr givenPoint, global::System.IntPtr normal, global::System.IntPtr pointOnCurve);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_158(global::System.IntPtr spline);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_159(double param);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_160(bool extendStart, global::System.IntPtr toPoint);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_161(double area);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_162(global::System.IntPtr projPlane, global::System.IntPtr pProjCurve);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_163(global::System.IntPtr projPlane, global::System.IntPtr projDirection, global::System.IntPtr pProjCurve);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_164(double offsetDistance, global::System.IntPtr offsetCurves);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_165(global::System.IntPtr normal, double offsetDistance, global::System.IntPtr offsetCurves);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_166(global::System.IntPtr params_, global::System.IntPtr curveSegments);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_167(global::System.IntPtr points, global::System.IntPtr curveSegments);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_168();
+  public delegate int SwigDelegateAECDbLayoutGrid3d_169(global::System.IntPtr pGeCurve, global::System.IntPtr tol);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_170(global::System.IntPtr pGeCurve);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_171(global::System.IntPtr geCurve, global::System.IntPtr normal, global::System.IntPtr tol);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_172(global::System.IntPtr geCurve, global::System.IntPtr normal);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_173(global::System.IntPtr geCurve);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_174(global::System.IntPtr arg0);
+  public delegate ushort SwigDelegateAECDbLayoutGrid3d_175();
+  public delegate ushort SwigDelegateAECDbLayoutGrid3d_176();
+  public delegate int SwigDelegateAECDbLayoutGrid3d_177();
+  public delegate uint SwigDelegateAECDbLayoutGrid3d_178();
+  public delegate uint SwigDelegateAECDbLayoutGrid3d_179(uint iPos);
+  public delegate global::System.IntPtr SwigDelegateAECDbLayoutGrid3d_180(uint iPos);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_181(global::System.IntPtr ptGivenPoint, uint iIndex);
+  public delegate uint SwigDelegateAECDbLayoutGrid3d_182();
+  public delegate uint SwigDelegateAECDbLayoutGrid3d_183(uint iPos);
+  public delegate global::System.IntPtr SwigDelegateAECDbLayoutGrid3d_184(uint iPos);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_185(uint iIndex, global::System.IntPtr rCellBoundContour, global::System.IntPtr rCellContour);
+  public delegate int SwigDelegateAECDbLayoutGrid3d_186(global::System.IntPtr ptGivenPoint, uint iIndex);
+
+  private SwigDelegateAECDbLayoutGrid3d_0 swigDelegate0;
+  private SwigDelegateAECDbLayoutGrid3d_1 swigDelegate1;
+  private SwigDelegateAECDbLayoutGrid3d_2 swigDelegate2;
+  private SwigDelegateAECDbLayoutGrid3d_3 swigDelegate3;
+  private SwigDelegateAECDbLayoutGrid3d_4 swigDelegate4;
+  private SwigDelegateAECDbLayoutGrid3d_5 swigDelegate5;
+  private SwigDelegateAECDbLayoutGrid3d_6 swigDelegate6;
+  private SwigDelegateAECDbLayoutGrid3d_7 swigDelegate7;
+  private SwigDelegateAECDbLayoutGrid3d_8 swigDelegate8;
+  private SwigDelegateAECDbLayoutGrid3d_9 swigDelegate9;
+  private SwigDelegateAECDbLayoutGrid3d_10 swigDelegate10;
+  private SwigDelegateAECDbLayoutGrid3d_11 swigDelegate11;
+  private SwigDelegateAECDbLayoutGrid3d_12 swigDelegate12;
+  private SwigDelegateAECDbLayoutGrid3d_13 swigDelegate13;
+  private SwigDelegateAECDbLayoutGrid3d_14 swigDelegate14;
+  private SwigDelegateAECDbLayoutGrid3d_15 swigDelegate15;
+  private SwigDelegateAECDbLayoutGrid3d_16 swigDelegate16;
+  private SwigDelegateAECDbLayoutGrid3d_17 swigDelegate17;
+  private SwigDelegateAECDbLayoutGrid3d_18 swigDelegate18;
+  private SwigDelegateAECDbLayoutGrid3d_19 swigDelegate19;
+  private SwigDelegateAECDbLayoutGrid3d_20 swigDelegate20;
+  private SwigDelegateAECDbLayoutGrid3d_21 swigDelegate21;
+  private SwigDelegateAECDbLayoutGrid3d_22 swigDelegate22;
+  private SwigDelegateAECDbLayoutGrid3d_23 swigDelegate23;
+  private SwigDelegateAECDbLayoutGrid3d_24 swigDelegate24;
+  private SwigDelegateAECDbLayoutGrid3d_25 swigDelegate25;
+  private SwigDelegateAECDbLayoutGrid3d_26 swigDelegate26;
+  private SwigDelegateAECDbLayoutGrid3d_27 swigDelegate27;
+  private SwigDelegateAECDbLayoutGrid3d_28 swigDelegate28;
+  private SwigDelegateAECDbLayoutGrid3d_29 swigDelegate29;
+  private SwigDelegateAECDbLayoutGrid3d_30 swigDelegate30;
+  private SwigDelegateAECDbLayoutGrid3d_31 swigDelegate31;
+  private SwigDelegateAECDbLayoutGrid3d_32 swigDelegate32;
+  private SwigDelegateAECDbLayoutGrid3d_33 swigDelegate33;
+  private SwigDelegateAECDbLayoutGrid3d_34 swigDelegate34;
+  private SwigDelegateAECDbLayoutGrid3d_35 swigDelegate35;
+  private SwigDelegateAECDbLayoutGrid3d_36 swigDelegate36;
+  private SwigDelegateAECDbLayoutGrid3d_37 swigDelegate37;
+  private SwigDelegateAECDbLayoutGrid3d_38 swigDelegate38;
+  private SwigDelegateAECDbLayoutGrid3d_39 swigDelegate39;
+  private SwigDelegateAECDbLayoutGrid3d_40 swigDelegate40;
+  private SwigDelegateAECDbLayoutGrid3d_41 swigDelegate41;
+  private SwigDelegateAECDbLayoutGrid3d_42 swigDelegate42;
+  private SwigDelegateAECDbLayoutGrid3d_43 swigDelegate43;
+  private SwigDelegateAECDbLayoutGrid3d_44 swigDelegate44;
+  private SwigDelegateAECDbLayoutGrid3d_45 swigDelegate45;
+  private SwigDelegateAECDbLayoutGrid3d_46 swigDelegate46;
+  private SwigDelegateAECDbLayoutGrid3d_47 swigDelegate47;
+  private SwigDelegateAECDbLayoutGrid3d_48 swigDelegate48;
+  private SwigDelegateAECDbLayoutGrid3d_49 swigDelegate49;
+  private SwigDelegateAECDbLayoutGrid3d_50 swigDelegate50;
+  private SwigDelegateAECDbLayoutGrid3d_51 swigDelegate51;
+  private SwigDelegateAECDbLayoutGrid3d_52 swigDelegate52;
+  private SwigDelegateAECDbLayoutGrid3d_53 swigDelegate53;
+  private SwigDelegateAECDbLayoutGrid3d_54 swigDelegate54;
+  private SwigDelegateAECDbLayoutGrid3d_55 swigDelegate55;
+  private SwigDelegateAECDbLayoutGrid3d_56 swigDelegate56;
+  private SwigDelegateAECDbLayoutGrid3d_57 swigDelegate57;
+  private SwigDelegateAECDbLayoutGrid3d_58 swigDelegate58;
+  private SwigDelegateAECDbLayoutGrid3d_59 swigDelegate59;
+  private SwigDelegateAECDbLayoutGrid3d_60 swigDelegate60;
+  private SwigDelegateAECDbLayoutGrid3d_61 swigDelegate61;
+  private SwigDelegateAECDbLayoutGrid3d_62 swigDelegate62;
+  private SwigDelegateAECDbLayoutGrid3d_63 swigDelegate63;
+  private SwigDelegateAECDbLayoutGrid3d_64 swigDelegate64;
+  private SwigDelegateAECDbLayoutGrid3d_65 swigDelegate65;
+  private SwigDelegateAECDbLayoutGrid3d_66 swigDelegate66;
+  private SwigDelegateAECDbLayoutGrid3d_67 swigDelegate67;
+  private SwigDelegateAECDbLayoutGrid3d_68 swigDelegate68;
+  private SwigDelegateAECDbLayoutGrid3d_69 swigDelegate69;
+  private SwigDelegateAECDbLayoutGrid3d_70 swigDelegate70;
+  private SwigDelegateAECDbLayoutGrid3d_71 swigDelegate71;
+  private SwigDelegateAECDbLayoutGrid3d_72 swigDelegate72;
+  private SwigDelegateAECDbLayoutGrid3d_73 swigDelegate73;
+  private SwigDelegateAECDbLayoutGrid3d_74 swigDelegate74;
+  private SwigDelegateAECDbLayoutGrid3d_75 swigDelegate75;
+  private SwigDelegateAECDbLayoutGrid3d_76 swigDelegate76;
+  private SwigDelegateAECDbLayoutGrid3d_77 swigDelegate77;
+  private SwigDelegateAECDbLayoutGrid3d_78 swigDelegate78;
+  private SwigDelegateAECDbLayoutGrid3d_79 swigDelegate79;
+  private SwigDelegateAECDbLayoutGrid3d_80 swigDelegate80;
+  private SwigDelegateAECDbLayoutGrid3d_81 swigDelegate81;
+  private SwigDelegateAECDbLayoutGrid3d_82 swigDelegate82;
+  private SwigDelegateAECDbLayoutGrid3d_83 swigDelegate83;
+  private SwigDelegateAECDbLayoutGrid3d_84 swigDelegate84;
+  private SwigDelegateAECDbLayoutGrid3d_85 swigDelegate85;
+  private SwigDelegateAECDbLayoutGrid3d_86 swigDelegate86;
+  private SwigDelegateAECDbLayoutGrid3d_87 swigDelegate87;
+  private SwigDelegateAECDbLayoutGrid3d_88 swigDelegate88;
+  private SwigDelegateAECDbLayoutGrid3d_89 swigDelegate89;
+  private SwigDelegateAECDbLayoutGrid3d_90 swigDelegate90;
+  private SwigDelegateAECDbLayoutGrid3d_91 swigDelegate91;
+  private SwigDelegateAECDbLayoutGrid3d_92 swigDelegate92;
+  private SwigDelegateAECDbLayoutGrid3d_93 swigDelegate93;
+  private SwigDelegateAECDbLayoutGrid3d_94 swigDelegate94;
+  private SwigDelegateAECDbLayoutGrid3d_95 swigDelegate95;
+  private SwigDelegateAECDbLayoutGrid3d_96 swigDelegate96;
+  private SwigDelegateAECDbLayoutGrid3d_97 swigDelegate97;
+  private SwigDelegateAECDbLayoutGrid3d_98 swigDelegate98;
+  private SwigDelegateAECDbLayoutGrid3d_99 swigDelegate99;
+  private SwigDelegateAECDbLayoutGrid3d_100 swigDelegate100;
+  private SwigDelegateAECDbLayoutGrid3d_101 swigDelegate101;
+  private SwigDelegateAECDbLayoutGrid3d_102 swigDelegate102;
+  private SwigDelegateAECDbLayoutGrid3d_103 swigDelegate103;
+  private SwigDelegateAECDbLayoutGrid3d_104 swigDelegate104;
+  private SwigDelegateAECDbLayoutGrid3d_105 swigDelegate105;
+  private SwigDelegateAECDbLayoutGrid3d_106 swigDelegate106;
+  private SwigDelegateAECDbLayoutGrid3d_107 swigDelegate107;
+  private SwigDelegateAECDbLayoutGrid3d_108 swigDelegate108;
+  private SwigDelegateAECDbLayoutGrid3d_109 swigDelegate109;
+  private SwigDelegateAECDbLayoutGrid3d_110 swigDelegate110;
+  private SwigDelegateAECDbLayoutGrid3d_111 swigDelegate111;
+  private SwigDelegateAECDbLayoutGrid3d_112 swigDelegate112;
+  private SwigDelegateAECDbLayoutGrid3d_113 swigDelegate113;
+  private SwigDelegateAECDbLayoutGrid3d_114 swigDelegate114;
+  private SwigDelegateAECDbLayoutGrid3d_115 swigDelegate115;
+  private SwigDelegateAECDbLayoutGrid3d_116 swigDelegate116;
+  private SwigDelegateAECDbLayoutGrid3d_117 swigDelegate117;
+  private SwigDelegateAECDbLayoutGrid3d_118 swigDelegate118;
+  private SwigDelegateAECDbLayoutGrid3d_119 swigDelegate119;
+  private SwigDelegateAECDbLayoutGrid3d_120 swigDelegate120;
+  private SwigDelegateAECDbLayoutGrid3d_121 swigDelegate121;
+  private SwigDelegateAECDbLayoutGrid3d_122 swigDelegate122;
+  private SwigDelegateAECDbLayoutGrid3d_123 swigDelegate123;
+  private SwigDelegateAECDbLayoutGrid3d_124 swigDelegate124;
+  private SwigDelegateAECDbLayoutGrid3d_125 swigDelegate125;
+  private SwigDelegateAECDbLayoutGrid3d_126 swigDelegate126;
+  private SwigDelegateAECDbLayoutGrid3d_127 swigDelegate127;
+  private SwigDelegateAECDbLayoutGrid3d_128 swigDelegate128;
+  private SwigDelegateAECDbLayoutGrid3d_129 swigDelegate129;
+  private SwigDelegateAECDbLayoutGrid3d_130 swigDelegate130;
+  private SwigDelegateAECDbLayoutGrid3d_131 swigDelegate131;
+  private SwigDelegateAECDbLayoutGrid3d_132 swigDelegate132;
+  private SwigDelegateAECDbLayoutGrid3d_133 swigDelegate133;
+  private SwigDelegateAECDbLayoutGrid3d_134 swigDelegate134;
+  private SwigDelegateAECDbLayoutGrid3d_135 swigDelegate135;
+  private SwigDelegateAECDbLayoutGrid3d_136 swigDelegate136;
+  private SwigDelegateAECDbLayoutGrid3d_137 swigDelegate137;
+  private SwigDelegateAECDbLayoutGrid3d_138 swigDelegate138;
+  private SwigDelegateAECDbLayoutGrid3d_139 swigDelegate139;
+  private SwigDelegateAECDbLayoutGrid3d_140 swigDelegate140;
+  private SwigDelegateAECDbLayoutGrid3d_141 swigDelegate141;
+  private SwigDelegateAECDbLayoutGrid3d_142 swigDelegate142;
+  private SwigDelegateAECDbLayoutGrid3d_143 swigDelegate143;
+  private SwigDelegateAECDbLayoutGrid3d_144 swigDelegate144;
+  private SwigDelegateAECDbLayoutGrid3d_145 swigDelegate145;
+  private SwigDelegateAECDbLayoutGrid3d_146 swigDelegate146;
+  private SwigDelegateAECDbLayoutGrid3d_147 swigDelegate147;
+  private SwigDelegateAECDbLayoutGrid3d_148 swigDelegate148;
+  private SwigDelegateAECDbLayoutGrid3d_149 swigDelegate149;
+  private SwigDelegateAECDbLayoutGrid3d_150 swigDelegate150;
+  private SwigDelegateAECDbLayoutGrid3d_151 swigDelegate151;
+  private SwigDelegateAECDbLayoutGrid3d_152 swigDelegate152;
+  private SwigDelegateAECDbLayoutGrid3d_153 swigDelegate153;
+  private SwigDelegateAECDbLayoutGrid3d_154 swigDelegate154;
+  private SwigDelegateAECDbLayoutGrid3d_155 swigDelegate155;
+  private SwigDelegateAECDbLayoutGrid3d_156 swigDelegate156;
+  private SwigDelegateAECDbLayoutGrid3d_157 swigDelegate157;
+  private SwigDelegateAECDbLayoutGrid3d_158 swigDelegate158;
+  private SwigDelegateAECDbLayoutGrid3d_159 swigDelegate159;
+  private SwigDelegateAECDbLayoutGrid3d_160 swigDelegate160;
+  private SwigDelegateAECDbLayoutGrid3d_161 swigDelegate161;
+  private SwigDelegateAECDbLayoutGrid3d_162 swigDelegate162;
+  private SwigDelegateAECDbLayoutGrid3d_163 swigDelegate163;
+  private SwigDelegateAECDbLayoutGrid3d_164 swigDelegate164;
+  private SwigDelegateAECDbLayoutGrid3d_165 swigDelegate165;
+  private SwigDelegateAECDbLayoutGrid3d_166 swigDelegate166;
+  private SwigDelegateAECDbLayoutGrid3d_167 swigDelegate167;
+  private SwigDelegateAECDbLayoutGrid3d_168 swigDelegate168;
+  private SwigDelegateAECDbLayoutGrid3d_169 swigDelegate169;
+  private SwigDelegateAECDbLayoutGrid3d_170 swigDelegate170;
+  private SwigDelegateAECDbLayoutGrid3d_171 swigDelegate171;
+  private SwigDelegateAECDbLayoutGrid3d_172 swigDelegate172;
+  private SwigDelegateAECDbLayoutGrid3d_173 swigDelegate173;
+  private SwigDelegateAECDbLayoutGrid3d_174 swigDelegate174;
+  private SwigDelegateAECDbLayoutGrid3d_175 swigDelegate175;
+  private SwigDelegateAECDbLayoutGrid3d_176 swigDelegate176;
+  private SwigDelegateAECDbLayoutGrid3d_177 swigDelegate177;
+  private SwigDelegateAECDbLayoutGrid3d_178 swigDelegate178;
+  private SwigDelegateAECDbLayoutGrid3d_179 swigDelegate179;
+  private SwigDelegateAECDbLayoutGrid3d_180 swigDelegate180;
+  private SwigDelegateAECDbLayoutGrid3d_181 swigDelegate181;
+  private SwigDelegateAECDbLayoutGrid3d_182 swigDelegate182;
+  private SwigDelegateAECDbLayoutGrid3d_183 swigDelegate183;
+  private SwigDelegateAECDbLayoutGrid3d_184 swigDelegate184;
+  private SwigDelegateAECDbLayoutGrid3d_185 swigDelegate185;
+  private SwigDelegateAECDbLayoutGrid3d_186 swigDelegate186;
+
+  /// <summary>
+  /// Parameter lists of the managed overloads, by slot; array n pairs with delegate n.
+  /// </summary>
+  private static System.Type[] swigMethodTypes0 = new System.Type[] { typeof(OdRxClass) };
+  private static System.Type[] swigMethodTypes1 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes2 = new System.Type[] { typeof(OdRxObject) };
+  private static System.Type[] swigMethodTypes3 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes4 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes5 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes6 = new System.Type[] { typeof(OdGsCache) };
+  private static System.Type[] swigMethodTypes7 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes8 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes9 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode) };
+  private static System.Type[] swigMethodTypes10 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes11 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes12 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes13 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool), typeof(bool) };
+  private static System.Type[] swigMethodTypes14 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes15 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes16 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo) };
+  private static System.Type[] swigMethodTypes17 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes18 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes19 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler) };
+  private static System.Type[] swigMethodTypes20 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler) };
+  private static System.Type[] swigMethodTypes21 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes22 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes23 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes24 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes25 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes26 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes27 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf) };
+  private static System.Type[] swigMethodTypes28 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler), typeof(OdRxClass) };
+  private static System.Type[] swigMethodTypes29 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes30 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes31 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes32 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes33 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping).MakeByRefType() };
+  private static System.Type[] swigMethodTypes34 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes35 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(bool) };
+  private static System.Type[] swigMethodTypes36 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes37 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes38 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes39 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes40 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes41 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes42 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes43 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes44 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes45 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes46 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes47 = new System.Type[] { typeof(OdRxObject) };
+  private static System.Type[] swigMethodTypes48 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(MaintReleaseVer).MakeByRefType() };
+  private static System.Type[] swigMethodTypes49 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler) };
+  private static System.Type[] swigMethodTypes50 = new System.Type[] { typeof(DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
+  private static System.Type[] swigMethodTypes51 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
+  private static System.Type[] swigMethodTypes52 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo) };
+  private static System.Type[] swigMethodTypes53 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes54 = new System.Type[] { typeof(string), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField) };
+  private static System.Type[] swigMethodTypes55 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes56 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes57 = new System.Type[] { typeof(OdRxClass) };
+  private static System.Type[] swigMethodTypes58 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor), typeof(bool) };
+  private static System.Type[] swigMethodTypes59 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor) };
+  private static System.Type[] swigMethodTypes60 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes61 = new System.Type[] { typeof(ushort), typeof(bool) };
+  private static System.Type[] swigMethodTypes62 = new System.Type[] { typeof(ushort) };
+  private static System.Type[] swigMethodTypes63 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes64 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes65 = new System.Type[] { typeof(OdCmTransparency), typeof(bool) };
+  private static System.Type[] swigMethodTypes66 = new System.Type[] { typeof(OdCmTransparency) };
+  private static System.Type[] swigMethodTypes67 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes68 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes69 = new System.Type[] { typeof(PlotStyleNameType), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes70 = new System.Type[] { typeof(PlotStyleNameType), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes71 = new System.Type[] { typeof(PlotStyleNameType) };
+  private static System.Type[] swigMethodTypes72 = new System.Type[] { typeof(string), typeof(bool), typeof(bool) };
+  private static System.Type[] swigMethodTypes73 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes74 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes75 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool), typeof(bool) };
+  private static System.Type[] swigMethodTypes76 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes77 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes78 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes79 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes80 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes81 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes82 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes83 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes84 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes85 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes86 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType), typeof(bool) };
+  private static System.Type[] swigMethodTypes87 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes88 = new System.Type[] { typeof(OdGiMapper), typeof(bool) };
+  private static System.Type[] swigMethodTypes89 = new System.Type[] { typeof(OdGiMapper) };
+  private static System.Type[] swigMethodTypes90 = new System.Type[] { typeof(double), typeof(bool) };
+  private static System.Type[] swigMethodTypes91 = new System.Type[] { typeof(double) };
+  private static System.Type[] swigMethodTypes92 = new System.Type[] { typeof(LineWeight), typeof(bool) };
+  private static System.Type[] swigMethodTypes93 = new System.Type[] { typeof(LineWeight) };
+  private static System.Type[] swigMethodTypes94 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes95 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes96 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes97 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes98 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes99 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes100 = new System.Type[] { typeof(OdGePlane), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity).MakeByRefType() };
+  private static System.Type[] swigMethodTypes101 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray) };
+  private static System.Type[] swigMethodTypes102 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord) };
+  private static System.Type[] swigMethodTypes103 = new System.Type[] { typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes104 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray) };
+  private static System.Type[] swigMethodTypes105 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord) };
+  private static System.Type[] swigMethodTypes106 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase), typeof(bool) };
+  private static System.Type[] swigMethodTypes107 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes108 = new System.Type[] { typeof(OdDb_DragStat) };
+  private static System.Type[] swigMethodTypes109 = new System.Type[] { typeof(OdGiWorldDraw), typeof(DwgVersion) };
+  private static System.Type[] swigMethodTypes110 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes111 = new System.Type[] { typeof(OdGeMatrix3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity).MakeByRefType() };
+  private static System.Type[] swigMethodTypes112 = new System.Type[] { typeof(OdGeMatrix3d) };
+  private static System.Type[] swigMethodTypes113 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes114 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePoint3dArray), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes115 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePoint3dArray) };
+  private static System.Type[] swigMethodTypes116 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePlane), typeof(OdGePoint3dArray), typeof(IntPtr), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes117 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePlane), typeof(OdGePoint3dArray), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes118 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePlane), typeof(OdGePoint3dArray) };
+  private static System.Type[] swigMethodTypes119 = new System.Type[] { typeof(bool), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath) };
+  private static System.Type[] swigMethodTypes120 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes121 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes122 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes123 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Visibility), typeof(bool) };
+  private static System.Type[] swigMethodTypes124 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Visibility) };
+  private static System.Type[] swigMethodTypes125 = new System.Type[] { typeof(OdGeExtents3d) };
+  private static System.Type[] swigMethodTypes126 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray) };
+  private static System.Type[] swigMethodTypes127 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray) };
+  private static System.Type[] swigMethodTypes128 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray), typeof(OdDbVoidPtrArray), typeof(OdGeVector3d), typeof(uint) };
+  private static System.Type[] swigMethodTypes129 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(OdDbGripDataPtrArray), typeof(double), typeof(int), typeof(OdGeVector3d), typeof(uint) };
+  private static System.Type[] swigMethodTypes130 = new System.Type[] { typeof(OdDb_SubentType), typeof(IntPtr), typeof(OdGePoint3d), typeof(OdGeMatrix3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray) };
+  private static System.Type[] swigMethodTypes131 = new System.Type[] { typeof(OdDb_SubentType), typeof(IntPtr), typeof(OdGePoint3d), typeof(OdGeMatrix3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray) };
+  private static System.Type[] swigMethodTypes132 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(OdGsMarkerArray) };
+  private static System.Type[] swigMethodTypes133 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath) };
+  private static System.Type[] swigMethodTypes134 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray), typeof(OdGeMatrix3d) };
+  private static System.Type[] swigMethodTypes135 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes136 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(OdGeExtents3d) };
+  private static System.Type[] swigMethodTypes137 = new System.Type[] { typeof(OdDb_GripStat), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath) };
+  private static System.Type[] swigMethodTypes138 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes139 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes140 = new System.Type[] { typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes141 = new System.Type[] { typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes142 = new System.Type[] { typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes143 = new System.Type[] { typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes144 = new System.Type[] { typeof(double), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes145 = new System.Type[] { typeof(OdGePoint3d), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes146 = new System.Type[] { typeof(double), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes147 = new System.Type[] { typeof(double), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes148 = new System.Type[] { typeof(OdGePoint3d), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes149 = new System.Type[] { typeof(double), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes150 = new System.Type[] { typeof(double), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes151 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes152 = new System.Type[] { typeof(double), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes153 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes154 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGePoint3d), typeof(bool) };
+  private static System.Type[] swigMethodTypes155 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes156 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d), typeof(OdGePoint3d), typeof(bool) };
+  private static System.Type[] swigMethodTypes157 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes158 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline).MakeByRefType() };
+  private static System.Type[] swigMethodTypes159 = new System.Type[] { typeof(double) };
+  private static System.Type[] swigMethodTypes160 = new System.Type[] { typeof(bool), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes161 = new System.Type[] { typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes162 = new System.Type[] { typeof(OdGePlane), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve).MakeByRefType() };
+  private static System.Type[] swigMethodTypes163 = new System.Type[] { typeof(OdGePlane), typeof(OdGeVector3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve).MakeByRefType() };
+  private static System.Type[] swigMethodTypes164 = new System.Type[] { typeof(double), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes165 = new System.Type[] { typeof(OdGeVector3d), typeof(double), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes166 = new System.Type[] { typeof(OdDoubleArray), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes167 = new System.Type[] { typeof(OdGePoint3dArray), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes168 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes169 = new System.Type[] { typeof(OdGeCurve3d).MakeByRefType(), typeof(OdGeTol) };
+  private static System.Type[] swigMethodTypes170 = new System.Type[] { typeof(OdGeCurve3d).MakeByRefType() };
+  private static System.Type[] swigMethodTypes171 = new System.Type[] { typeof(OdGeCurve3d), typeof(OdGeVector3d), typeof(OdGeTol) };
+  private static System.Type[] swigMethodTypes172 = new System.Type[] { typeof(OdGeCurve3d), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes173 = new System.Type[] { typeof(OdGeCurve3d) };
+  private static System.Type[] swigMethodTypes174 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbVertex) };
+  private static System.Type[] swigMethodTypes175 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes176 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes177 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes178 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes179 = new System.Type[] { typeof(uint) };
+  private static System.Type[] swigMethodTypes180 = new System.Type[] { typeof(uint) };
+  private static System.Type[] swigMethodTypes181 = new System.Type[] { typeof(OdGePoint3d), typeof(uint).MakeByRefType() };
+  private static System.Type[] swigMethodTypes182 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes183 = new System.Type[] { typeof(uint) };
+  private static System.Type[] swigMethodTypes184 = new System.Type[] { typeof(uint) };
+  private static System.Type[] swigMethodTypes185 = new System.Type[] { typeof(uint), typeof(QUALENIX.FacetModeler.FacetModeler.FacetModeler_Contour2D), typeof(QUALENIX.FacetModeler.FacetModeler.FacetModeler_Contour2D) };
+  private static System.Type[] swigMethodTypes186 = new System.Type[] { typeof(OdGePoint3d), typeof(uint).MakeByRefType() };
+
+  /// <summary>
+  /// Builds a delegate for each virtual the runtime type overrides and hands all slots to the
+  /// native object; a null slot makes native code run its own implementation.
+  /// </summary>
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateAECDbLayoutGrid3d_0(SwigDirectorMethodqueryX);
+    if (SwigDerivedClassHasMethod("isA", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateAECDbLayoutGrid3d_1(SwigDirectorMethodisA);
+    if (SwigDerivedClassHasMethod("copyFrom", swigMethodTypes2))
+      swigDelegate2 = new SwigDelegateAECDbLayoutGrid3d_2(SwigDirectorMethodcopyFrom);
+    if (SwigDerivedClassHasMethod("drawableType", swigMethodTypes3))
+      swigDelegate3 = new SwigDelegateAECDbLayoutGrid3d_3(SwigDirectorMethoddrawableType);
+    if (SwigDerivedClassHasMethod("isPersistent", swigMethodTypes4))
+      swigDelegate4 = new SwigDelegateAECDbLayoutGrid3d_4(SwigDirectorMethodisPersistent);
+    if (SwigDerivedClassHasMethod("id", swigMethodTypes5))
+      swigDelegate5 = new SwigDelegateAECDbLayoutGrid3d_5(SwigDirectorMethodid);
+    if (SwigDerivedClassHasMethod("setGsNode", swigMethodTypes6))
+      swigDelegate6 = new SwigDelegateAECDbLayoutGrid3d_6(SwigDirectorMethodsetGsNode);
+    if (SwigDerivedClassHasMethod("gsNode", swigMethodTypes7))
+      swigDelegate7 = new SwigDelegateAECDbLayoutGrid3d_7(SwigDirectorMethodgsNode);
+    if (SwigDerivedClassHasMethod("setOwnerId", swigMethodTypes8))
+      swigDelegate8 = new SwigDelegateAECDbLayoutGrid3d_8(SwigDirectorMethodsetOwnerId);
+    if (SwigDerivedClassHasMethod("subOpen", swigMethodTypes9))
+      swigDelegate9 = new SwigDelegateAECDbLayoutGrid3d_9(SwigDirectorMethodsubOpen);
+    if (SwigDerivedClassHasMethod("subClose", swigMethodTypes10))
+      swigDelegate10 = new SwigDelegateAECDbLayoutGrid3d_10(SwigDirectorMethodsubClose);
+    if (SwigDerivedClassHasMethod("subErase", swigMethodTypes11))
+      swigDelegate11 = new SwigDelegateAECDbLayoutGrid3d_11(SwigDirectorMethodsubErase);
+    if (SwigDerivedClassHasMethod("subHandOverTo", swigMethodTypes12))
+      swigDelegate12 = new SwigDelegateAECDbLayoutGrid3d_12(SwigDirectorMethodsubHandOverTo);
+    if (SwigDerivedClassHasMethod("subSwapIdWith", swigMethodTypes13))
+      swigDelegate13 = new SwigDelegateAECDbLayoutGrid3d_13(SwigDirectorMethodsubSwapIdWith__SWIG_0);
+    if (SwigDerivedClassHasMethod("subSwapIdWith", swigMethodTypes14))
+      swigDelegate14 = new SwigDelegateAECDbLayoutGrid3d_14(SwigDirectorMethodsubSwapIdWith__SWIG_1);
+    if (SwigDerivedClassHasMethod("subSwapIdWith", swigMethodTypes15))
+      swigDelegate15 = new SwigDelegateAECDbLayoutGrid3d_15(SwigDirectorMethodsubSwapIdWith__SWIG_2);
+    if (SwigDerivedClassHasMethod("audit", swigMethodTypes16))
+      swigDelegate16 = new SwigDelegateAECDbLayoutGrid3d_16(SwigDirectorMethodaudit);
+    if (SwigDerivedClassHasMethod("dxfIn", swigMethodTypes17))
+      swigDelegate17 = new SwigDelegateAECDbLayoutGrid3d_17(SwigDirectorMethoddxfIn);
+    if (SwigDerivedClassHasMethod("dxfOut", swigMethodTypes18))
+      swigDelegate18 = new SwigDelegateAECDbLayoutGrid3d_18(SwigDirectorMethoddxfOut);
+    if (SwigDerivedClassHasMethod("dwgInFields", swigMethodTypes19))
+      swigDelegate19 = new SwigDelegateAECDbLayoutGrid3d_19(SwigDirectorMethoddwgInFields);
+    if (SwigDerivedClassHasMethod("dwgOutFields", swigMethodTypes20))
+      swigDelegate20 = new SwigDelegateAECDbLayoutGrid3d_20(SwigDirectorMethoddwgOutFields);
+    if (SwigDerivedClassHasMethod("dxfInFields", swigMethodTypes21))
+      swigDelegate21 = new SwigDelegateAECDbLayoutGrid3d_21(SwigDirectorMethoddxfInFields);
+    if (SwigDerivedClassHasMethod("dxfOutFields", swigMethodTypes22))
+      swigDelegate22 = new SwigDelegateAECDbLayoutGrid3d_22(SwigDirectorMethoddxfOutFields);
+    if (SwigDerivedClassHasMethod("dxfInFields_R12", swigMethodTypes23))
+      swigDelegate23 = new SwigDelegateAECDbLayoutGrid3d_23(SwigDirectorMethoddxfInFields_R12);
+    if (SwigDerivedClassHasMethod("dxfOutFields_R12", swigMethodTypes24))
+      swigDelegate24 = new SwigDelegateAECDbLayoutGrid3d_24(SwigDirectorMethoddxfOutFields_R12);
+    if (SwigDerivedClassHasMethod("mergeStyle", swigMethodTypes25))
+      swigDelegate25 = new SwigDelegateAECDbLayoutGrid3d_25(SwigDirectorMethodmergeStyle);
+    if (SwigDerivedClassHasMethod("xData", swigMethodTypes26))
+      swigDelegate26 = new SwigDelegateAECDbLayoutGrid3d_26(SwigDirectorMethodxData);
+    if (SwigDerivedClassHasMethod("setXData", swigMethodTypes27))
+      swigDelegate27 = new SwigDelegateAECDbLayoutGrid3d_27(SwigDirectorMethodsetXData);
+    if (SwigDerivedClassHasMethod("applyPartialUndo", swigMethodTypes28))
+      swigDelegate28 = new SwigDelegateAECDbLayoutGrid3d_28(SwigDirectorMethodapplyPartialUndo);
+    if (SwigDerivedClassHasMethod("addPersistentReactor", swigMethodTypes29))
+      swigDelegate29 = new SwigDelegateAECDbLayoutGrid3d_29(SwigDirectorMethodaddPersistentReactor);
+    if (SwigDerivedClassHasMethod("removePersistentReactor", swigMethodTypes30))
+      swigDelegate30 = new SwigDelegateAECDbLayoutGrid3d_30(SwigDirectorMethodremovePersistentReactor);
+    if (SwigDerivedClassHasMethod("recvPropagateModify", swigMethodTypes31))
+      swigDelegate31 = new SwigDelegateAECDbLayoutGrid3d_31(SwigDirectorMethodrecvPropagateModify);
+    if (SwigDerivedClassHasMethod("xmitPropagateModify", swigMethodTypes32))
+      swigDelegate32 = new SwigDelegateAECDbLayoutGrid3d_32(SwigDirectorMethodxmitPropagateModify);
+    if (SwigDerivedClassHasMethod("appendToOwner", swigMethodTypes33))
+      swigDelegate33 = new SwigDelegateAECDbLayoutGrid3d_33(SwigDirectorMethodappendToOwner);
+    if (SwigDerivedClassHasMethod("copied", swigMethodTypes34))
+      swigDelegate34 = new SwigDelegateAECDbLayoutGrid3d_34(SwigDirectorMethodcopied);
+    if (SwigDerivedClassHasMethod("erased", swigMethodTypes35))
+      swigDelegate35 = new SwigDelegateAECDbLayoutGrid3d_35(SwigDirectorMethoderased__SWIG_0);
+    if (SwigDerivedClassHasMethod("erased", swigMethodTypes36))
+      swigDelegate36 = new SwigDelegateAECDbLayoutGrid3d_36(SwigDirectorMethoderased__SWIG_1);
+    if (SwigDerivedClassHasMethod("goodbye", swigMethodTypes37))
+      swigDelegate37 = new SwigDelegateAECDbLayoutGrid3d_37(SwigDirectorMethodgoodbye);
+    if (SwigDerivedClassHasMethod("openedForModify", swigMethodTypes38))
+      swigDelegate38 = new SwigDelegateAECDbLayoutGrid3d_38(SwigDirectorMethodopenedForModify);
+    if (SwigDerivedClassHasMethod("modified", swigMethodTypes39))
+      swigDelegate39 = new SwigDelegateAECDbLayoutGrid3d_39(SwigDirectorMethodmodified);
+    if (SwigDerivedClassHasMethod("subObjModified", swigMethodTypes40))
+      swigDelegate40 = new SwigDelegateAECDbLayoutGrid3d_40(SwigDirectorMethodsubObjModified);
+    if (SwigDerivedClassHasMethod("modifyUndone", swigMethodTypes41))
+      swigDelegate41 = new SwigDelegateAECDbLayoutGrid3d_41(SwigDirectorMethodmodifyUndone);
+    if (SwigDerivedClassHasMethod("modifiedXData", swigMethodTypes42))
+      swigDelegate42 = new SwigDelegateAECDbLayoutGrid3d_42(SwigDirectorMethodmodifiedXData);
+    if (SwigDerivedClassHasMethod("unappended", swigMethodTypes43))
+      swigDelegate43 = new SwigDelegateAECDbLayoutGrid3d_43(SwigDirectorMethodunappended);
+    if (SwigDerivedClassHasMethod("reappended", swigMethodTypes44))
+      swigDelegate44 = new SwigDelegateAECDbLayoutGrid3d_44(SwigDirectorMethodreappended);
+    if (SwigDerivedClassHasMethod("objectClosed", swigMethodTypes45))
+      swigDelegate45 = new SwigDelegateAECDbLayoutGrid3d_45(SwigDirectorMethodobjectClosed);
+    if (SwigDerivedClassHasMethod("modifiedGraphics", swigMethodTypes46))
+      swigDelegate46 = new SwigDelegateAECDbLayoutGrid3d_46(SwigDirectorMethodmodifiedGraphics);
+    if (SwigDerivedClassHasMethod("copyMeFrom", swigMethodTypes47))
+      swigDelegate47 = new SwigDelegateAECDbLayoutGrid3d_47(SwigDirectorMethodcopyMeFrom);
+    if (SwigDerivedClassHasMethod("getObjectSaveVersion", swigMethodTypes48))
+      swigDelegate48 = new SwigDelegateAECDbLayoutGrid3d_48(SwigDirectorMethodgetObjectSaveVersion__SWIG_0);
+    if (SwigDerivedClassHasMethod("getObjectSaveVersion", swigMethodTypes49))
+      swigDelegate49 = new SwigDelegateAECDbLayoutGrid3d_49(SwigDirectorMethodgetObjectSaveVersion__SWIG_1);
+    if (SwigDerivedClassHasMethod("decomposeForSave", swigMethodTypes50))
+      swigDelegate50 = new SwigDelegateAECDbLayoutGrid3d_50(SwigDirectorMethoddecomposeForSave__SWIG_0);
+    if (SwigDerivedClassHasMethod("decomposeForSave", swigMethodTypes51))
+      swigDelegate51 = new SwigDelegateAECDbLayoutGrid3d_51(SwigDirectorMethoddecomposeForSave__SWIG_1);
+    if (SwigDerivedClassHasMethod("composeForLoad", swigMethodTypes52))
+      swigDelegate52 = new SwigDelegateAECDbLayoutGrid3d_52(SwigDirectorMethodcomposeForLoad);
+    if (SwigDerivedClassHasMethod("drawable", swigMethodTypes53))
+      swigDelegate53 = new SwigDelegateAECDbLayoutGrid3d_53(SwigDirectorMethoddrawable);
+    if (SwigDerivedClassHasMethod("setField", swigMethodTypes54))
+      swigDelegate54 = new SwigDelegateAECDbLayoutGrid3d_54(SwigDirectorMethodsetField);
+    if (SwigDerivedClassHasMethod("removeField", swigMethodTypes55))
+      swigDelegate55 = new SwigDelegateAECDbLayoutGrid3d_55(SwigDirectorMethodremoveField__SWIG_0);
+    if (SwigDerivedClassHasMethod("removeField", swigMethodTypes56))
+      swigDelegate56 = new SwigDelegateAECDbLayoutGrid3d_56(SwigDirectorMethodremoveField__SWIG_1);
+    if (SwigDerivedClassHasMethod("saveAsClass", swigMethodTypes57))
+      swigDelegate57 = new SwigDelegateAECDbLayoutGrid3d_57(SwigDirectorMethodsaveAsClass);
+    if (SwigDerivedClassHasMethod("setColor", swigMethodTypes58))
+      swigDelegate58 = new SwigDelegateAECDbLayoutGrid3d_58(SwigDirectorMethodsetColor__SWIG_0);
+    if (SwigDerivedClassHasMethod("setColor", swigMethodTypes59))
+      swigDelegate59 = new SwigDelegateAECDbLayoutGrid3d_59(SwigDirectorMethodsetColor__SWIG_1);
+    if (SwigDerivedClassHasMethod("entityColor", swigMethodTypes60))
+      swigDelegate60 = new SwigDelegateAECDbLayoutGrid3d_60(SwigDirectorMethodentityColor);
+    if (SwigDerivedClassHasMethod("setColorIndex", swigMethodTypes61))
+      swigDelegate61 = new SwigDelegateAECDbLayoutGrid3d_61(SwigDirectorMethodsetColorIndex__SWIG_0);
+    if (SwigDerivedClassHasMethod("setColorIndex", swigMethodTypes62))
+      swigDelegate62 = new SwigDelegateAECDbLayoutGrid3d_62(SwigDirectorMethodsetColorIndex__SWIG_1);
+    if (SwigDerivedClassHasMethod("setColorId", swigMethodTypes63))
+      swigDelegate63 = new SwigDelegateAECDbLayoutGrid3d_63(SwigDirectorMethodsetColorId__SWIG_0);
+    if (SwigDerivedClassHasMethod("setColorId", swigMethodTypes64))
+      swigDelegate64 = new SwigDelegateAECDbLayoutGrid3d_64(SwigDirectorMethodsetColorId__SWIG_1);
+    if (SwigDerivedClassHasMethod("setTransparency", swigMethodTypes65))
+      swigDelegate65 = new SwigDelegateAECDbLayoutGrid3d_65(SwigDirectorMethodsetTransparency__SWIG_0);
+    if (SwigDerivedClassHasMethod("setTransparency", swigMethodTypes66))
+      swigDelegate66 = new SwigDelegateAECDbLayoutGrid3d_66(SwigDirectorMethodsetTransparency__SWIG_1);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes67))
+      swigDelegate67 = new SwigDelegateAECDbLayoutGrid3d_67(SwigDirectorMethodsetPlotStyleName__SWIG_0);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes68))
+      swigDelegate68 = new SwigDelegateAECDbLayoutGrid3d_68(SwigDirectorMethodsetPlotStyleName__SWIG_1);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes69))
+      swigDelegate69 = new SwigDelegateAECDbLayoutGrid3d_69(SwigDirectorMethodsetPlotStyleName__SWIG_2);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes70))
+      swigDelegate70 = new SwigDelegateAECDbLayoutGrid3d_70(SwigDirectorMethodsetPlotStyleName__SWIG_3);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes71))
+      swigDelegate71 = new SwigDelegateAECDbLayoutGrid3d_71(SwigDirectorMethodsetPlotStyleName__SWIG_4);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes72))
+      swigDelegate72 = new SwigDelegateAECDbLayoutGrid3d_72(SwigDirectorMethodsetLayer__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes73))
+      swigDelegate73 = new SwigDelegateAECDbLayoutGrid3d_73(SwigDirectorMethodsetLayer__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes74))
+      swigDelegate74 = new SwigDelegateAECDbLayoutGrid3d_74(SwigDirectorMethodsetLayer__SWIG_2);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes75))
+      swigDelegate75 = new SwigDelegateAECDbLayoutGrid3d_75(SwigDirectorMethodsetLayer__SWIG_3);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes76))
+      swigDelegate76 = new SwigDelegateAECDbLayoutGrid3d_76(SwigDirectorMethodsetLayer__SWIG_4);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes77))
+      swigDelegate77 = new SwigDelegateAECDbLayoutGrid3d_77(SwigDirectorMethodsetLayer__SWIG_5);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes78))
+      swigDelegate78 = new SwigDelegateAECDbLayoutGrid3d_78(SwigDirectorMethodsetLinetype__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes79))
+      swigDelegate79 = new SwigDelegateAECDbLayoutGrid3d_79(SwigDirectorMethodsetLinetype__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes80))
+      swigDelegate80 = new SwigDelegateAECDbLayoutGrid3d_80(SwigDirectorMethodsetLinetype__SWIG_2);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes81))
+      swigDelegate81 = new SwigDelegateAECDbLayoutGrid3d_81(SwigDirectorMethodsetLinetype__SWIG_3);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes82))
+      swigDelegate82 = new SwigDelegateAECDbLayoutGrid3d_82(SwigDirectorMethodsetMaterial__SWIG_0);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes83))
+      swigDelegate83 = new SwigDelegateAECDbLayoutGrid3d_83(SwigDirectorMethodsetMaterial__SWIG_1);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes84))
+      swigDelegate84 = new SwigDelegateAECDbLayoutGrid3d_84(SwigDirectorMethodsetMaterial__SWIG_2);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes85))
+      swigDelegate85 = new SwigDelegateAECDbLayoutGrid3d_85(SwigDirectorMethodsetMaterial__SWIG_3);
+    if (SwigDerivedClassHasMethod("setVisualStyle", swigMethodTypes86))
+      swigDelegate86 = new SwigDelegateAECDbLayoutGrid3d_86(SwigDirectorMethodsetVisualStyle);
+    if (SwigDerivedClassHasMethod("materialMapper", swigMethodTypes87))
+      swigDelegate87 = new SwigDelegateAECDbLayoutGrid3d_87(SwigDirectorMethodmaterialMapper);
+    if (SwigDerivedClassHasMethod("setMaterialMapper", swigMethodTypes88))
+      swigDelegate88 = new SwigDelegateAECDbLayoutGrid3d_88(SwigDirectorMethodsetMaterialMapper__SWIG_0);
+    if (SwigDerivedClassHasMethod("setMaterialMapper", swigMethodTypes89))
+      swigDelegate89 = new SwigDelegateAECDbLayoutGrid3d_89(SwigDirectorMethodsetMaterialMapper__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLinetypeScale", swigMethodTypes90))
+      swigDelegate90 = new SwigDelegateAECDbLayoutGrid3d_90(SwigDirectorMethodsetLinetypeScale__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLinetypeScale", swigMethodTypes91))
+      swigDelegate91 = new SwigDelegateAECDbLayoutGrid3d_91(SwigDirectorMethodsetLinetypeScale__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLineWeight", swigMethodTypes92))
+      swigDelegate92 = new SwigDelegateAECDbLayoutGrid3d_92(SwigDirectorMethodsetLineWeight__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLineWeight", swigMethodTypes93))
+      swigDelegate93 = new SwigDelegateAECDbLayoutGrid3d_93(SwigDirectorMethodsetLineWeight__SWIG_1);
+    if (SwigDerivedClassHasMethod("castShadows", swigMethodTypes94))
+      swigDelegate94 = new SwigDelegateAECDbLayoutGrid3d_94(SwigDirectorMethodcastShadows);
+    if (SwigDerivedClassHasMethod("setCastShadows", swigMethodTypes95))
+      swigDelegate95 = new SwigDelegateAECDbLayoutGrid3d_95(SwigDirectorMethodsetCastShadows);
+    if (SwigDerivedClassHasMethod("receiveShadows", swigMethodTypes96))
+      swigDelegate96 = new SwigDelegateAECDbLayoutGrid3d_96(SwigDirectorMethodreceiveShadows);
+    if (SwigDerivedClassHasMethod("setReceiveShadows", swigMethodTypes97))
+      swigDelegate97 = new SwigDelegateAECDbLayoutGrid3d_97(SwigDirectorMethodsetReceiveShadows);
+    if (SwigDerivedClassHasMethod("collisionType", swigMethodTypes98))
+      swigDelegate98 = new SwigDelegateAECDbLayoutGrid3d_98(SwigDirectorMethodcollisionType);
+    if (SwigDerivedClassHasMethod("isPlanar", swigMethodTypes99))
+      swigDelegate99 = new SwigDelegateAECDbLayoutGrid3d_99(SwigDirectorMethodisPlanar);
+    if (SwigDerivedClassHasMethod("getPlane", swigMethodTypes100))
+      swigDelegate100 = new SwigDelegateAECDbLayoutGrid3d_100(SwigDirectorMethodgetPlane);
+    if (SwigDerivedClassHasMethod("explodeToBlock", swigMethodTypes101))
+      swigDelegate101 = new SwigDelegateAECDbLayoutGrid3d_101(SwigDirectorMethodexplodeToBlock__SWIG_0);
+    if (SwigDerivedClassHasMethod("explodeToBlock", swigMethodTypes102))
+      swigDelegate102 = new SwigDelegateAECDbLayoutGrid3d_102(SwigDirectorMethodexplodeToBlock__SWIG_1);
+    if (SwigDerivedClassHasMethod("explodeGeometry", swigMethodTypes103))
+      swigDelegate103 = new SwigDelegateAECDbLayoutGrid3d_103(SwigDirectorMethodexplodeGeometry);
+    if (SwigDerivedClassHasMethod("explodeGeometryToBlock", swigMethodTypes104))
+      swigDelegate104 = new SwigDelegateAECDbLayoutGrid3d_104(SwigDirectorMethodexplodeGeometryToBlock__SWIG_0);
+    if (SwigDerivedClassHasMethod("explodeGeometryToBlock", swigMethodTypes105))
+      swigDelegate105 = new SwigDelegateAECDbLayoutGrid3d_105(SwigDirectorMethodexplodeGeometryToBlock__SWIG_1);
+    if (SwigDerivedClassHasMethod("subSetDatabaseDefaults", swigMethodTypes106))
+      swigDelegate106 = new SwigDelegateAECDbLayoutGrid3d_106(SwigDirectorMethodsubSetDatabaseDefaults);
+    if (SwigDerivedClassHasMethod("subList", swigMethodTypes107))
+      swigDelegate107 = new SwigDelegateAECDbLayoutGrid3d_107(SwigDirectorMethodsubList);
+    if (SwigDerivedClassHasMethod("dragStatus", swigMethodTypes108))
+      swigDelegate108 = new SwigDelegateAECDbLayoutGrid3d_108(SwigDirectorMethoddragStatus);
+    if (SwigDerivedClassHasMethod("saveAs", swigMethodTypes109))
+      swigDelegate109 = new SwigDelegateAECDbLayoutGrid3d_109(SwigDirectorMethodsaveAs);
+    if (SwigDerivedClassHasMethod("getEcs", swigMethodTypes110))
+      swigDelegate110 = new SwigDelegateAECDbLayoutGrid3d_110(SwigDirectorMethodgetEcs);
+    if (SwigDerivedClassHasMethod("subGetTransformedCopy", swigMethodTypes111))
+      swigDelegate111 = new SwigDelegateAECDbLayoutGrid3d_111(SwigDirectorMethodsubGetTransformedCopy);
+    if (SwigDerivedClassHasMethod("subGetCompoundObjectTransform", swigMethodTypes112))
+      swigDelegate112 = new SwigDelegateAECDbLayoutGrid3d_112(SwigDirectorMethodsubGetCompoundObjectTransform);
+    if (SwigDerivedClassHasMethod("subIsContentSnappable", swigMethodTypes113))
+      swigDelegate113 = new SwigDelegateAECDbLayoutGrid3d_113(SwigDirectorMethodsubIsContentSnappable);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes114))
+      swigDelegate114 = new SwigDelegateAECDbLayoutGrid3d_114(SwigDirectorMethodsubIntersectWith__SWIG_0);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes115))
+      swigDelegate115 = new SwigDelegateAECDbLayoutGrid3d_115(SwigDirectorMethodsubIntersectWith__SWIG_1);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes116))
+      swigDelegate116 = new SwigDelegateAECDbLayoutGrid3d_116(SwigDirectorMethodsubIntersectWith__SWIG_3);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes117))
+      swigDelegate117 = new SwigDelegateAECDbLayoutGrid3d_117(SwigDirectorMethodsubIntersectWith__SWIG_4);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes118))
+      swigDelegate118 = new SwigDelegateAECDbLayoutGrid3d_118(SwigDirectorMethodsubIntersectWith__SWIG_5);
+    if (SwigDerivedClassHasMethod("subHighlight", swigMethodTypes119))
+      swigDelegate119 = new SwigDelegateAECDbLayoutGrid3d_119(SwigDirectorMethodsubHighlight__SWIG_0);
+    if (SwigDerivedClassHasMethod("subHighlight", swigMethodTypes120))
+      swigDelegate120 = new SwigDelegateAECDbLayoutGrid3d_120(SwigDirectorMethodsubHighlight__SWIG_1);
+    if (SwigDerivedClassHasMethod("subHighlight", swigMethodTypes121))
+      swigDelegate121 = new SwigDelegateAECDbLayoutGrid3d_121(SwigDirectorMethodsubHighlight__SWIG_2);
+    if (SwigDerivedClassHasMethod("subVisibility", swigMethodTypes122))
+      swigDelegate122 = new SwigDelegateAECDbLayoutGrid3d_122(SwigDirectorMethodsubVisibility);
+    if (SwigDerivedClassHasMethod("subSetVisibility", swigMethodTypes123))
+      swigDelegate123 = new SwigDelegateAECDbLayoutGrid3d_123(SwigDirectorMethodsubSetVisibility__SWIG_0);
+    if (SwigDerivedClassHasMethod("subSetVisibility", swigMethodTypes124))
+      swigDelegate124 = new SwigDelegateAECDbLayoutGrid3d_124(SwigDirectorMethodsubSetVisibility__SWIG_1);
+    if (SwigDerivedClassHasMethod("subGetGeomExtents", swigMethodTypes125))
+      swigDelegate125 = new SwigDelegateAECDbLayoutGrid3d_125(SwigDirectorMethodsubGetGeomExtents);
+    if (SwigDerivedClassHasMethod("subDeleteSubentPaths", swigMethodTypes126))
+      swigDelegate126 = new SwigDelegateAECDbLayoutGrid3d_126(SwigDirectorMethodsubDeleteSubentPaths);
+    if (SwigDerivedClassHasMethod("subAddSubentPaths", swigMethodTypes127))
+      swigDelegate127 = new SwigDelegateAECDbLayoutGrid3d_127(SwigDirectorMethodsubAddSubentPaths);
+    if (SwigDerivedClassHasMethod("subMoveGripPointsAtSubentPaths", swigMethodTypes128))
+      swigDelegate128 = new SwigDelegateAECDbLayoutGrid3d_128(SwigDirectorMethodsubMoveGripPointsAtSubentPaths);
+    if (SwigDerivedClassHasMethod("subGetGripPointsAtSubentPath", swigMethodTypes129))
+      swigDelegate129 = new SwigDelegateAECDbLayoutGrid3d_129(SwigDirectorMethodsubGetGripPointsAtSubentPath);
+    if (SwigDerivedClassHasMethod("subGetSubentPathsAtGsMarker", swigMethodTypes130))
+      swigDelegate130 = new SwigDelegateAECDbLayoutGrid3d_130(SwigDirectorMethodsubGetSubentPathsAtGsMarker__SWIG_0);
+    if (SwigDerivedClassHasMethod("subGetSubentPathsAtGsMarker", swigMethodTypes131))
+      swigDelegate131 = new SwigDelegateAECDbLayoutGrid3d_131(SwigDirectorMethodsubGetSubentPathsAtGsMarker__SWIG_1);
+    if (SwigDerivedClassHasMethod("subGetGsMarkersAtSubentPath", swigMethodTypes132))
+      swigDelegate132 = new SwigDelegateAECDbLayoutGrid3d_132(SwigDirectorMethodsubGetGsMarkersAtSubentPath);
+    if (SwigDerivedClassHasMethod("subSubentPtr", swigMethodTypes133))
+      swigDelegate133 = new SwigDelegateAECDbLayoutGrid3d_133(SwigDirectorMethodsubSubentPtr);
+    if (SwigDerivedClassHasMethod("subTransformSubentPathsBy", swigMethodTypes134))
+      swigDelegate134 = new SwigDelegateAECDbLayoutGrid3d_134(SwigDirectorMethodsubTransformSubentPathsBy);
+    if (SwigDerivedClassHasMethod("subGetSubentClassId", swigMethodTypes135))
+      swigDelegate135 = new SwigDelegateAECDbLayoutGrid3d_135(SwigDirectorMethodsubGetSubentClassId);
+    if (SwigDerivedClassHasMethod("subGetSubentPathGeomExtents", swigMethodTypes136))
+      swigDelegate136 = new SwigDelegateAECDbLayoutGrid3d_136(SwigDirectorMethodsubGetSubentPathGeomExtents);
+    if (SwigDerivedClassHasMethod("subSubentGripStatus", swigMethodTypes137))
+      swigDelegate137 = new SwigDelegateAECDbLayoutGrid3d_137(SwigDirectorMethodsubSubentGripStatus);
+    if (SwigDerivedClassHasMethod("isClosed", swigMethodTypes138))
+      swigDelegate138 = new SwigDelegateAECDbLayoutGrid3d_138(SwigDirectorMethodisClosed);
+    if (SwigDerivedClassHasMethod("isPeriodic", swigMethodTypes139))
+      swigDelegate139 = new SwigDelegateAECDbLayoutGrid3d_139(SwigDirectorMethodisPeriodic);
+    if (SwigDerivedClassHasMethod("getStartParam", swigMethodTypes140))
+      swigDelegate140 = new SwigDelegateAECDbLayoutGrid3d_140(SwigDirectorMethodgetStartParam);
+    if (SwigDerivedClassHasMethod("getEndParam", swigMethodTypes141))
+      swigDelegate141 = new SwigDelegateAECDbLayoutGrid3d_141(SwigDirectorMethodgetEndParam);
+    if (SwigDerivedClassHasMethod("getStartPoint", swigMethodTypes142))
+      swigDelegate142 = new SwigDelegateAECDbLayoutGrid3d_142(SwigDirectorMethodgetStartPoint);
+    if (SwigDerivedClassHasMethod("getEndPoint", swigMethodTypes143))
+      swigDelegate143 = new SwigDelegateAECDbLayoutGrid3d_143(SwigDirectorMethodgetEndPoint);
+    if (SwigDerivedClassHasMethod("getPointAtParam", swigMethodTypes144))
+      swigDelegate144 = new SwigDelegateAECDbLayoutGrid3d_144(SwigDirectorMethodgetPointAtParam);
+    if (SwigDerivedClassHasMethod("getParamAtPoint", swigMethodTypes145))
+      swigDelegate145 = new SwigDelegateAECDbLayoutGrid3d_145(SwigDirectorMethodgetParamAtPoint);
+    if (SwigDerivedClassHasMethod("getDistAtParam", swigMethodTypes146))
+      swigDelegate146 = new SwigDelegateAECDbLayoutGrid3d_146(SwigDirectorMethodgetDistAtParam);
+    if (SwigDerivedClassHasMethod("getParamAtDist", swigMethodTypes147))
+      swigDelegate147 = new SwigDelegateAECDbLayoutGrid3d_147(SwigDirectorMethodgetParamAtDist);
+    if (SwigDerivedClassHasMethod("getDistAtPoint", swigMethodTypes148))
+      swigDelegate148 = new SwigDelegateAECDbLayoutGrid3d_148(SwigDirectorMethodgetDistAtPoint);
+    if (SwigDerivedClassHasMethod("getPointAtDist", swigMethodTypes149))
+      swigDelegate149 = new SwigDelegateAECDbLayoutGrid3d_149(SwigDirectorMethodgetPointAtDist);
+    if (SwigDerivedClassHasMethod("getFirstDeriv", swigMethodTypes150))
+      swigDelegate150 = new SwigDelegateAECDbLayoutGrid3d_150(SwigDirectorMethodgetFirstDeriv);
+    if (SwigDerivedClassHasMethod("getFirstDeriv", swigMethodTypes151))
+      swigDelegate151 = new SwigDelegateAECDbLayoutGrid3d_151(SwigDirectorMethodgetFirstDeriv__SWIG_1);
+    if (SwigDerivedClassHasMethod("getSecondDeriv", swigMethodTypes152))
+      swigDelegate152 = new SwigDelegateAECDbLayoutGrid3d_152(SwigDirectorMethodgetSecondDeriv__SWIG_0);
+    if (SwigDerivedClassHasMethod("getSecondDeriv", swigMethodTypes153))
+      swigDelegate153 = new SwigDelegateAECDbLayoutGrid3d_153(SwigDirectorMethodgetSecondDeriv__SWIG_1);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes154))
+      swigDelegate154 = new SwigDelegateAECDbLayoutGrid3d_154(SwigDirectorMethodgetClosestPointTo__SWIG_0);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes155))
+      swigDelegate155 = new SwigDelegateAECDbLayoutGrid3d_155(SwigDirectorMethodgetClosestPointTo__SWIG_1);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes156))
+      swigDelegate156 = new SwigDelegateAECDbLayoutGrid3d_156(SwigDirectorMethodgetClosestPointTo__SWIG_2);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes157))
+      swigDelegate157 = new SwigDelegateAECDbLayoutGrid3d_157(SwigDirectorMethodgetClosestPointTo__SWIG_3);
+    if (SwigDerivedClassHasMethod("getSpline", swigMethodTypes158))
+      swigDelegate158 = new SwigDelegateAECDbLayoutGrid3d_158(SwigDirectorMethodgetSpline);
+    if (SwigDerivedClassHasMethod("extend", swigMethodTypes159))
+      swigDelegate159 = new SwigDelegateAECDbLayoutGrid3d_159(SwigDirectorMethodextend__SWIG_0);
+    if (SwigDerivedClassHasMethod("extend", swigMethodTypes160))
+      swigDelegate160 = new SwigDelegateAECDbLayoutGrid3d_160(SwigDirectorMethodextend__SWIG_1);
+    if (SwigDerivedClassHasMethod("getArea", swigMethodTypes161))
+      swigDelegate161 = new SwigDelegateAECDbLayoutGrid3d_161(SwigDirectorMethodgetArea);
+    if (SwigDerivedClassHasMethod("getOrthoProjectedCurve", swigMethodTypes162))
+      swigDelegate162 = new SwigDelegateAECDbLayoutGrid3d_162(SwigDirectorMethodgetOrthoProjectedCurve);
+    if (SwigDerivedClassHasMethod("getProjectedCurve", swigMethodTypes163))
+      swigDelegate163 = new SwigDelegateAECDbLayoutGrid3d_163(SwigDirectorMethodgetProjectedCurve);
+    if (SwigDerivedClassHasMethod("getOffsetCurves", swigMethodTypes164))
+      swigDelegate164 = new SwigDelegateAECDbLayoutGrid3d_164(SwigDirectorMethodgetOffsetCurves);
+    if (SwigDerivedClassHasMethod("getOffsetCurvesGivenPlaneNormal", swigMethodTypes165))
+      swigDelegate165 = new SwigDelegateAECDbLayoutGrid3d_165(SwigDirectorMethodgetOffsetCurvesGivenPlaneNormal);
+    if (SwigDerivedClassHasMethod("getSplitCurves", swigMethodTypes166))
+      swigDelegate166 = new SwigDelegateAECDbLayoutGrid3d_166(SwigDirectorMethodgetSplitCurves__SWIG_0);
+    if (SwigDerivedClassHasMethod("getSplitCurves", swigMethodTypes167))
+      swigDelegate167 = new SwigDelegateAECDbLayoutGrid3d_167(SwigDirectorMethodgetSplitCurves__SWIG_1);
+    if (SwigDerivedClassHasMethod("reverseCurve", swigMethodTypes168))
+      swigDelegate168 = new SwigDelegateAECDbLayoutGrid3d_168(SwigDirectorMethodreverseCurve);
+    if (SwigDerivedClassHasMethod("getOdGeCurve", swigMethodTypes169))
+      swigDelegate169 = new SwigDelegateAECDbLayoutGrid3d_169(SwigDirectorMethodgetOdGeCurve__SWIG_0);
+    if (SwigDerivedClassHasMethod("getOdGeCurve", swigMethodTypes170))
+      swigDelegate170 = new SwigDelegateAECDbLayoutGrid3d_170(SwigDirectorMethodgetOdGeCurve__SWIG_1);
+    if (SwigDerivedClassHasMethod("setFromOdGeCurve", swigMethodTypes171))
+      swigDelegate171 = new SwigDelegateAECDbLayoutGrid3d_171(SwigDirectorMethodsetFromOdGeCurve__SWIG_0);
+    if (SwigDerivedClassHasMethod("setFromOdGeCurve", swigMethodTypes172))
+      swigDelegate172 = new SwigDelegateAECDbLayoutGrid3d_172(SwigDirectorMethodsetFromOdGeCurve__SWIG_1);
+    if (SwigDerivedClassHasMethod("setFromOdGeCurve", swigMethodTypes173))
+      swigDelegate173 = new SwigDelegateAECDbLayoutGrid3d_173(SwigDirectorMethodsetFromOdGeCurve__SWIG_2);
+    if (SwigDerivedClassHasMethod("findVertexIndex", swigMethodTypes174))
+      swigDelegate174 = new SwigDelegateAECDbLayoutGrid3d_174(SwigDirectorMethodfindVertexIndex);
+    if (SwigDerivedClassHasMethod("GetAECType", swigMethodTypes175))
+      swigDelegate175 = new SwigDelegateAECDbLayoutGrid3d_175(SwigDirectorMethodGetAECType);
+    if (SwigDerivedClassHasMethod("minSupportedVersion", swigMethodTypes176))
+      swigDelegate176 = new SwigDelegateAECDbLayoutGrid3d_176(SwigDirectorMethodminSupportedVersion);
+    if (SwigDerivedClassHasMethod("GetRelGraphStrategy", swigMethodTypes177))
+      swigDelegate177 = new SwigDelegateAECDbLayoutGrid3d_177(SwigDirectorMethodGetRelGraphStrategy);
+    if (SwigDerivedClassHasMethod("GetLayoutNodeCount", swigMethodTypes178))
+      swigDelegate178 = new SwigDelegateAECDbLayoutGrid3d_178(SwigDirectorMethodGetLayoutNodeCount);
+    if (SwigDerivedClassHasMethod("GetLayoutNodeIndex", swigMethodTypes179))
+      swigDelegate179 = new SwigDelegateAECDbLayoutGrid3d_179(SwigDirectorMethodGetLayoutNodeIndex);
+    if (SwigDerivedClassHasMethod("GetLayoutNodeTransform", swigMethodTypes180))
+      swigDelegate180 = new SwigDelegateAECDbLayoutGrid3d_180(SwigDirectorMethodGetLayoutNodeTransform);
+    if (SwigDerivedClassHasMethod("GetClosestNodeTo", swigMethodTypes181))
+      swigDelegate181 = new SwigDelegateAECDbLayoutGrid3d_181(SwigDirectorMethodGetClosestNodeTo);
+    if (SwigDerivedClassHasMethod("GetLayoutCellCount", swigMethodTypes182))
+      swigDelegate182 = new SwigDelegateAECDbLayoutGrid3d_182(SwigDirectorMethodGetLayoutCellCount);
+    if (SwigDerivedClassHasMethod("GetLayoutCellIndex", swigMethodTypes183))
+      swigDelegate183 = new SwigDelegateAECDbLayoutGrid3d_183(SwigDirectorMethodGetLayoutCellIndex);
+    if (SwigDerivedClassHasMethod("GetLayoutCellTransform", swigMethodTypes184))
+      swigDelegate184 = new SwigDelegateAECDbLayoutGrid3d_184(SwigDirectorMethodGetLayoutCellTransform);
+    if (SwigDerivedClassHasMethod("GetCellContour", swigMethodTypes185))
+      swigDelegate185 = new SwigDelegateAECDbLayoutGrid3d_185(SwigDirectorMethodGetCellContour);
+    if (SwigDerivedClassHasMethod("GetClosestCellTo", swigMethodTypes186))
+      swigDelegate186 = new SwigDelegateAECDbLayoutGrid3d_186(SwigDirectorMethodGetClosestCellTo);
+    AecBase_GlobalsPINVOKE.AECDbLayoutGrid3d_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4, swigDelegate5, swigDelegate6, swigDelegate7, swigDelegate8, swigDelegate9, swigDelegate10, swigDelegate11, swigDelegate12, swigDelegate13, swigDelegate14, swigDelegate15, swigDelegate16, swigDelegate17, swigDelegate18, swigDelegate19, swigDelegate20, swigDelegate21, swigDelegate22, swigDelegate23, swigDelegate24, swigDelegate25, swigDelegate26, swigDelegate27, swigDelegate28, swigDelegate29, swigDelegate30, swigDelegate31, swigDelegate32, swigDelegate33, swigDelegate34, swigDelegate35, swigDelegate36, swigDelegate37, swigDelegate38, swigDelegate39, swigDelegate40, swigDelegate41, swigDelegate42, swigDelegate43, swigDelegate44, swigDelegate45, swigDelegate46, swigDelegate47, swigDelegate48, swigDelegate49, swigDelegate50, swigDelegate51, swigDelegate52, swigDelegate53, swigDelegate54, swigDelegate55, swigDelegate56, swigDelegate57, swigDelegate58, swigDelegate59, swigDelegate60, swigDelegate61, swigDelegate62, swigDelegate63, swigDelegate64, swigDelegate65, swigDelegate66, swigDelegate67, swigDelegate68, swigDelegate69, swigDelegate70, swigDelegate71, swigDelegate72, swigDelegate73, swigDelegate74, swigDelegate75, swigDelegate76, swigDelegate77, swigDelegate78, swigDelegate79, swigDelegate80, swigDelegate81, swigDelegate82, swigDelegate83, swigDelegate84, swigDelegate85, swigDelegate86, swigDelegate87, swigDelegate88, swigDelegate89, swigDelegate90, swigDelegate91, swigDelegate92, swigDelegate93, swigDelegate94, swigDelegate95, swigDelegate96, swigDelegate97, swigDelegate98, swigDelegate99, swigDelegate100, swigDelegate101, swigDelegate102, swigDelegate103, swigDelegate104, swigDelegate105, swigDelegate106, swigDelegate107, swigDelegate108, swigDelegate109, swigDelegate110, swigDelegate111, swigDelegate112, swigDelegate113, swigDelegate114, swigDelegate115, swigDelegate116, swigDelegate117, swigDelegate118, swigDelegate119, swigDelegate120, swigDelegate121, swigDelegate122, swigDelegate123, swigDelegate124, swigDelegate125, swigDelegate126, swigDelegate127, swigDelegate128, swigDelegate129, swigDelegate130, swigDelegate131, swigDelegate132, swigDelegate133, swigDelegate134, swigDelegate135, swigDelegate136, swigDelegate137, swigDelegate138, swigDelegate139, swigDelegate140, swigDelegate141, swigDelegate142, swigDelegate143, swigDelegate144, swigDelegate145, swigDelegate146, swigDelegate147, swigDelegate148, swigDelegate149, swigDelegate150, swigDelegate151, swigDelegate152, swigDelegate153, swigDelegate154, swigDelegate155, swigDelegate156, swigDelegate157, swigDelegate158, swigDelegate159, swigDelegate160, swigDelegate161, swigDelegate162, swigDelegate163, swigDelegate164, swigDelegate165, swigDelegate166, swigDelegate167, swigDelegate168, swigDelegate169, swigDelegate170, swigDelegate171, swigDelegate172, swigDelegate173, swigDelegate174, swigDelegate175, swigDelegate176, swigDelegate177, swigDelegate178, swigDelegate179, swigDelegate180, swigDelegate181, swigDelegate182, swigDelegate183, swigDelegate184, swigDelegate185, swigDelegate186);
+  }
+
+}
+
+}

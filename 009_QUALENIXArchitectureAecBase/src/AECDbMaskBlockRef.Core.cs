@@ -1,0 +1,991 @@
+using System;
+using System.Runtime.InteropServices;
+using QUALENIX.Kernel.TD_RootIntegrated;
+using QUALENIX.Drawings.TD_DbCoreIntegrated;
+
+namespace QUALENIX.Architecture.AecBase {
+
+/// <summary>
+/// Core piece of the managed wrapper over a native AECDbMaskBlockRef: the native pointer, disposal, the
+/// runtime class and the director connection. The other pieces of this partial class hold the
+/// overrides and the SwigDirectorMethod callbacks that SwigDirectorConnect hands to native code.
+/// </summary>
+public partial class AECDbMaskBlockRef : AECDbBlockRef {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// Wraps an existing native pointer. The base receives the pointer converted by the native
+  /// upcast; this level keeps it as given. With cMemoryOwn true, Dispose deletes the native object.
+  /// </summary>
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public AECDbMaskBlockRef(IntPtr cPtr, bool cMemoryOwn) : base(AecBase_GlobalsPINVOKE.AECDbMaskBlockRef_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(AECDbMaskBlockRef obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          AecBase_GlobalsPINVOKE.delete_AECDbMaskBlockRef(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static AECDbMaskBlockRef cast(OdRxObject pObj) {
+    AECDbMaskBlockRef ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<AECDbMaskBlockRef>(AecBase_GlobalsPINVOKE.AECDbMaskBlockRef_cast(OdRxObject.getCPtr(pObj)), true, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static OdRxClass desc() {
+    OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxClass>(AecBase_GlobalsPINVOKE.AECDbMaskBlockRef_desc(), false, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// With a subclass override the explicit entry point runs the native implementation, so a
+  /// base call from the override does not loop back into it.
+  /// </summary>
+  public override OdRxClass isA() {
+    OdRxClass ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? AecBase_GlobalsPINVOKE.AECDbMaskBlockRef_isASwigExplicitAECDbMaskBlockRef(swigCPtr) : AecBase_GlobalsPINVOKE.AECDbMaskBlockRef_isA(swigCPtr)), false, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxObject queryX(OdRxClass protocolClass) {
+    OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? AecBase_GlobalsPINVOKE.AECDbMaskBlockRef_queryXSwigExplicitAECDbMaskBlockRef(swigCPtr, OdRxClass.getCPtr(protocolClass)) : AecBase_GlobalsPINVOKE.AECDbMaskBlockRef_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false, true);
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Creates the native object, owned by this wrapper, and connects the virtuals a subclass
+  /// overrides; the (IntPtr, bool) constructor connects nothing.
+  /// </summary>
+  public AECDbMaskBlockRef() : this(AecBase_GlobalsPINVOKE.new_AECDbMaskBlockRef(), true) {
+    if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+    DelegateHolder.OnHoldSwigDirectorDelegates(this);
+    MemoryManager.GetMemoryManager().GetCurrentTransaction();
+  }
+
+  /// <summary>
+  /// Callback signatures in native slot order, as the SwigDirectorMethod callbacks take them.
+  /// </summary>
+  public delegate IntPtr SwigDelegateAECDbMaskBlockRef_0(IntPtr protocolClass);
+  public delegate IntPtr SwigDelegateAECDbMaskBlockRef_1();
+  public delegate void SwigDelegateAECDbMaskBlockRef_2(IntPtr pSource);
+  public delegate int SwigDelegateAECDbMaskBlockRef_3();
+  public delegate bool SwigDelegateAECDbMaskBlockRef_4();
+  public delegate IntPtr SwigDelegateAECDbMaskBlockRef_5();
+  public delegate void SwigDelegateAECDbMaskBlockRef_6(IntPtr pNode);
+  public delegate IntPtr SwigDelegateAECDbMaskBlockRef_7();
+  public delegate void SwigDelegateAECDbMaskBlockRef_8(IntPtr ownerId);
+  public delegate int SwigDelegateAECDbMaskBlockRef_9(int mode);
+  public delegate void SwigDelegateAECDbMaskBlockRef_10();
+  public delegate int SwigDelegateAECDbMaskBlockRef_11(bool erasing);
+  public delegate void SwigDelegateAECDbMaskBlockRef_12(IntPtr pNewObject);
+  public delegate void SwigDelegateAECDbMaskBlockRef_13(IntPtr otherId, bool swapXdata, bool swapExtDict);
+  public delegate void SwigDelegateAECDbMaskBlockRef_14(IntPtr otherId, bool swapXdata);
+  public delegate void SwigDelegateAECDbMaskBlockRef_15(IntPtr otherId);
+  public delegate void SwigDelegateAECDbMaskBlockRef_16(IntPtr pAuditInfo);
+  public delegate int SwigDelegateAECDbMaskBlockRef_17(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbMaskBlockRef_18(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbMaskBlockRef_19(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbMaskBlockRef_20(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbMaskBlockRef_21(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbMaskBlockRef_22(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbMaskBlockRef_23(IntPtr pFiler);
+  public delegate void SwigDelegateAECDbMaskBlockRef_24(IntPtr pFiler);
+  public delegate int SwigDelegateAECDbMaskBlockRef_25();
+  public delegate IntPtr SwigDelegateAECDbMaskBlockRef_26([MarshalAs(UnmanagedType.LPWStr)] string regappName);
+  public delegate void SwigDelegateAECDbMaskBlockRef_27(IntPtr pRb);
+  public delegate void SwigDelegateAECDbMaskBlockRef_28(IntPtr pUndoFiler, IntPtr pClassObj);
+  public delegate void SwigDelegateAECDbMaskBlockRef_29(IntPtr objId);
+  public delegate void SwigDelegateAECDbMaskBlockRef_30(IntPtr objId);
+  public delegate void SwigDelegateAECDbMaskBlockRef_31(IntPtr pSubObj);
+  public delegate void SwigDelegateAECDbMaskBlockRef_32();
+  public delegate void SwigDelegateAECDbMaskBlockRef_33(IntPtr idPair, IntPtr pOwnerObject, IntPtr ownerIdMap);
+  public delegate void SwigDelegateAECDbMaskBlockRef_34(IntPtr pObject, IntPtr pNewObject);
+  public delegate void SwigDelegateAECDbMaskBlockRef_35(IntPtr pObject, bool erasing);
+  public delegate void SwigDelegateAECDbMaskBlockRef_36(IntPtr pObject);
+  public delegate void SwigDelegateAECDbMaskBlockRef_37(IntPtr pObject);
+  public delegate void SwigDelegateAECDbMaskBlockRef_38(IntPtr pObject);
+  public delegate void SwigDelegateAECDbMaskBlockRef_39(IntPtr pObject);
+  public delegate void SwigDelegateAECDbMaskBlockRef_40(IntPtr pObject, IntPtr pSubObj);
+  public delegate void SwigDelegateAECDbMaskBlockRef_41(IntPtr pObject);
+  public delegate void SwigDelegateAECDbMaskBlockRef_42(IntPtr pObject);
+  public delegate void SwigDelegateAECDbMaskBlockRef_43(IntPtr pObject);
+  public delegate void SwigDelegateAECDbMaskBlockRef_44(IntPtr pObject);
+  public delegate void SwigDelegateAECDbMaskBlockRef_45(IntPtr objectId);
+  public delegate void SwigDelegateAECDbMaskBlockRef_46(global::System.IntPtr pObject);
+  public delegate void SwigDelegateAECDbMaskBlockRef_47(global::System.IntPtr pSource);
+  public delegate int SwigDelegateAECDbMaskBlockRef_48(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbMaskBlockRef_49(global::System.IntPtr pFiler);
+  public delegate global::System.IntPtr SwigDelegateAECDbMaskBlockRef_50(int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbMaskBlockRef_51(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate void SwigDelegateAECDbMaskBlockRef_52(int format, int version, global::System.IntPtr pAuditInfo);
+  public delegate global::System.IntPtr SwigDelegateAECDbMaskBlockRef_53();
+  public delegate global::System.IntPtr SwigDelegateAECDbMaskBlockRef_54([MarshalAs(UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);
+  public delegate int SwigDelegateAECDbMaskBlockRef_55(global::System.IntPtr fieldId);
+  public delegate global::System.IntPtr SwigDelegateAECDbMaskBlockRef_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName);
+  public delegate global::System.IntPtr SwigDelegateAECDbMaskBlockRef_57(global::System.IntPtr pClass);
+  public delegate int SwigDelegateAECDbMaskBlockRef_58(global::System.IntPtr color, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_59(global::System.IntPtr color);
+  public delegate global::System.IntPtr SwigDelegateAECDbMaskBlockRef_60();
+  public delegate int SwigDelegateAECDbMaskBlockRef_61(ushort colorIndex, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_62(ushort colorIndex);
+  public delegate int SwigDelegateAECDbMaskBlockRef_63(global::System.IntPtr colorId, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_64(global::System.IntPtr colorId);
+  public delegate int SwigDelegateAECDbMaskBlockRef_65(global::System.IntPtr transparency, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_66(global::System.IntPtr transparency);
+  public delegate int SwigDelegateAECDbMaskBlockRef_67([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_68([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName);
+  public delegate int SwigDelegateAECDbMaskBlockRef_69(int plotStyleNameType, global::System.IntPtr plotStyleNameId, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_70(int plotStyleNameType, global::System.IntPtr plotStyleNameId);
+  public delegate int SwigDelegateAECDbMaskBlockRef_71(int plotStyleNameType);
+  public delegate int SwigDelegateAECDbMaskBlockRef_72([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents, bool allowHiddenLayer);
+  public delegate int SwigDelegateAECDbMaskBlockRef_73([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_74([MarshalAs(UnmanagedType.LPWStr)] string layerName);
+  public delegate int SwigDelegateAECDbMaskBlockRef_75(global::System.IntPtr layerId, bool doSubents, bool allowHiddenLayer);
+  public delegate int SwigDelegateAECDbMaskBlockRef_76(global::System.IntPtr layerId, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_77(global::System.IntPtr layerId);
+  public delegate int SwigDelegateAECDbMaskBlockRef_78([MarshalAs(UnmanagedType.LPWStr)] string linetypeName, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_79([MarshalAs(UnmanagedType.LPWStr)] string linetypeName);
+  public delegate int SwigDelegateAECDbMaskBlockRef_80(global::System.IntPtr linetypeID, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_81(global::System.IntPtr linetypeID);
+  public delegate int SwigDelegateAECDbMaskBlockRef_82([MarshalAs(UnmanagedType.LPWStr)] string materialName, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_83([MarshalAs(UnmanagedType.LPWStr)] string materialName);
+  public delegate int SwigDelegateAECDbMaskBlockRef_84(global::System.IntPtr materialID, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_85(global::System.IntPtr materialID);
+  public delegate int SwigDelegateAECDbMaskBlockRef_86(global::System.IntPtr visualStyleId, int vstype, bool doSubents);
+  public delegate global::System.IntPtr SwigDelegateAECDbMaskBlockRef_87();
+  public delegate void SwigDelegateAECDbMaskBlockRef_88(global::System.IntPtr mapper, bool doSubents);
+  public delegate void SwigDelegateAECDbMaskBlockRef_89(global::System.IntPtr mapper);
+  public delegate int SwigDelegateAECDbMaskBlockRef_90(double linetypeScale, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_91(double linetypeScale);
+  public delegate int SwigDelegateAECDbMaskBlockRef_92(int lineWeight, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_93(int lineWeight);
+  public delegate bool SwigDelegateAECDbMaskBlockRef_94();
+  public delegate void SwigDelegateAECDbMaskBlockRef_95(bool castShadows);
+  public delegate bool SwigDelegateAECDbMaskBlockRef_96();
+  public delegate void SwigDelegateAECDbMaskBlockRef_97(bool receiveShadows);
+  public delegate int SwigDelegateAECDbMaskBlockRef_98();
+  public delegate bool SwigDelegateAECDbMaskBlockRef_99();
+  public delegate int SwigDelegateAECDbMaskBlockRef_100(global::System.IntPtr plane, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
+  public delegate int SwigDelegateAECDbMaskBlockRef_101(global::System.IntPtr pBlockRecord, global::System.IntPtr ids);
+  public delegate int SwigDelegateAECDbMaskBlockRef_102(global::System.IntPtr pBlockRecord);
+  public delegate int SwigDelegateAECDbMaskBlockRef_103(global::System.IntPtr entitySet);
+  public delegate int SwigDelegateAECDbMaskBlockRef_104(global::System.IntPtr pBlockRecord, global::System.IntPtr ids);
+  public delegate int SwigDelegateAECDbMaskBlockRef_105(global::System.IntPtr pBlockRecord);
+  public delegate void SwigDelegateAECDbMaskBlockRef_106(global::System.IntPtr pDb, bool doSubents);
+  public delegate void SwigDelegateAECDbMaskBlockRef_107();
+  public delegate void SwigDelegateAECDbMaskBlockRef_108(int status);
+  public delegate void SwigDelegateAECDbMaskBlockRef_109(global::System.IntPtr pWd, int ver);
+  public delegate global::System.IntPtr SwigDelegateAECDbMaskBlockRef_110();
+  public delegate int SwigDelegateAECDbMaskBlockRef_111(global::System.IntPtr xfm, global::System.IntPtr pCopy);
+  public delegate int SwigDelegateAECDbMaskBlockRef_112(global::System.IntPtr xM);
+  public delegate bool SwigDelegateAECDbMaskBlockRef_113();
+  public delegate int SwigDelegateAECDbMaskBlockRef_114(global::System.IntPtr pEnt, int intType, global::System.IntPtr points, global::System.IntPtr thisGsMarker);
+  public delegate int SwigDelegateAECDbMaskBlockRef_115(global::System.IntPtr pEnt, int intType, global::System.IntPtr points);
+  public delegate int SwigDelegateAECDbMaskBlockRef_116(global::System.IntPtr pEnt, int intType, global::System.IntPtr projPlane, global::System.IntPtr points, global::System.IntPtr thisGsMarker, global::System.IntPtr otherGsMarker);
+  public delegate int SwigDelegateAECDbMaskBlockRef_117(global::System.IntPtr pEnt, int intType, global::System.IntPtr projPlane, global::System.IntPtr points, global::System.IntPtr thisGsMarker);
+  public delegate int SwigDelegateAECDbMaskBlockRef_118(global::System.IntPtr pEnt, int intType, global::System.IntPtr projPlane, global::System.IntPtr points);
+  public delegate void SwigDelegateAECDbMaskBlockRef_119(bool bDoIt, global::System.IntPtr pSubId);
+  public delegate void SwigDelegateAECDbMaskBlockRef_120(bool bDoIt);
+  public delegate void SwigDelegateAECDbMaskBlockRef_121();
+  public delegate int SwigDelegateAECDbMaskBlockRef_122();
+  public delegate int SwigDelegateAECDbMaskBlockRef_123(int visibility, bool doSubents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_124(int visibility);
+  public delegate int SwigDelegateAECDbMaskBlockRef_125(global::System.IntPtr extents);
+  public delegate int SwigDelegateAECDbMaskBlockRef_126(global::System.IntPtr paths);
+  public delegate int SwigDelegateAECDbMaskBlockRef_127(global::System.IntPtr paths);
+  public delegate int SwigDelegateAECDbMaskBlockRef_128(global::System.IntPtr paths, global::System.IntPtr gripAppData, global::System.IntPtr offset, uint bitflags);
+  public delegate int SwigDelegateAECDbMaskBlockRef_129(global::System.IntPtr path, global::System.IntPtr grips, double curViewUnitSize, int gripSize, global::System.IntPtr curViewDir, uint bitflags);
+  public delegate int SwigDelegateAECDbMaskBlockRef_130(int type, global::System.IntPtr gsMark, global::System.IntPtr pickPoint, global::System.IntPtr xfm, global::System.IntPtr subentPaths, global::System.IntPtr pEntAndInsertStack);
+  public delegate int SwigDelegateAECDbMaskBlockRef_131(int type, global::System.IntPtr gsMark, global::System.IntPtr pickPoint, global::System.IntPtr xfm, global::System.IntPtr subentPaths);
+  public delegate int SwigDelegateAECDbMaskBlockRef_132(global::System.IntPtr subPath, global::System.IntPtr gsMarkers);
+  public delegate global::System.IntPtr SwigDelegateAECDbMaskBlockRef_133(global::System.IntPtr path);
+  public delegate int SwigDelegateAECDbMaskBlockRef_134(global::System.IntPtr paths, global::System.IntPtr xform);
+  public delegate int SwigDelegateAECDbMaskBlockRef_135(global::System.IntPtr path, global::System.IntPtr clsId);
+  public delegate int SwigDelegateAECDbMaskBlockRef_136(global::System.IntPtr path, global::System.IntPtr extents);
+  public delegate void SwigDelegateAECDbMaskBlockRef_137(int status, global::System.IntPtr subentity);
+  public delegate bool SwigDelegateAECDbMaskBlockRef_138();
+  public delegate bool SwigDelegateAECDbMaskBlockRef_139();
+  public delegate int SwigDelegateAECDbMaskBlockRef_140(double param);
+  public delegate int SwigDelegateAECDbMaskBlockRef_141(double param);
+  public delegate int SwigDelegateAECDbMaskBlockRef_142(global::System.IntPtr pt);
+  public delegate int SwigDelegateAECDbMaskBlockRef_143(global::System.IntPtr pt);
+  public delegate int SwigDelegateAECDbMaskBlockRef_144(double arg0, global::System.IntPtr arg1);
+  public delegate int SwigDelegateAECDbMaskBlockRef_145(global::System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbMaskBlockRef_146(double param, double dist);
+  public delegate int SwigDelegateAECDbMaskBlockRef_147(double dist, double param);
+  public delegate int SwigDelegateAECDbMaskBlockRef_148(global::System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbMaskBlockRef_149(double arg0, global::System.IntPtr arg1);
+  public delegate int SwigDelegateAECDbMaskBlockRef_150(double param, global::System.IntPtr firstDeriv);
+  public delegate int SwigDelegateAECDbMaskBlockRef_151(global::System.IntPtr pointOnCurve, global::System.IntPtr firstDeriv);
+  public delegate int SwigDelegateAECDbMaskBlockRef_152(double param, global::System.IntPtr secondDeriv);
+  public delegate int SwigDelegateAECDbMaskBlockRef_153(global::System.IntPtr pointOnCurve, global::System.IntPtr secondDeriv);
+  public delegate int SwigDelegateAECDbMaskBlockRef_154(global::System.IntPtr givenPoint, global::System.IntPtr pointOnCurve, bool extend);
+  public delegate int SwigDelegateAECDbMaskBlockRef_155(global::System.IntPtr givenPoint, global::System.IntPtr pointOnCurve);
+  public delegate int SwigDelegateAECDbMaskBlockRef_156(global::System.IntPtr givenPoint, global::System.IntPtr normal, global::System.IntPtr pointOnCurve, bool extend);
+  public delegate int SwigDelegateAECDbMaskBlockRef_157(global::System.IntPtr givenPoint, global::System.IntPtr normal, global::System.IntPtr pointOnCurve);
+  public delegate int SwigDelegateAECDbMaskBlockRef_158(global::System.IntPtr spline);
+  public delegate int SwigDelegateAECDbMaskBlockRef_159(double param);
+  public delegate int SwigDelegateAECDbMaskBlockRef_160(bool extendStart, global::System.IntPtr toPoint);
+  public delegate int SwigDelegateAECDbMaskBlockRef_161(double area);
+  public delegate int SwigDelegateAECDbMaskBlockRef_162(global::System.IntPtr projPlane, global::System.IntPtr pProjCurve);
+  public delegate int SwigDelegateAECDbMaskBlockRef_163(global::System.IntPtr projPlane, global::System.IntPtr projDirection, global::System.IntPtr pProjCurve);
+  public delegate int SwigDelegateAECDbMaskBlockRef_164(double offsetDistance, global::System.IntPtr offsetCurves);
+  public delegate int SwigDelegateAECDbMaskBlockRef_165(global::System.IntPtr normal, double offsetDistance, global::System.IntPtr offsetCurves);
+  public delegate int SwigDelegateAECDbMaskBlockRef_166(global::System.IntPtr params_, global::System.IntPtr curveSegments);
+  public delegate int SwigDelegateAECDbMaskBlockRef_167(global::System.IntPtr points, global::System.IntPtr curveSegments);
+  public delegate int SwigDelegateAECDbMaskBlockRef_168();
+  public delegate int SwigDelegateAECDbMaskBlockRef_169(global::System.IntPtr pGeCurve, global::System.IntPtr tol);
+  public delegate int SwigDelegateAECDbMaskBlockRef_170(global::System.IntPtr pGeCurve);
+  public delegate int SwigDelegateAECDbMaskBlockRef_171(global::System.IntPtr geCurve, global::System.IntPtr normal, global::System.IntPtr tol);
+  public delegate int SwigDelegateAECDbMaskBlockRef_172(global::System.IntPtr geCurve, global::System.IntPtr normal);
+  public delegate int SwigDelegateAECDbMaskBlockRef_173(global::System.IntPtr geCurve);
+  public delegate int SwigDelegateAECDbMaskBlockRef_174(global::System.IntPtr arg0);
+  public delegate ushort SwigDelegateAECDbMaskBlockRef_175();
+  public delegate ushort SwigDelegateAECDbMaskBlockRef_176();
+  public delegate int SwigDelegateAECDbMaskBlockRef_177();
+
+  private SwigDelegateAECDbMaskBlockRef_0 swigDelegate0;
+  private SwigDelegateAECDbMaskBlockRef_1 swigDelegate1;
+  private SwigDelegateAECDbMaskBlockRef_2 swigDelegate2;
+  private SwigDelegateAECDbMaskBlockRef_3 swigDelegate3;
+  private SwigDelegateAECDbMaskBlockRef_4 swigDelegate4;
+  private SwigDelegateAECDbMaskBlockRef_5 swigDelegate5;
+  private SwigDelegateAECDbMaskBlockRef_6 swigDelegate6;
+  private SwigDelegateAECDbMaskBlockRef_7 swigDelegate7;
+  private SwigDelegateAECDbMaskBlockRef_8 swigDelegate8;
+  private SwigDelegateAECDbMaskBlockRef_9 swigDelegate9;
+  private SwigDelegateAECDbMaskBlockRef_10 swigDelegate10;
+  private SwigDelegateAECDbMaskBlockRef_11 swigDelegate11;
+  private SwigDelegateAECDbMaskBlockRef_12 swigDelegate12;
+  private SwigDelegateAECDbMaskBlockRef_13 swigDelegate13;
+  private SwigDelegateAECDbMaskBlockRef_14 swigDelegate14;
+  private SwigDelegateAECDbMaskBlockRef_15 swigDelegate15;
+  private SwigDelegateAECDbMaskBlockRef_16 swigDelegate16;
+  private SwigDelegateAECDbMaskBlockRef_17 swigDelegate17;
+  private SwigDelegateAECDbMaskBlockRef_18 swigDelegate18;
+  private SwigDelegateAECDbMaskBlockRef_19 swigDelegate19;
+  private SwigDelegateAECDbMaskBlockRef_20 swigDelegate20;
+  private SwigDelegateAECDbMaskBlockRef_21 swigDelegate21;
+  private SwigDelegateAECDbMaskBlockRef_22 swigDelegate22;
+  private SwigDelegateAECDbMaskBlockRef_23 swigDelegate23;
+  private SwigDelegateAECDbMaskBlockRef_24 swigDelegate24;
+  private SwigDelegateAECDbMaskBlockRef_25 swigDelegate25;
+  private SwigDelegateAECDbMaskBlockRef_26 swigDelegate26;
+  private SwigDelegateAECDbMaskBlockRef_27 swigDelegate27;
+  private SwigDelegateAECDbMaskBlockRef_28 swigDelegate28;
+  private SwigDelegateAECDbMaskBlockRef_29 swigDelegate29;
+  private SwigDelegateAECDbMaskBlockRef_30 swigDelegate30;
+  private SwigDelegateAECDbMaskBlockRef_31 swigDelegate31;
+  private SwigDelegateAECDbMaskBlockRef_32 swigDelegate32;
+  private SwigDelegateAECDbMaskBlockRef_33 swigDelegate33;
+  private SwigDelegateAECDbMaskBlockRef_34 swigDelegate34;
+  private SwigDelegateAECDbMaskBlockRef_35 swigDelegate35;
+  private SwigDelegateAECDbMaskBlockRef_36 swigDelegate36;
+  private SwigDelegateAECDbMaskBlockRef_37 swigDelegate37;
+  private SwigDelegateAECDbMaskBlockRef_38 swigDelegate38;
+  private SwigDelegateAECDbMaskBlockRef_39 swigDelegate39;
+  private SwigDelegateAECDbMaskBlockRef_40 swigDelegate40;
+  private SwigDelegateAECDbMaskBlockRef_41 swigDelegate41;
+  private SwigDelegateAECDbMaskBlockRef_42 swigDelegate42;
+  private SwigDelegateAECDbMaskBlockRef_43 swigDelegate43;
+  private SwigDelegateAECDbMaskBlockRef_44 swigDelegate44;
+  private SwigDelegateAECDbMaskBlockRef_45 swigDelegate45;
+  private SwigDelegateAECDbMaskBlockRef_46 swigDelegate46;
+  private SwigDelegateAECDbMaskBlockRef_47 swigDelegate47;
+  private SwigDelegateAECDbMaskBlockRef_48 swigDelegate48;
+  private SwigDelegateAECDbMaskBlockRef_49 swigDelegate49;
+  private SwigDelegateAECDbMaskBlockRef_50 swigDelegate50;
+  private SwigDelegateAECDbMaskBlockRef_51 swigDelegate51;
+  private SwigDelegateAECDbMaskBlockRef_52 swigDelegate52;
+  private SwigDelegateAECDbMaskBlockRef_53 swigDelegate53;
+  private SwigDelegateAECDbMaskBlockRef_54 swigDelegate54;
+  private SwigDelegateAECDbMaskBlockRef_55 swigDelegate55;
+  private SwigDelegateAECDbMaskBlockRef_56 swigDelegate56;
+  private SwigDelegateAECDbMaskBlockRef_57 swigDelegate57;
+  private SwigDelegateAECDbMaskBlockRef_58 swigDelegate58;
+  private SwigDelegateAECDbMaskBlockRef_59 swigDelegate59;
+  private SwigDelegateAECDbMaskBlockRef_60 swigDelegate60;
+  private SwigDelegateAECDbMaskBlockRef_61 swigDelegate61;
+  private SwigDelegateAECDbMaskBlockRef_62 swigDelegate62;
+  private SwigDelegateAECDbMaskBlockRef_63 swigDelegate63;
+  private SwigDelegateAECDbMaskBlockRef_64 swigDelegate64;
+  private SwigDelegateAECDbMaskBlockRef_65 swigDelegate65;
+  private SwigDelegateAECDbMaskBlockRef_66 swigDelegate66;
+  private SwigDelegateAECDbMaskBlockRef_67 swigDelegate67;
+  private SwigDelegateAECDbMaskBlockRef_68 swigDelegate68;
+  private SwigDelegateAECDbMaskBlockRef_69 swigDelegate69;
+  private SwigDelegateAECDbMaskBlockRef_70 swigDelegate70;
+  private SwigDelegateAECDbMaskBlockRef_71 swigDelegate71;
+  private SwigDelegateAECDbMaskBlockRef_72 swigDelegate72;
+  private SwigDelegateAECDbMaskBlockRef_73 swigDelegate73;
+  private SwigDelegateAECDbMaskBlockRef_74 swigDelegate74;
+  private SwigDelegateAECDbMaskBlockRef_75 swigDelegate75;
+  private SwigDelegateAECDbMaskBlockRef_76 swigDelegate76;
+  private SwigDelegateAECDbMaskBlockRef_77 swigDelegate77;
+  private SwigDelegateAECDbMaskBlockRef_78 swigDelegate78;
+  private SwigDelegateAECDbMaskBlockRef_79 swigDelegate79;
+  private SwigDelegateAECDbMaskBlockRef_80 swigDelegate80;
+  private SwigDelegateAECDbMaskBlockRef_81 swigDelegate81;
+  private SwigDelegateAECDbMaskBlockRef_82 swigDelegate82;
+  private SwigDelegateAECDbMaskBlockRef_83 swigDelegate83;
+  private SwigDelegateAECDbMaskBlockRef_84 swigDelegate84;
+  private SwigDelegateAECDbMaskBlockRef_85 swigDelegate85;
+  private SwigDelegateAECDbMaskBlockRef_86 swigDelegate86;
+  private SwigDelegateAECDbMaskBlockRef_87 swigDelegate87;
+  private SwigDelegateAECDbMaskBlockRef_88 swigDelegate88;
+  private SwigDelegateAECDbMaskBlockRef_89 swigDelegate89;
+  private SwigDelegateAECDbMaskBlockRef_90 swigDelegate90;
+  private SwigDelegateAECDbMaskBlockRef_91 swigDelegate91;
+  private SwigDelegateAECDbMaskBlockRef_92 swigDelegate92;
+  private SwigDelegateAECDbMaskBlockRef_93 swigDelegate93;
+  private SwigDelegateAECDbMaskBlockRef_94 swigDelegate94;
+  private SwigDelegateAECDbMaskBlockRef_95 swigDelegate95;
+  private SwigDelegateAECDbMaskBlockRef_96 swigDelegate96;
+  private SwigDelegateAECDbMaskBlockRef_97 swigDelegate97;
+  private SwigDelegateAECDbMaskBlockRef_98 swigDelegate98;
+  private SwigDelegateAECDbMaskBlockRef_99 swigDelegate99;
+  private SwigDelegateAECDbMaskBlockRef_100 swigDelegate100;
+  private SwigDelegateAECDbMaskBlockRef_101 swigDelegate101;
+  private SwigDelegateAECDbMaskBlockRef_102 swigDelegate102;
+  private SwigDelegateAECDbMaskBlockRef_103 swigDelegate103;
+  private SwigDelegateAECDbMaskBlockRef_104 swigDelegate104;
+  private SwigDelegateAECDbMaskBlockRef_105 swigDelegate105;
+  private SwigDelegateAECDbMaskBlockRef_106 swigDelegate106;
+  private SwigDelegateAECDbMaskBlockRef_107 swigDelegate107;
+  private SwigDelegateAECDbMaskBlockRef_108 swigDelegate108;
+  private SwigDelegateAECDbMaskBlockRef_109 swigDelegate109;
+  private SwigDelegateAECDbMaskBlockRef_110 swigDelegate110;
+  private SwigDelegateAECDbMaskBlockRef_111 swigDelegate111;
+  private SwigDelegateAECDbMaskBlockRef_112 swigDelegate112;
+  private SwigDelegateAECDbMaskBlockRef_113 swigDelegate113;
+  private SwigDelegateAECDbMaskBlockRef_114 swigDelegate114;
+  private SwigDelegateAECDbMaskBlockRef_115 swigDelegate115;
+  private SwigDelegateAECDbMaskBlockRef_116 swigDelegate116;
+  private SwigDelegateAECDbMaskBlockRef_117 swigDelegate117;
+  private SwigDelegateAECDbMaskBlockRef_118 swigDelegate118;
+  private SwigDelegateAECDbMaskBlockRef_119 swigDelegate119;
+  private SwigDelegateAECDbMaskBlockRef_120 swigDelegate120;
+  private SwigDelegateAECDbMaskBlockRef_121 swigDelegate121;
+  private SwigDelegateAECDbMaskBlockRef_122 swigDelegate122;
+  private SwigDelegateAECDbMaskBlockRef_123 swigDelegate123;
+  private SwigDelegateAECDbMaskBlockRef_124 swigDelegate124;
+  private SwigDelegateAECDbMaskBlockRef_125 swigDelegate125;
+  private SwigDelegateAECDbMaskBlockRef_126 swigDelegate126;
+  private SwigDelegateAECDbMaskBlockRef_127 swigDelegate127;
+  private SwigDelegateAECDbMaskBlockRef_128 swigDelegate128;
+  private SwigDelegateAECDbMaskBlockRef_129 swigDelegate129;
+  private SwigDelegateAECDbMaskBlockRef_130 swigDelegate130;
+  private SwigDelegateAECDbMaskBlockRef_131 swigDelegate131;
+  private SwigDelegateAECDbMaskBlockRef_132 swigDelegate132;
+  private SwigDelegateAECDbMaskBlockRef_133 swigDelegate133;
+  private SwigDelegateAECDbMaskBlockRef_134 swigDelegate134;
+  private SwigDelegateAECDbMaskBlockRef_135 swigDelegate135;
+  private SwigDelegateAECDbMaskBlockRef_136 swigDelegate136;
+  private SwigDelegateAECDbMaskBlockRef_137 swigDelegate137;
+  private SwigDelegateAECDbMaskBlockRef_138 swigDelegate138;
+  private SwigDelegateAECDbMaskBlockRef_139 swigDelegate139;
+  private SwigDelegateAECDbMaskBlockRef_140 swigDelegate140;
+  private SwigDelegateAECDbMaskBlockRef_141 swigDelegate141;
+  private SwigDelegateAECDbMaskBlockRef_142 swigDelegate142;
+  private SwigDelegateAECDbMaskBlockRef_143 swigDelegate143;
+  private SwigDelegateAECDbMaskBlockRef_144 swigDelegate144;
+  private SwigDelegateAECDbMaskBlockRef_145 swigDelegate145;
+  private SwigDelegateAECDbMaskBlockRef_146 swigDelegate146;
+  private SwigDelegateAECDbMaskBlockRef_147 swigDelegate147;
+  private SwigDelegateAECDbMaskBlockRef_148 swigDelegate148;
+  private SwigDelegateAECDbMaskBlockRef_149 swigDelegate149;
+  private SwigDelegateAECDbMaskBlockRef_150 swigDelegate150;
+  private SwigDelegateAECDbMaskBlockRef_151 swigDelegate151;
+  private SwigDelegateAECDbMaskBlockRef_152 swigDelegate152;
+  private SwigDelegateAECDbMaskBlockRef_153 swigDelegate153;
+  private SwigDelegateAECDbMaskBlockRef_154 swigDelegate154;
+  private SwigDelegateAECDbMaskBlockRef_155 swigDelegate155;
+  private SwigDelegateAECDbMaskBlockRef_156 swigDelegate156;
+  private SwigDelegateAECDbMaskBlockRef_157 swigDelegate157;
+  private SwigDelegateAECDbMaskBlockRef_158 swigDelegate158;
+  private SwigDelegateAECDbMaskBlockRef_159 swigDelegate159;
+  private SwigDelegateAECDbMaskBlockRef_160 swigDelegate160;
+  private SwigDelegateAECDbMaskBlockRef_161 swigDelegate161;
+  private SwigDelegateAECDbMaskBlockRef_162 swigDelegate162;
+  private SwigDelegateAECDbMaskBlockRef_163 swigDelegate163;
+  private SwigDelegateAECDbMaskBlockRef_164 swigDelegate164;
+  private SwigDelegateAECDbMaskBlockRef_165 swigDelegate165;
+  private SwigDelegateAECDbMaskBlockRef_166 swigDelegate166;
+  private SwigDelegateAECDbMaskBlockRef_167 swigDelegate167;
+  private SwigDelegateAECDbMaskBlockRef_168 swigDelegate168;
+  private SwigDelegateAECDbMaskBlockRef_169 swigDelegate169;
+  private SwigDelegateAECDbMaskBlockRef_170 swigDelegate170;
+  private SwigDelegateAECDbMaskBlockRef_171 swigDelegate171;
+  private SwigDelegateAECDbMaskBlockRef_172 swigDelegate172;
+  private SwigDelegateAECDbMaskBlockRef_173 swigDelegate173;
+  private SwigDelegateAECDbMaskBlockRef_174 swigDelegate174;
+  private SwigDelegateAECDbMaskBlockRef_175 swigDelegate175;
+  private SwigDelegateAECDbMaskBlockRef_176 swigDelegate176;
+  private SwigDelegateAECDbMaskBlockRef_177 swigDelegate177;
+
+  /// <summary>
+  /// Parameter lists of the managed overloads, by slot; array n pairs with delegate n.
+  /// </summary>
+  private static System.Type[] swigMethodTypes0 = new System.Type[] { typeof(OdRxClass) };
+  private static System.Type[] swigMethodTypes1 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes2 = new System.Type[] { typeof(OdRxObject) };
+  private static System.Type[] swigMethodTypes3 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes4 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes5 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes6 = new System.Type[] { typeof(OdGsCache) };
+  private static System.Type[] swigMethodTypes7 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes8 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes9 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode) };
+  private static System.Type[] swigMethodTypes10 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes11 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes12 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes13 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool), typeof(bool) };
+  private static System.Type[] swigMethodTypes14 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes15 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes16 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo) };
+  private static System.Type[] swigMethodTypes17 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes18 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes19 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler) };
+  private static System.Type[] swigMethodTypes20 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler) };
+  private static System.Type[] swigMethodTypes21 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes22 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes23 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes24 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
+  private static System.Type[] swigMethodTypes25 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes26 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes27 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf) };
+  private static System.Type[] swigMethodTypes28 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler), typeof(OdRxClass) };
+  private static System.Type[] swigMethodTypes29 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes30 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes31 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes32 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes33 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping).MakeByRefType() };
+  private static System.Type[] swigMethodTypes34 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes35 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(bool) };
+  private static System.Type[] swigMethodTypes36 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes37 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes38 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes39 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes40 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes41 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes42 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes43 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes44 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes45 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes46 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
+  private static System.Type[] swigMethodTypes47 = new System.Type[] { typeof(OdRxObject) };
+  private static System.Type[] swigMethodTypes48 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(MaintReleaseVer).MakeByRefType() };
+  private static System.Type[] swigMethodTypes49 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler) };
+  private static System.Type[] swigMethodTypes50 = new System.Type[] { typeof(DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
+  private static System.Type[] swigMethodTypes51 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
+  private static System.Type[] swigMethodTypes52 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo) };
+  private static System.Type[] swigMethodTypes53 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes54 = new System.Type[] { typeof(string), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField) };
+  private static System.Type[] swigMethodTypes55 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes56 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes57 = new System.Type[] { typeof(OdRxClass) };
+  private static System.Type[] swigMethodTypes58 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor), typeof(bool) };
+  private static System.Type[] swigMethodTypes59 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor) };
+  private static System.Type[] swigMethodTypes60 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes61 = new System.Type[] { typeof(ushort), typeof(bool) };
+  private static System.Type[] swigMethodTypes62 = new System.Type[] { typeof(ushort) };
+  private static System.Type[] swigMethodTypes63 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes64 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes65 = new System.Type[] { typeof(OdCmTransparency), typeof(bool) };
+  private static System.Type[] swigMethodTypes66 = new System.Type[] { typeof(OdCmTransparency) };
+  private static System.Type[] swigMethodTypes67 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes68 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes69 = new System.Type[] { typeof(PlotStyleNameType), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes70 = new System.Type[] { typeof(PlotStyleNameType), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes71 = new System.Type[] { typeof(PlotStyleNameType) };
+  private static System.Type[] swigMethodTypes72 = new System.Type[] { typeof(string), typeof(bool), typeof(bool) };
+  private static System.Type[] swigMethodTypes73 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes74 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes75 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool), typeof(bool) };
+  private static System.Type[] swigMethodTypes76 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes77 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes78 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes79 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes80 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes81 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes82 = new System.Type[] { typeof(string), typeof(bool) };
+  private static System.Type[] swigMethodTypes83 = new System.Type[] { typeof(string) };
+  private static System.Type[] swigMethodTypes84 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
+  private static System.Type[] swigMethodTypes85 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
+  private static System.Type[] swigMethodTypes86 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType), typeof(bool) };
+  private static System.Type[] swigMethodTypes87 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes88 = new System.Type[] { typeof(OdGiMapper), typeof(bool) };
+  private static System.Type[] swigMethodTypes89 = new System.Type[] { typeof(OdGiMapper) };
+  private static System.Type[] swigMethodTypes90 = new System.Type[] { typeof(double), typeof(bool) };
+  private static System.Type[] swigMethodTypes91 = new System.Type[] { typeof(double) };
+  private static System.Type[] swigMethodTypes92 = new System.Type[] { typeof(LineWeight), typeof(bool) };
+  private static System.Type[] swigMethodTypes93 = new System.Type[] { typeof(LineWeight) };
+  private static System.Type[] swigMethodTypes94 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes95 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes96 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes97 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes98 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes99 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes100 = new System.Type[] { typeof(OdGePlane), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity).MakeByRefType() };
+  private static System.Type[] swigMethodTypes101 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray) };
+  private static System.Type[] swigMethodTypes102 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord) };
+  private static System.Type[] swigMethodTypes103 = new System.Type[] { typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes104 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray) };
+  private static System.Type[] swigMethodTypes105 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord) };
+  private static System.Type[] swigMethodTypes106 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase), typeof(bool) };
+  private static System.Type[] swigMethodTypes107 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes108 = new System.Type[] { typeof(OdDb_DragStat) };
+  private static System.Type[] swigMethodTypes109 = new System.Type[] { typeof(OdGiWorldDraw), typeof(DwgVersion) };
+  private static System.Type[] swigMethodTypes110 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes111 = new System.Type[] { typeof(OdGeMatrix3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity).MakeByRefType() };
+  private static System.Type[] swigMethodTypes112 = new System.Type[] { typeof(OdGeMatrix3d) };
+  private static System.Type[] swigMethodTypes113 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes114 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePoint3dArray), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes115 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePoint3dArray) };
+  private static System.Type[] swigMethodTypes116 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePlane), typeof(OdGePoint3dArray), typeof(IntPtr), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes117 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePlane), typeof(OdGePoint3dArray), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes118 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity), typeof(Intersect), typeof(OdGePlane), typeof(OdGePoint3dArray) };
+  private static System.Type[] swigMethodTypes119 = new System.Type[] { typeof(bool), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath) };
+  private static System.Type[] swigMethodTypes120 = new System.Type[] { typeof(bool) };
+  private static System.Type[] swigMethodTypes121 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes122 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes123 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Visibility), typeof(bool) };
+  private static System.Type[] swigMethodTypes124 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Visibility) };
+  private static System.Type[] swigMethodTypes125 = new System.Type[] { typeof(OdGeExtents3d) };
+  private static System.Type[] swigMethodTypes126 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray) };
+  private static System.Type[] swigMethodTypes127 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray) };
+  private static System.Type[] swigMethodTypes128 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray), typeof(OdDbVoidPtrArray), typeof(OdGeVector3d), typeof(uint) };
+  private static System.Type[] swigMethodTypes129 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(OdDbGripDataPtrArray), typeof(double), typeof(int), typeof(OdGeVector3d), typeof(uint) };
+  private static System.Type[] swigMethodTypes130 = new System.Type[] { typeof(OdDb_SubentType), typeof(IntPtr), typeof(OdGePoint3d), typeof(OdGeMatrix3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray) };
+  private static System.Type[] swigMethodTypes131 = new System.Type[] { typeof(OdDb_SubentType), typeof(IntPtr), typeof(OdGePoint3d), typeof(OdGeMatrix3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray) };
+  private static System.Type[] swigMethodTypes132 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(OdGsMarkerArray) };
+  private static System.Type[] swigMethodTypes133 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath) };
+  private static System.Type[] swigMethodTypes134 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPathArray), typeof(OdGeMatrix3d) };
+  private static System.Type[] swigMethodTypes135 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(IntPtr) };
+  private static System.Type[] swigMethodTypes136 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath), typeof(OdGeExtents3d) };
+  private static System.Type[] swigMethodTypes137 = new System.Type[] { typeof(OdDb_GripStat), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFullSubentPath) };
+  private static System.Type[] swigMethodTypes138 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes139 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes140 = new System.Type[] { typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes141 = new System.Type[] { typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes142 = new System.Type[] { typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes143 = new System.Type[] { typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes144 = new System.Type[] { typeof(double), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes145 = new System.Type[] { typeof(OdGePoint3d), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes146 = new System.Type[] { typeof(double), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes147 = new System.Type[] { typeof(double), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes148 = new System.Type[] { typeof(OdGePoint3d), typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes149 = new System.Type[] { typeof(double), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes150 = new System.Type[] { typeof(double), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes151 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes152 = new System.Type[] { typeof(double), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes153 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes154 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGePoint3d), typeof(bool) };
+  private static System.Type[] swigMethodTypes155 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes156 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d), typeof(OdGePoint3d), typeof(bool) };
+  private static System.Type[] swigMethodTypes157 = new System.Type[] { typeof(OdGePoint3d), typeof(OdGeVector3d), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes158 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbSpline).MakeByRefType() };
+  private static System.Type[] swigMethodTypes159 = new System.Type[] { typeof(double) };
+  private static System.Type[] swigMethodTypes160 = new System.Type[] { typeof(bool), typeof(OdGePoint3d) };
+  private static System.Type[] swigMethodTypes161 = new System.Type[] { typeof(double).MakeByRefType() };
+  private static System.Type[] swigMethodTypes162 = new System.Type[] { typeof(OdGePlane), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve).MakeByRefType() };
+  private static System.Type[] swigMethodTypes163 = new System.Type[] { typeof(OdGePlane), typeof(OdGeVector3d), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbCurve).MakeByRefType() };
+  private static System.Type[] swigMethodTypes164 = new System.Type[] { typeof(double), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes165 = new System.Type[] { typeof(OdGeVector3d), typeof(double), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes166 = new System.Type[] { typeof(OdDoubleArray), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes167 = new System.Type[] { typeof(OdGePoint3dArray), typeof(OdRxObjectPtrArray) };
+  private static System.Type[] swigMethodTypes168 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes169 = new System.Type[] { typeof(OdGeCurve3d).MakeByRefType(), typeof(OdGeTol) };
+  private static System.Type[] swigMethodTypes170 = new System.Type[] { typeof(OdGeCurve3d).MakeByRefType() };
+  private static System.Type[] swigMethodTypes171 = new System.Type[] { typeof(OdGeCurve3d), typeof(OdGeVector3d), typeof(OdGeTol) };
+  private static System.Type[] swigMethodTypes172 = new System.Type[] { typeof(OdGeCurve3d), typeof(OdGeVector3d) };
+  private static System.Type[] swigMethodTypes173 = new System.Type[] { typeof(OdGeCurve3d) };
+  private static System.Type[] swigMethodTypes174 = new System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbVertex) };
+  private static System.Type[] swigMethodTypes175 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes176 = new System.Type[] {  };
+  private static System.Type[] swigMethodTypes177 = new System.Type[] {  };
+
+  /// <summary>
+  /// Builds a delegate for each virtual the runtime type overrides and hands all slots to the
+  /// native object; a null slot makes native code run its own implementation.
+  /// </summary>
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateAECDbMaskBlockRef_0(SwigDirectorMethodqueryX);
+    if (SwigDerivedClassHasMethod("isA", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateAECDbMaskBlockRef_1(SwigDirectorMethodisA);
+    if (SwigDerivedClassHasMethod("copyFrom", swigMethodTypes2))
+      swigDelegate2 = new SwigDelegateAECDbMaskBlockRef_2(SwigDirectorMethodcopyFrom);
+    if (SwigDerivedClassHasMethod("drawableType", swigMethodTypes3))
+      swigDelegate3 = new SwigDelegateAECDbMaskBlockRef_3(SwigDirectorMethoddrawableType);
+    if (SwigDerivedClassHasMethod("isPersistent", swigMethodTypes4))
+      swigDelegate4 = new SwigDelegateAECDbMaskBlockRef_4(SwigDirectorMethodisPersistent);
+    if (SwigDerivedClassHasMethod("id", swigMethodTypes5))
+      swigDelegate5 = new SwigDelegateAECDbMaskBlockRef_5(SwigDirectorMethodid);
+    if (SwigDerivedClassHasMethod("setGsNode", swigMethodTypes6))
+      swigDelegate6 = new SwigDelegateAECDbMaskBlockRef_6(SwigDirectorMethodsetGsNode);
+    if (SwigDerivedClassHasMethod("gsNode", swigMethodTypes7))
+      swigDelegate7 = new SwigDelegateAECDbMaskBlockRef_7(SwigDirectorMethodgsNode);
+    if (SwigDerivedClassHasMethod("setOwnerId", swigMethodTypes8))
+      swigDelegate8 = new SwigDelegateAECDbMaskBlockRef_8(SwigDirectorMethodsetOwnerId);
+    if (SwigDerivedClassHasMethod("subOpen", swigMethodTypes9))
+      swigDelegate9 = new SwigDelegateAECDbMaskBlockRef_9(SwigDirectorMethodsubOpen);
+    if (SwigDerivedClassHasMethod("subClose", swigMethodTypes10))
+      swigDelegate10 = new SwigDelegateAECDbMaskBlockRef_10(SwigDirectorMethodsubClose);
+    if (SwigDerivedClassHasMethod("subErase", swigMethodTypes11))
+      swigDelegate11 = new SwigDelegateAECDbMaskBlockRef_11(SwigDirectorMethodsubErase);
+    if (SwigDerivedClassHasMethod("subHandOverTo", swigMethodTypes12))
+      swigDelegate12 = new SwigDelegateAECDbMaskBlockRef_12(SwigDirectorMethodsubHandOverTo);
+    if (SwigDerivedClassHasMethod("subSwapIdWith", swigMethodTypes13))
+      swigDelegate13 = new SwigDelegateAECDbMaskBlockRef_13(SwigDirectorMethodsubSwapIdWith__SWIG_0);
+    if (SwigDerivedClassHasMethod("subSwapIdWith", swigMethodTypes14))
+      swigDelegate14 = new SwigDelegateAECDbMaskBlockRef_14(SwigDirectorMethodsubSwapIdWith__SWIG_1);
+    if (SwigDerivedClassHasMethod("subSwapIdWith", swigMethodTypes15))
+      swigDelegate15 = new SwigDelegateAECDbMaskBlockRef_15(SwigDirectorMethodsubSwapIdWith__SWIG_2);
+    if (SwigDerivedClassHasMethod("audit", swigMethodTypes16))
+      swigDelegate16 = new SwigDelegateAECDbMaskBlockRef_16(SwigDirectorMethodaudit);
+    if (SwigDerivedClassHasMethod("dxfIn", swigMethodTypes17))
+      swigDelegate17 = new SwigDelegateAECDbMaskBlockRef_17(SwigDirectorMethoddxfIn);
+    if (SwigDerivedClassHasMethod("dxfOut", swigMethodTypes18))
+      swigDelegate18 = new SwigDelegateAECDbMaskBlockRef_18(SwigDirectorMethoddxfOut);
+    if (SwigDerivedClassHasMethod("dwgInFields", swigMethodTypes19))
+      swigDelegate19 = new SwigDelegateAECDbMaskBlockRef_19(SwigDirectorMethoddwgInFields);
+    if (SwigDerivedClassHasMethod("dwgOutFields", swigMethodTypes20))
+      swigDelegate20 = new SwigDelegateAECDbMaskBlockRef_20(SwigDirectorMethoddwgOutFields);
+    if (SwigDerivedClassHasMethod("dxfInFields", swigMethodTypes21))
+      swigDelegate21 = new SwigDelegateAECDbMaskBlockRef_21(SwigDirectorMethoddxfInFields);
+    if (SwigDerivedClassHasMethod("dxfOutFields", swigMethodTypes22))
+      swigDelegate22 = new SwigDelegateAECDbMaskBlockRef_22(SwigDirectorMethoddxfOutFields);
+    if (SwigDerivedClassHasMethod("dxfInFields_R12", swigMethodTypes23))
+      swigDelegate23 = new SwigDelegateAECDbMaskBlockRef_23(SwigDirectorMethoddxfInFields_R12);
+    if (SwigDerivedClassHasMethod("dxfOutFields_R12", swigMethodTypes24))
+      swigDelegate24 = new SwigDelegateAECDbMaskBlockRef_24(SwigDirectorMethoddxfOutFields_R12);
+    if (SwigDerivedClassHasMethod("mergeStyle", swigMethodTypes25))
+      swigDelegate25 = new SwigDelegateAECDbMaskBlockRef_25(SwigDirectorMethodmergeStyle);
+    if (SwigDerivedClassHasMethod("xData", swigMethodTypes26))
+      swigDelegate26 = new SwigDelegateAECDbMaskBlockRef_26(SwigDirectorMethodxData);
+    if (SwigDerivedClassHasMethod("setXData", swigMethodTypes27))
+      swigDelegate27 = new SwigDelegateAECDbMaskBlockRef_27(SwigDirectorMethodsetXData);
+    if (SwigDerivedClassHasMethod("applyPartialUndo", swigMethodTypes28))
+      swigDelegate28 = new SwigDelegateAECDbMaskBlockRef_28(SwigDirectorMethodapplyPartialUndo);
+    if (SwigDerivedClassHasMethod("addPersistentReactor", swigMethodTypes29))
+      swigDelegate29 = new SwigDelegateAECDbMaskBlockRef_29(SwigDirectorMethodaddPersistentReactor);
+    if (SwigDerivedClassHasMethod("removePersistentReactor", swigMethodTypes30))
+      swigDelegate30 = new SwigDelegateAECDbMaskBlockRef_30(SwigDirectorMethodremovePersistentReactor);
+    if (SwigDerivedClassHasMethod("recvPropagateModify", swigMethodTypes31))
+      swigDelegate31 = new SwigDelegateAECDbMaskBlockRef_31(SwigDirectorMethodrecvPropagateModify);
+    if (SwigDerivedClassHasMethod("xmitPropagateModify", swigMethodTypes32))
+      swigDelegate32 = new SwigDelegateAECDbMaskBlockRef_32(SwigDirectorMethodxmitPropagateModify);
+    if (SwigDerivedClassHasMethod("appendToOwner", swigMethodTypes33))
+      swigDelegate33 = new SwigDelegateAECDbMaskBlockRef_33(SwigDirectorMethodappendToOwner);
+    if (SwigDerivedClassHasMethod("copied", swigMethodTypes34))
+      swigDelegate34 = new SwigDelegateAECDbMaskBlockRef_34(SwigDirectorMethodcopied);
+    if (SwigDerivedClassHasMethod("erased", swigMethodTypes35))
+      swigDelegate35 = new SwigDelegateAECDbMaskBlockRef_35(SwigDirectorMethoderased__SWIG_0);
+    if (SwigDerivedClassHasMethod("erased", swigMethodTypes36))
+      swigDelegate36 = new SwigDelegateAECDbMaskBlockRef_36(SwigDirectorMethoderased__SWIG_1);
+    if (SwigDerivedClassHasMethod("goodbye", swigMethodTypes37))
+      swigDelegate37 = new SwigDelegateAECDbMaskBlockRef_37(SwigDirectorMethodgoodbye);
+    if (SwigDerivedClassHasMethod("openedForModify", swigMethodTypes38))
+      swigDelegate38 = new SwigDelegateAECDbMaskBlockRef_38(SwigDirectorMethodopenedForModify);
+    if (SwigDerivedClassHasMethod("modified", swigMethodTypes39))
+      swigDelegate39 = new SwigDelegateAECDbMaskBlockRef_39(SwigDirectorMethodmodified);
+    if (SwigDerivedClassHasMethod("subObjModified", swigMethodTypes40))
+      swigDelegate40 = new SwigDelegateAECDbMaskBlockRef_40(SwigDirectorMethodsubObjModified);
+    if (SwigDerivedClassHasMethod("modifyUndone", swigMethodTypes41))
+      swigDelegate41 = new SwigDelegateAECDbMaskBlockRef_41(SwigDirectorMethodmodifyUndone);
+    if (SwigDerivedClassHasMethod("modifiedXData", swigMethodTypes42))
+      swigDelegate42 = new SwigDelegateAECDbMaskBlockRef_42(SwigDirectorMethodmodifiedXData);
+    if (SwigDerivedClassHasMethod("unappended", swigMethodTypes43))
+      swigDelegate43 = new SwigDelegateAECDbMaskBlockRef_43(SwigDirectorMethodunappended);
+    if (SwigDerivedClassHasMethod("reappended", swigMethodTypes44))
+      swigDelegate44 = new SwigDelegateAECDbMaskBlockRef_44(SwigDirectorMethodreappended);
+    if (SwigDerivedClassHasMethod("objectClosed", swigMethodTypes45))
+      swigDelegate45 = new SwigDelegateAECDbMaskBlockRef_45(SwigDirectorMethodobjectClosed);
+    if (SwigDerivedClassHasMethod("modifiedGraphics", swigMethodTypes46))
+      swigDelegate46 = new SwigDelegateAECDbMaskBlockRef_46(SwigDirectorMethodmodifiedGraphics);
+    if (SwigDerivedClassHasMethod("copyMeFrom", swigMethodTypes47))
+      swigDelegate47 = new SwigDelegateAECDbMaskBlockRef_47(SwigDirectorMethodcopyMeFrom);
+    if (SwigDerivedClassHasMethod("getObjectSaveVersion", swigMethodTypes48))
+      swigDelegate48 = new SwigDelegateAECDbMaskBlockRef_48(SwigDirectorMethodgetObjectSaveVersion__SWIG_0);
+    if (SwigDerivedClassHasMethod("getObjectSaveVersion", swigMethodTypes49))
+      swigDelegate49 = new SwigDelegateAECDbMaskBlockRef_49(SwigDirectorMethodgetObjectSaveVersion__SWIG_1);
+    if (SwigDerivedClassHasMethod("decomposeForSave", swigMethodTypes50))
+      swigDelegate50 = new SwigDelegateAECDbMaskBlockRef_50(SwigDirectorMethoddecomposeForSave__SWIG_0);
+    if (SwigDerivedClassHasMethod("decomposeForSave", swigMethodTypes51))
+      swigDelegate51 = new SwigDelegateAECDbMaskBlockRef_51(SwigDirectorMethoddecomposeForSave__SWIG_1);
+    if (SwigDerivedClassHasMethod("composeForLoad", swigMethodTypes52))
+      swigDelegate52 = new SwigDelegateAECDbMaskBlockRef_52(SwigDirectorMethodcomposeForLoad);
+    if (SwigDerivedClassHasMethod("drawable", swigMethodTypes53))
+      swigDelegate53 = new SwigDelegateAECDbMaskBlockRef_53(SwigDirectorMethoddrawable);
+    if (SwigDerivedClassHasMethod("setField", swigMethodTypes54))
+      swigDelegate54 = new SwigDelegateAECDbMaskBlockRef_54(SwigDirectorMethodsetField);
+    if (SwigDerivedClassHasMethod("removeField", swigMethodTypes55))
+      swigDelegate55 = new SwigDelegateAECDbMaskBlockRef_55(SwigDirectorMethodremoveField__SWIG_0);
+    if (SwigDerivedClassHasMethod("removeField", swigMethodTypes56))
+      swigDelegate56 = new SwigDelegateAECDbMaskBlockRef_56(SwigDirectorMethodremoveField__SWIG_1);
+    if (SwigDerivedClassHasMethod("saveAsClass", swigMethodTypes57))
+      swigDelegate57 = new SwigDelegateAECDbMaskBlockRef_57(SwigDirectorMethodsaveAsClass);
+    if (SwigDerivedClassHasMethod("setColor", swigMethodTypes58))
+      swigDelegate58 = new SwigDelegateAECDbMaskBlockRef_58(SwigDirectorMethodsetColor__SWIG_0);
+    if (SwigDerivedClassHasMethod("setColor", swigMethodTypes59))
+      swigDelegate59 = new SwigDelegateAECDbMaskBlockRef_59(SwigDirectorMethodsetColor__SWIG_1);
+    if (SwigDerivedClassHasMethod("entityColor", swigMethodTypes60))
+      swigDelegate60 = new SwigDelegateAECDbMaskBlockRef_60(SwigDirectorMethodentityColor);
+    if (SwigDerivedClassHasMethod("setColorIndex", swigMethodTypes61))
+      swigDelegate61 = new SwigDelegateAECDbMaskBlockRef_61(SwigDirectorMethodsetColorIndex__SWIG_0);
+    if (SwigDerivedClassHasMethod("setColorIndex", swigMethodTypes62))
+      swigDelegate62 = new SwigDelegateAECDbMaskBlockRef_62(SwigDirectorMethodsetColorIndex__SWIG_1);
+    if (SwigDerivedClassHasMethod("setColorId", swigMethodTypes63))
+      swigDelegate63 = new SwigDelegateAECDbMaskBlockRef_63(SwigDirectorMethodsetColorId__SWIG_0);
+    if (SwigDerivedClassHasMethod("setColorId", swigMethodTypes64))
+      swigDelegate64 = new SwigDelegateAECDbMaskBlockRef_64(SwigDirectorMethodsetColorId__SWIG_1);
+    if (SwigDerivedClassHasMethod("setTransparency", swigMethodTypes65))
+      swigDelegate65 = new SwigDelegateAECDbMaskBlockRef_65(SwigDirectorMethodsetTransparency__SWIG_0);
+    if (SwigDerivedClassHasMethod("setTransparency", swigMethodTypes66))
+      swigDelegate66 = new SwigDelegateAECDbMaskBlockRef_66(SwigDirectorMethodsetTransparency__SWIG_1);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes67))
+      swigDelegate67 = new SwigDelegateAECDbMaskBlockRef_67(SwigDirectorMethodsetPlotStyleName__SWIG_0);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes68))
+      swigDelegate68 = new SwigDelegateAECDbMaskBlockRef_68(SwigDirectorMethodsetPlotStyleName__SWIG_1);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes69))
+      swigDelegate69 = new SwigDelegateAECDbMaskBlockRef_69(SwigDirectorMethodsetPlotStyleName__SWIG_2);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes70))
+      swigDelegate70 = new SwigDelegateAECDbMaskBlockRef_70(SwigDirectorMethodsetPlotStyleName__SWIG_3);
+    if (SwigDerivedClassHasMethod("setPlotStyleName", swigMethodTypes71))
+      swigDelegate71 = new SwigDelegateAECDbMaskBlockRef_71(SwigDirectorMethodsetPlotStyleName__SWIG_4);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes72))
+      swigDelegate72 = new SwigDelegateAECDbMaskBlockRef_72(SwigDirectorMethodsetLayer__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes73))
+      swigDelegate73 = new SwigDelegateAECDbMaskBlockRef_73(SwigDirectorMethodsetLayer__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes74))
+      swigDelegate74 = new SwigDelegateAECDbMaskBlockRef_74(SwigDirectorMethodsetLayer__SWIG_2);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes75))
+      swigDelegate75 = new SwigDelegateAECDbMaskBlockRef_75(SwigDirectorMethodsetLayer__SWIG_3);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes76))
+      swigDelegate76 = new SwigDelegateAECDbMaskBlockRef_76(SwigDirectorMethodsetLayer__SWIG_4);
+    if (SwigDerivedClassHasMethod("setLayer", swigMethodTypes77))
+      swigDelegate77 = new SwigDelegateAECDbMaskBlockRef_77(SwigDirectorMethodsetLayer__SWIG_5);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes78))
+      swigDelegate78 = new SwigDelegateAECDbMaskBlockRef_78(SwigDirectorMethodsetLinetype__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes79))
+      swigDelegate79 = new SwigDelegateAECDbMaskBlockRef_79(SwigDirectorMethodsetLinetype__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes80))
+      swigDelegate80 = new SwigDelegateAECDbMaskBlockRef_80(SwigDirectorMethodsetLinetype__SWIG_2);
+    if (SwigDerivedClassHasMethod("setLinetype", swigMethodTypes81))
+      swigDelegate81 = new SwigDelegateAECDbMaskBlockRef_81(SwigDirectorMethodsetLinetype__SWIG_3);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes82))
+      swigDelegate82 = new SwigDelegateAECDbMaskBlockRef_82(SwigDirectorMethodsetMaterial__SWIG_0);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes83))
+      swigDelegate83 = new SwigDelegateAECDbMaskBlockRef_83(SwigDirectorMethodsetMaterial__SWIG_1);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes84))
+      swigDelegate84 = new SwigDelegateAECDbMaskBlockRef_84(SwigDirectorMethodsetMaterial__SWIG_2);
+    if (SwigDerivedClassHasMethod("setMaterial", swigMethodTypes85))
+      swigDelegate85 = new SwigDelegateAECDbMaskBlockRef_85(SwigDirectorMethodsetMaterial__SWIG_3);
+    if (SwigDerivedClassHasMethod("setVisualStyle", swigMethodTypes86))
+      swigDelegate86 = new SwigDelegateAECDbMaskBlockRef_86(SwigDirectorMethodsetVisualStyle);
+    if (SwigDerivedClassHasMethod("materialMapper", swigMethodTypes87))
+      swigDelegate87 = new SwigDelegateAECDbMaskBlockRef_87(SwigDirectorMethodmaterialMapper);
+    if (SwigDerivedClassHasMethod("setMaterialMapper", swigMethodTypes88))
+      swigDelegate88 = new SwigDelegateAECDbMaskBlockRef_88(SwigDirectorMethodsetMaterialMapper__SWIG_0);
+    if (SwigDerivedClassHasMethod("setMaterialMapper", swigMethodTypes89))
+      swigDelegate89 = new SwigDelegateAECDbMaskBlockRef_89(SwigDirectorMethodsetMaterialMapper__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLinetypeScale", swigMethodTypes90))
+      swigDelegate90 = new SwigDelegateAECDbMaskBlockRef_90(SwigDirectorMethodsetLinetypeScale__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLinetypeScale", swigMethodTypes91))
+      swigDelegate91 = new SwigDelegateAECDbMaskBlockRef_91(SwigDirectorMethodsetLinetypeScale__SWIG_1);
+    if (SwigDerivedClassHasMethod("setLineWeight", swigMethodTypes92))
+      swigDelegate92 = new SwigDelegateAECDbMaskBlockRef_92(SwigDirectorMethodsetLineWeight__SWIG_0);
+    if (SwigDerivedClassHasMethod("setLineWeight", swigMethodTypes93))
+      swigDelegate93 = new SwigDelegateAECDbMaskBlockRef_93(SwigDirectorMethodsetLineWeight__SWIG_1);
+    if (SwigDerivedClassHasMethod("castShadows", swigMethodTypes94))
+      swigDelegate94 = new SwigDelegateAECDbMaskBlockRef_94(SwigDirectorMethodcastShadows);
+    if (SwigDerivedClassHasMethod("setCastShadows", swigMethodTypes95))
+      swigDelegate95 = new SwigDelegateAECDbMaskBlockRef_95(SwigDirectorMethodsetCastShadows);
+    if (SwigDerivedClassHasMethod("receiveShadows", swigMethodTypes96))
+      swigDelegate96 = new SwigDelegateAECDbMaskBlockRef_96(SwigDirectorMethodreceiveShadows);
+    if (SwigDerivedClassHasMethod("setReceiveShadows", swigMethodTypes97))
+      swigDelegate97 = new SwigDelegateAECDbMaskBlockRef_97(SwigDirectorMethodsetReceiveShadows);
+    if (SwigDerivedClassHasMethod("collisionType", swigMethodTypes98))
+      swigDelegate98 = new SwigDelegateAECDbMaskBlockRef_98(SwigDirectorMethodcollisionType);
+    if (SwigDerivedClassHasMethod("isPlanar", swigMethodTypes99))
+      swigDelegate99 = new SwigDelegateAECDbMaskBlockRef_99(SwigDirectorMethodisPlanar);
+    if (SwigDerivedClassHasMethod("getPlane", swigMethodTypes100))
+      swigDelegate100 = new SwigDelegateAECDbMaskBlockRef_100(SwigDirectorMethodgetPlane);
+    if (SwigDerivedClassHasMethod("explodeToBlock", swigMethodTypes101))
+      swigDelegate101 = new SwigDelegateAECDbMaskBlockRef_101(SwigDirectorMethodexplodeToBlock__SWIG_0);
+    if (SwigDerivedClassHasMethod("explodeToBlock", swigMethodTypes102))
+      swigDelegate102 = new SwigDelegateAECDbMaskBlockRef_102(SwigDirectorMethodexplodeToBlock__SWIG_1);
+    if (SwigDerivedClassHasMethod("explodeGeometry", swigMethodTypes103))
+      swigDelegate103 = new SwigDelegateAECDbMaskBlockRef_103(SwigDirectorMethodexplodeGeometry);
+    if (SwigDerivedClassHasMethod("explodeGeometryToBlock", swigMethodTypes104))
+      swigDelegate104 = new SwigDelegateAECDbMaskBlockRef_104(SwigDirectorMethodexplodeGeometryToBlock__SWIG_0);
+    if (SwigDerivedClassHasMethod("explodeGeometryToBlock", swigMethodTypes105))
+      swigDelegate105 = new SwigDelegateAECDbMaskBlockRef_105(SwigDirectorMethodexplodeGeometryToBlock__SWIG_1);
+    if (SwigDerivedClassHasMethod("subSetDatabaseDefaults", swigMethodTypes106))
+      swigDelegate106 = new SwigDelegateAECDbMaskBlockRef_106(SwigDirectorMethodsubSetDatabaseDefaults);
+    if (SwigDerivedClassHasMethod("subList", swigMethodTypes107))
+      swigDelegate107 = new SwigDelegateAECDbMaskBlockRef_107(SwigDirectorMethodsubList);
+    if (SwigDerivedClassHasMethod("dragStatus", swigMethodTypes108))
+      swigDelegate108 = new SwigDelegateAECDbMaskBlockRef_108(SwigDirectorMethoddragStatus);
+    if (SwigDerivedClassHasMethod("saveAs", swigMethodTypes109))
+      swigDelegate109 = new SwigDelegateAECDbMaskBlockRef_109(SwigDirectorMethodsaveAs);
+    if (SwigDerivedClassHasMethod("getEcs", swigMethodTypes110))
+      swigDelegate110 = new SwigDelegateAECDbMaskBlockRef_110(SwigDirectorMethodgetEcs);
+    if (SwigDerivedClassHasMethod("subGetTransformedCopy", swigMethodTypes111))
+      swigDelegate111 = new SwigDelegateAECDbMaskBlockRef_111(SwigDirectorMethodsubGetTransformedCopy);
+    if (SwigDerivedClassHasMethod("subGetCompoundObjectTransform", swigMethodTypes112))
+      swigDelegate112 = new SwigDelegateAECDbMaskBlockRef_112(SwigDirectorMethodsubGetCompoundObjectTransform);
+    if (SwigDerivedClassHasMethod("subIsContentSnappable", swigMethodTypes113))
+      swigDelegate113 = new SwigDelegateAECDbMaskBlockRef_113(SwigDirectorMethodsubIsContentSnappable);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes114))
+      swigDelegate114 = new SwigDelegateAECDbMaskBlockRef_114(SwigDirectorMethodsubIntersectWith__SWIG_0);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes115))
+      swigDelegate115 = new SwigDelegateAECDbMaskBlockRef_115(SwigDirectorMethodsubIntersectWith__SWIG_1);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes116))
+      swigDelegate116 = new SwigDelegateAECDbMaskBlockRef_116(SwigDirectorMethodsubIntersectWith__SWIG_3);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes117))
+      swigDelegate117 = new SwigDelegateAECDbMaskBlockRef_117(SwigDirectorMethodsubIntersectWith__SWIG_4);
+    if (SwigDerivedClassHasMethod("subIntersectWith", swigMethodTypes118))
+      swigDelegate118 = new SwigDelegateAECDbMaskBlockRef_118(SwigDirectorMethodsubIntersectWith__SWIG_5);
+    if (SwigDerivedClassHasMethod("subHighlight", swigMethodTypes119))
+      swigDelegate119 = new SwigDelegateAECDbMaskBlockRef_119(SwigDirectorMethodsubHighlight__SWIG_0);
+    if (SwigDerivedClassHasMethod("subHighlight", swigMethodTypes120))
+      swigDelegate120 = new SwigDelegateAECDbMaskBlockRef_120(SwigDirectorMethodsubHighlight__SWIG_1);
+    if (SwigDerivedClassHasMethod("subHighlight", swigMethodTypes121))
+      swigDelegate121 = new SwigDelegateAECDbMaskBlockRef_121(SwigDirectorMethodsubHighlight__SWIG_2);
+    if (SwigDerivedClassHasMethod("subVisibility", swigMethodTypes122))
+      swigDelegate122 = new SwigDelegateAECDbMaskBlockRef_122(SwigDirectorMethodsubVisibility);
+    if (SwigDerivedClassHasMethod("subSetVisibility", swigMethodTypes123))
+      swigDelegate123 = new SwigDelegateAECDbMaskBlockRef_123(SwigDirectorMethodsubSetVisibility__SWIG_0);
+    if (SwigDerivedClassHasMethod("subSetVisibility", swigMethodTypes124))
+      swigDelegate124 = new SwigDelegateAECDbMaskBlockRef_124(SwigDirectorMethodsubSetVisibility__SWIG_1);
+    if (SwigDerivedClassHasMethod("subGetGeomExtents", swigMethodTypes125))
+      swigDelegate125 = new SwigDelegateAECDbMaskBlockRef_125(SwigDirectorMethodsubGetGeomExtents);
+    if (SwigDerivedClassHasMethod("subDeleteSubentPaths", swigMethodTypes126))
+      swigDelegate126 = new SwigDelegateAECDbMaskBlockRef_126(SwigDirectorMethodsubDeleteSubentPaths);
+    if (SwigDerivedClassHasMethod("subAddSubentPaths", swigMethodTypes127))
+      swigDelegate127 = new SwigDelegateAECDbMaskBlockRef_127(SwigDirectorMethodsubAddSubentPaths);
+    if (SwigDerivedClassHasMethod("subMoveGripPointsAtSubentPaths", swigMethodTypes128))
+      swigDelegate128 = new SwigDelegateAECDbMaskBlockRef_128(SwigDirectorMethodsubMoveGripPointsAtSubentPaths);
+    if (SwigDerivedClassHasMethod("subGetGripPointsAtSubentPath", swigMethodTypes129))
+      swigDelegate129 = new SwigDelegateAECDbMaskBlockRef_129(SwigDirectorMethodsubGetGripPointsAtSubentPath);
+    if (SwigDerivedClassHasMethod("subGetSubentPathsAtGsMarker", swigMethodTypes130))
+      swigDelegate130 = new SwigDelegateAECDbMaskBlockRef_130(SwigDirectorMethodsubGetSubentPathsAtGsMarker__SWIG_0);
+    if (SwigDerivedClassHasMethod("subGetSubentPathsAtGsMarker", swigMethodTypes131))
+      swigDelegate131 = new SwigDelegateAECDbMaskBlockRef_131(SwigDirectorMethodsubGetSubentPathsAtGsMarker__SWIG_1);
+    if (SwigDerivedClassHasMethod("subGetGsMarkersAtSubentPath", swigMethodTypes132))
+      swigDelegate132 = new SwigDelegateAECDbMaskBlockRef_132(SwigDirectorMethodsubGetGsMarkersAtSubentPath);
+    if (SwigDerivedClassHasMethod("subSubentPtr", swigMethodTypes133))
+      swigDelegate133 = new SwigDelegateAECDbMaskBlockRef_133(SwigDirectorMethodsubSubentPtr);
+    if (SwigDerivedClassHasMethod("subTransformSubentPathsBy", swigMethodTypes134))
+      swigDelegate134 = new SwigDelegateAECDbMaskBlockRef_134(SwigDirectorMethodsubTransformSubentPathsBy);
+    if (SwigDerivedClassHasMethod("subGetSubentClassId", swigMethodTypes135))
+      swigDelegate135 = new SwigDelegateAECDbMaskBlockRef_135(SwigDirectorMethodsubGetSubentClassId);
+    if (SwigDerivedClassHasMethod("subGetSubentPathGeomExtents", swigMethodTypes136))
+      swigDelegate136 = new SwigDelegateAECDbMaskBlockRef_136(SwigDirectorMethodsubGetSubentPathGeomExtents);
+    if (SwigDerivedClassHasMethod("subSubentGripStatus", swigMethodTypes137))
+      swigDelegate137 = new SwigDelegateAECDbMaskBlockRef_137(SwigDirectorMethodsubSubentGripStatus);
+    if (SwigDerivedClassHasMethod("isClosed", swigMethodTypes138))
+      swigDelegate138 = new SwigDelegateAECDbMaskBlockRef_138(SwigDirectorMethodisClosed);
+    if (SwigDerivedClassHasMethod("isPeriodic", swigMethodTypes139))
+      swigDelegate139 = new SwigDelegateAECDbMaskBlockRef_139(SwigDirectorMethodisPeriodic);
+    if (SwigDerivedClassHasMethod("getStartParam", swigMethodTypes140))
+      swigDelegate140 = new SwigDelegateAECDbMaskBlockRef_140(SwigDirectorMethodgetStartParam);
+    if (SwigDerivedClassHasMethod("getEndParam", swigMethodTypes141))
+      swigDelegate141 = new SwigDelegateAECDbMaskBlockRef_141(SwigDirectorMethodgetEndParam);
+    if (SwigDerivedClassHasMethod("getStartPoint", swigMethodTypes142))
+      swigDelegate142 = new SwigDelegateAECDbMaskBlockRef_142(SwigDirectorMethodgetStartPoint);
+    if (SwigDerivedClassHasMethod("getEndPoint", swigMethodTypes143))
+      swigDelegate143 = new SwigDelegateAECDbMaskBlockRef_143(SwigDirectorMethodgetEndPoint);
+    if (SwigDerivedClassHasMethod("getPointAtParam", swigMethodTypes144))
+      swigDelegate144 = new SwigDelegateAECDbMaskBlockRef_144(SwigDirectorMethodgetPointAtParam);
+    if (SwigDerivedClassHasMethod("getParamAtPoint", swigMethodTypes145))
+      swigDelegate145 = new SwigDelegateAECDbMaskBlockRef_145(SwigDirectorMethodgetParamAtPoint);
+    if (SwigDerivedClassHasMethod("getDistAtParam", swigMethodTypes146))
+      swigDelegate146 = new SwigDelegateAECDbMaskBlockRef_146(SwigDirectorMethodgetDistAtParam);
+    if (SwigDerivedClassHasMethod("getParamAtDist", swigMethodTypes147))
+      swigDelegate147 = new SwigDelegateAECDbMaskBlockRef_147(SwigDirectorMethodgetParamAtDist);
+    if (SwigDerivedClassHasMethod("getDistAtPoint", swigMethodTypes148))
+      swigDelegate148 = new SwigDelegateAECDbMaskBlockRef_148(SwigDirectorMethodgetDistAtPoint);
+    if (SwigDerivedClassHasMethod("getPointAtDist", swigMethodTypes149))
+      swigDelegate149 = new SwigDelegateAECDbMaskBlockRef_149(SwigDirectorMethodgetPointAtDist);
+    if (SwigDerivedClassHasMethod("getFirstDeriv", swigMethodTypes150))
+      swigDelegate150 = new SwigDelegateAECDbMaskBlockRef_150(SwigDirectorMethodgetFirstDeriv);
+    if (SwigDerivedClassHasMethod("getFirstDeriv", swigMethodTypes151))
+      swigDelegate151 = new SwigDelegateAECDbMaskBlockRef_151(SwigDirectorMethodgetFirstDeriv__SWIG_1);
+    if (SwigDerivedClassHasMethod("getSecondDeriv", swigMethodTypes152))
+      swigDelegate152 = new SwigDelegateAECDbMaskBlockRef_152(SwigDirectorMethodgetSecondDeriv__SWIG_0);
+    if (SwigDerivedClassHasMethod("getSecondDeriv", swigMethodTypes153))
+      swigDelegate153 = new SwigDelegateAECDbMaskBlockRef_153(SwigDirectorMethodgetSecondDeriv__SWIG_1);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes154))
+      swigDelegate154 = new SwigDelegateAECDbMaskBlockRef_154(SwigDirectorMethodgetClosestPointTo__SWIG_0);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes155))
+      swigDelegate155 = new SwigDelegateAECDbMaskBlockRef_155(SwigDirectorMethodgetClosestPointTo__SWIG_1);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes156))
+      swigDelegate156 = new SwigDelegateAECDbMaskBlockRef_156(SwigDirectorMethodgetClosestPointTo__SWIG_2);
+    if (SwigDerivedClassHasMethod("getClosestPointTo", swigMethodTypes157))
+      swigDelegate157 = new SwigDelegateAECDbMaskBlockRef_157(SwigDirectorMethodgetClosestPointTo__SWIG_3);
+    if (SwigDerivedClassHasMethod("getSpline", swigMethodTypes158))
+      swigDelegate158 = new SwigDelegateAECDbMaskBlockRef_158(SwigDirectorMethodgetSpline);
+    if (SwigDerivedClassHasMethod("extend", swigMethodTypes159))
+      swigDelegate159 = new SwigDelegateAECDbMaskBlockRef_159(SwigDirectorMethodextend__SWIG_0);
+    if (SwigDerivedClassHasMethod("extend", swigMethodTypes160))
+      swigDelegate160 = new SwigDelegateAECDbMaskBlockRef_160(SwigDirectorMethodextend__SWIG_1);
+    if (SwigDerivedClassHasMethod("getArea", swigMethodTypes161))
+      swigDelegate161 = new SwigDelegateAECDbMaskBlockRef_161(SwigDirectorMethodgetArea);
+    if (SwigDerivedClassHasMethod("getOrthoProjectedCurve", swigMethodTypes162))
+      swigDelegate162 = new SwigDelegateAECDbMaskBlockRef_162(SwigDirectorMethodgetOrthoProjectedCurve);
+    if (SwigDerivedClassHasMethod("getProjectedCurve", swigMethodTypes163))
+      swigDelegate163 = new SwigDelegateAECDbMaskBlockRef_163(SwigDirectorMethodgetProjectedCurve);
+    if (SwigDerivedClassHasMethod("getOffsetCurves", swigMethodTypes164))
+      swigDelegate164 = new SwigDelegateAECDbMaskBlockRef_164(SwigDirectorMethodgetOffsetCurves);
+    if (SwigDerivedClassHasMethod("getOffsetCurvesGivenPlaneNormal", swigMethodTypes165))
+      swigDelegate165 = new SwigDelegateAECDbMaskBlockRef_165(SwigDirectorMethodgetOffsetCurvesGivenPlaneNormal);
+    if (SwigDerivedClassHasMethod("getSplitCurves", swigMethodTypes166))
+      swigDelegate166 = new SwigDelegateAECDbMaskBlockRef_166(SwigDirectorMethodgetSplitCurves__SWIG_0);
+    if (SwigDerivedClassHasMethod("getSplitCurves", swigMethodTypes167))
+      swigDelegate167 = new SwigDelegateAECDbMaskBlockRef_167(SwigDirectorMethodgetSplitCurves__SWIG_1);
+    if (SwigDerivedClassHasMethod("reverseCurve", swigMethodTypes168))
+      swigDelegate168 = new SwigDelegateAECDbMaskBlockRef_168(SwigDirectorMethodreverseCurve);
+    if (SwigDerivedClassHasMethod("getOdGeCurve", swigMethodTypes169))
+      swigDelegate169 = new SwigDelegateAECDbMaskBlockRef_169(SwigDirectorMethodgetOdGeCurve__SWIG_0);
+    if (SwigDerivedClassHasMethod("getOdGeCurve", swigMethodTypes170))
+      swigDelegate170 = new SwigDelegateAECDbMaskBlockRef_170(SwigDirectorMethodgetOdGeCurve__SWIG_1);
+    if (SwigDerivedClassHasMethod("setFromOdGeCurve", swigMethodTypes171))
+      swigDelegate171 = new SwigDelegateAECDbMaskBlockRef_171(SwigDirectorMethodsetFromOdGeCurve__SWIG_0);
+    if (SwigDerivedClassHasMethod("setFromOdGeCurve", swigMethodTypes172))
+      swigDelegate172 = new SwigDelegateAECDbMaskBlockRef_172(SwigDirectorMethodsetFromOdGeCurve__SWIG_1);
+    if (SwigDerivedClassHasMethod("setFromOdGeCurve", swigMethodTypes173))
+      swigDelegate173 = new SwigDelegateAECDbMaskBlockRef_173(SwigDirectorMethodsetFromOdGeCurve__SWIG_2);
+    if (SwigDerivedClassHasMethod("findVertexIndex", swigMethodTypes174))
+      swigDelegate174 = new SwigDelegateAECDbMaskBlockRef_174(SwigDirectorMethodfindVertexIndex);
+    if (SwigDerivedClassHasMethod("GetAECType", swigMethodTypes175))
+      swigDelegate175 = new SwigDelegateAECDbMaskBlockRef_175(SwigDirectorMethodGetAECType);
+    if (SwigDerivedClassHasMethod("minSupportedVersion", swigMethodTypes176))
+      swigDelegate176 = new SwigDelegateAECDbMaskBlockRef_176(SwigDirectorMethodminSupportedVersion);
+    if (SwigDerivedClassHasMethod("GetRelGraphStrategy", swigMethodTypes177))
+      swigDelegate177 = new SwigDelegateAECDbMaskBlockRef_177(SwigDirectorMethodGetRelGraphStrategy);
+    AecBase_GlobalsPINVOKE.AECDbMaskBlockRef_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4, swigDelegate5, swigDelegate6, swigDelegate7, swigDelegate8, swigDelegate9, swigDelegate10, swigDelegate11, swigDelegate12, swigDelegate13, swigDelegate14, swigDelegate15, swigDelegate16, swigDelegate17, swigDelegate18, swigDelegate19, swigDelegate20, swigDelegate21, swigDelegate22, swigDelegate23, swigDelegate24, swigDelegate25, swigDelegate26, swigDelegate27, swigDelegate28, swigDelegate29, swigDelegate30, swigDelegate31, swigDelegate32, swigDelegate33, swigDelegate34, swigDelegate35, swigDelegate36, swigDelegate37, swigDelegate38, swigDelegate39, swigDelegate40, swigDelegate41, swigDelegate42, swigDelegate43, swigDelegate44, swigDelegate45, swigDelegate46, swigDelegate47, swigDelegate48, swigDelegate49, swigDelegate50, swigDelegate51, swigDelegate52, swigDelegate53, swigDelegate54, swigDelegate55, swigDelegate56, swigDelegate57, swigDelegate58, swigDelegate59, swigDelegate60, swigDelegate61, swigDelegate62, swigDelegate63, swigDelegate64, swigDelegate65, swigDelegate66, swigDelegate67, swigDelegate68, swigDelegate69, swigDelegate70, swigDelegate71, swigDelegate72, swigDelegate73, swigDelegate74, swigDelegate75, swigDelegate76, swigDelegate77, swigDelegate78, swigDelegate79, swigDelegate80, swigDelegate81, swigDelegate82, swigDelegate83, swigDelegate84, swigDelegate85, swigDelegate86, swigDelegate87, swigDelegate88, swigDelegate89, swigDelegate90, swigDelegate91, swigDelegate92, swigDelegate93, swigDelegate94, swigDelegate95, swigDelegate96, swigDelegate97, swigDelegate98, swigDelegate99, swigDelegate100, swigDelegate101, swigDelegate102, swigDelegate103, swigDelegate104, swigDelegate105, swigDelegate106, swigDelegate107, swigDelegate108, swigDelegate109, swigDelegate110, swigDelegate111, swigDelegate112, swigDelegate113, swigDelegate114, swigDelegate115, swigDelegate116, swigDelegate117, swigDelegate118, swigDelegate119, swigDelegate120, swigDelegate121, swigDelegate122, swigDelegate123, swigDelegate124, swigDelegate125, swigDelegate126, swigDelegate127, swigDelegate128, swigDelegate129, swigDelegate130, swigDelegate131, swigDelegate132, swigDelegate133, swigDelegate134, swigDelegate135, swigDelegate136, swigDelegate137, swigDelegate138, swigDelegate139, swigDelegate140, swigDelegate141, swigDelegate142, swigDelegate143, swigDelegate144, swigDelegate145, swigDelegate146, swigDelegate147, swigDelegate148, swigDelegate149, swigDelegate150, swigDelegate151, swigDelegate152, swigDelegate153, swigDelegate154, swigDelegate155, swigDelegate156, swigDelegate157, swigDelegate158, swigDelegate159, swigDelegate160, swigDelegate161, swigDelegate162, swigDelegate163, swigDelegate164, swigDelegate165, swigDelegate166, swigDelegate167, swigDelegate168, swigDelegate169, swigDelegate170, swigDelegate171, swigDelegate172, swigDelegate173, swigDelegate174, swigDelegate175, swigDelegate176, swigDelegate177);
+  }
+
+}
+
+}
