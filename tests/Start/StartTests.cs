@@ -46,6 +46,7 @@ namespace Tests
       new[] { "BIM", "BIM: section A-A, Detail, depth 12" },
       new[] { "REACTORS", "Reactors: SaveReactor and PointReactor connected to the host" },
       new[] { "AECBASE", "AecBase: display configuration cut plane 1.2" },
+      new[] { "AECSCHEDULEDATA", "AecScheduleData: formula [Length]*[Width] with 0 variables, theme rule on property 3" },
       new[] { "CUSTOMBLOCKS", "CustomBlocks: CFxCustBlockLinearParameter 'Distance1', chain True, base kMidPoint" },
     };
 
