@@ -392,21 +392,21 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
   }
 
   private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, double arg1) {
-    // arg1 is passed by ref to a by-value parameter, so any change stays local to this method.
-    return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), ref arg1);
+    // arg1 is a by-value parameter passed as out, so any change stays local to this method.
+    return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
   private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
     // dist is a local copy here. Only the returned status code is sent back to native.
-    return (int)getDistAtParam(param, ref dist);
+    return (int)getDistAtParam(param, out dist);
   }
 
   private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
-    return (int)getParamAtDist(dist, ref param);
+    return (int)getParamAtDist(dist, out param);
   }
 
   private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, double arg1) {
-    return (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), ref arg1);
+    return (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
   private int SwigDirectorMethodgetPointAtDist(double arg0, global::System.IntPtr arg1) {
@@ -534,6 +534,78 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
 
   private int SwigDirectorMethodgetOffsetCurvesGivenPlaneNormal(global::System.IntPtr normal, double offsetDistance, global::System.IntPtr offsetCurves) {
     return (int)getOffsetCurvesGivenPlaneNormal(new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(normal, false), offsetDistance, new QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray(offsetCurves, true));
+  }
+
+  /// <summary>
+  /// params_ carries a trailing underscore because params is a C# keyword. The split curves go
+  /// into the result array, as with the offset curves.
+  /// </summary>
+  private int SwigDirectorMethodgetSplitCurves__SWIG_0(global::System.IntPtr params_, global::System.IntPtr curveSegments) {
+    return (int)getSplitCurves(new QUALENIX.Kernel.TD_RootIntegrated.OdDoubleArray(params_, true), new QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray(curveSegments, true));
+  }
+
+  private int SwigDirectorMethodgetSplitCurves__SWIG_1(global::System.IntPtr points, global::System.IntPtr curveSegments) {
+    return (int)getSplitCurves(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray(points, true), new QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray(curveSegments, true));
+  }
+
+  private int SwigDirectorMethodreverseCurve() {
+    return (int)reverseCurve();
+  }
+
+  /// <summary>
+  /// The curve pointer is wrapped directly, with ownership. The override may replace the wrapper
+  /// through ref, and the pointer of whatever curve it leaves there is read back afterwards.
+  /// </summary>
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+    var pObject = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
+    try {
+        return (int)getOdGeCurve(ref pObject, new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
+    } finally {
+        pGeCurve = QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(pObject).Handle;
+    }
+  }
+
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+    var pObject = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
+    try {
+        return (int)getOdGeCurve(ref pObject);
+    } finally {
+        pGeCurve = QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(pObject).Handle;
+    }
+  }
+
+  /// <summary>
+  /// The curve is looked up without ownership; a zero normal reaches the override as null.
+  /// </summary>
+  private int SwigDirectorMethodsetFromOdGeCurve__SWIG_0(global::System.IntPtr geCurve, global::System.IntPtr normal, global::System.IntPtr tol) {
+    return (int)setFromOdGeCurve(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetObject<QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d>(geCurve, false, false), (normal == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(normal, false), new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
+  }
+
+  private int SwigDirectorMethodsetFromOdGeCurve__SWIG_1(global::System.IntPtr geCurve, global::System.IntPtr normal) {
+    return (int)setFromOdGeCurve(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetObject<QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d>(geCurve, false, false), (normal == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(normal, false));
+  }
+
+  private int SwigDirectorMethodsetFromOdGeCurve__SWIG_2(global::System.IntPtr geCurve) {
+    return (int)setFromOdGeCurve(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetObject<QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d>(geCurve, false, false));
+  }
+
+  private int SwigDirectorMethodfindVertexIndex(global::System.IntPtr arg0) {
+    return findVertexIndex(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbVertex>(arg0, false, false));
+  }
+
+  private ushort SwigDirectorMethodGetAECType() {
+    return GetAECType();
+  }
+
+  private ushort SwigDirectorMethodminSupportedVersion() {
+    return minSupportedVersion();
+  }
+
+  /// <summary>
+  /// The strategy value is narrowed to int for the native return slot.
+  /// </summary>
+  private int SwigDirectorMethodGetRelGraphStrategy() {
+    return (int)GetRelGraphStrategy();
   }
 
 }
