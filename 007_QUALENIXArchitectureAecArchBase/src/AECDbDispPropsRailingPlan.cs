@@ -1273,13 +1273,13 @@ public class AECDbDispPropsRailingPlan : AECDbDispProps {
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
     // ver is cast straight to DwgVersion, and the returned object goes back as its raw handle.
-    return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
     // format and ver are cast straight to OdDb_SaveType and DwgVersion, in the same order as the
     // native parameters.
-    return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {
@@ -1590,7 +1590,7 @@ public class AECDbDispPropsRailingPlan : AECDbDispProps {
   private static Type[] swigMethodTypes50 = new Type[] { typeof(OdDbFiler), typeof(MaintReleaseVer).MakeByRefType() };
   private static Type[] swigMethodTypes51 = new Type[] { typeof(OdDbFiler) };
   /// <summary>
-  /// bool.MakeByRefType matches the out exchangeXData parameter, because reflection represents out
+  /// bool.MakeByRefType matches the ref exchangeXData parameter, because reflection represents out
   /// and ref parameters by the same by-ref type.
   /// </summary>
   private static Type[] swigMethodTypes52 = new Type[] { typeof(DwgVersion), typeof(OdDbObjectId), typeof(bool).MakeByRefType() };

@@ -981,7 +981,7 @@ namespace QUALENIX.Architecture.AecArchBase
 
     /// <summary>
     /// idMap packs two native pointers: the current mapping and an update function. The override
-    /// can replace the mapping through its out parameter, and the update function passes the
+    /// can replace the mapping through its ref parameter, and the update function passes the
     /// replacement back to native code.
     /// </summary>
     private void SwigDirectorMethodappendToOwner(IntPtr idPair, IntPtr pOwnerObject, IntPtr idMap) {
@@ -990,12 +990,12 @@ namespace QUALENIX.Architecture.AecArchBase
           // Splits idMap into the mapping pointer and the update-function pointer before anything
           // else uses them.
           OdSwigDirectorHelper.director_UnpackData(idMap, out UnpackIntPtr, out UpdateIntPtr);
-          // The starting value of the out argument is the mapping that native code passed in.
+          // The starting value of the ref argument is the mapping that native code passed in.
           OdDbIdMapping UnpackOdDbIdMapping = Helpers.GetRXObject<OdDbIdMapping>(UnpackIntPtr, false, true);
          try {
-             // The out argument lets the override assign a different mapping object, which the
+             // The ref argument lets the override assign a different mapping object, which the
              // finally block then detects.
-             appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), out UnpackOdDbIdMapping);
+             appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), ref UnpackOdDbIdMapping);
          } catch (OdEdEmptyInput e) {
           AecArchBase_Globals.throw_native_OdError(e);
          } catch (OdEdOtherInput e) {
@@ -1212,11 +1212,11 @@ namespace QUALENIX.Architecture.AecArchBase
     }
 
     /// <summary>
-    /// The managed override has an out MaintReleaseVer parameter, matched by the by-reference type
+    /// The managed override has a ref MaintReleaseVer parameter, matched by the by-reference type
     /// in swigMethodTypes50.
     /// </summary>
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
-      return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), out pMaintVer);
+      return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
@@ -1224,11 +1224,11 @@ namespace QUALENIX.Architecture.AecArchBase
     }
 
     /// <summary>
-    /// exchangeXData is passed to the override as out, matching the by-reference bool in
+    /// exchangeXData is passed to the override by ref, matching the by-reference bool in
     /// swigMethodTypes52.
     /// </summary>
     private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
-      return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+      return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
     /// <summary>
@@ -1236,7 +1236,7 @@ namespace QUALENIX.Architecture.AecArchBase
     /// range check.
     /// </summary>
     private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-      return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+      return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
     /// <summary>
@@ -1387,7 +1387,7 @@ namespace QUALENIX.Architecture.AecArchBase
     private static Type[] swigMethodTypes33 = new Type[] { typeof(OdDbObject) };
     private static Type[] swigMethodTypes34 = new Type[] {  };
     /// <summary>
-    /// The by-reference type matches the out OdDbIdMapping parameter of appendToOwner. A plain
+    /// The by-reference type matches the ref OdDbIdMapping parameter of appendToOwner. A plain
     /// typeof would not match that method.
     /// </summary>
     private static Type[] swigMethodTypes35 = new Type[] { typeof(OdDbIdPair), typeof(OdDbObject), typeof(OdDbIdMapping).MakeByRefType() };
@@ -1406,12 +1406,12 @@ namespace QUALENIX.Architecture.AecArchBase
     private static Type[] swigMethodTypes48 = new Type[] { typeof(OdDbObject) };
     private static Type[] swigMethodTypes49 = new Type[] { typeof(OdRxObject) };
     /// <summary>
-    /// By-reference MaintReleaseVer, matching the out parameter of getObjectSaveVersion.
+    /// By-reference MaintReleaseVer, matching the ref parameter of getObjectSaveVersion.
     /// </summary>
     private static Type[] swigMethodTypes50 = new Type[] { typeof(OdDbFiler), typeof(MaintReleaseVer).MakeByRefType() };
     private static Type[] swigMethodTypes51 = new Type[] { typeof(OdDbFiler) };
     /// <summary>
-    /// By-reference bool for the out exchangeXData parameter of decomposeForSave.
+    /// By-reference bool for the ref exchangeXData parameter of decomposeForSave.
     /// </summary>
     private static Type[] swigMethodTypes52 = new Type[] { typeof(DwgVersion), typeof(OdDbObjectId), typeof(bool).MakeByRefType() };
     private static Type[] swigMethodTypes53 = new Type[] { typeof(OdDb_SaveType), typeof(DwgVersion), typeof(OdDbObjectId), typeof(bool).MakeByRefType() };
@@ -1487,7 +1487,7 @@ namespace QUALENIX.Architecture.AecArchBase
     public delegate void SwigDelegateAECDbDispPropsStairModel_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbDispPropsStairModel_49(IntPtr pSource);
     /// <summary>
-    /// MaintReleaseVer is passed by value here, while the managed override takes it as out.
+    /// MaintReleaseVer is passed by value here, while the managed override takes it by ref.
     /// </summary>
     public delegate int SwigDelegateAECDbDispPropsStairModel_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispPropsStairModel_51(IntPtr pFiler);

@@ -925,7 +925,7 @@ public class AECDbDispPropsStairPlanOverlapping : AECDbDispPropsStairPlan {
     IntPtr swig_idmap_ptr, swig_idmap_updateptr;
     // idMap arrives packed. This splits it into the native mapping pointer and an update callback
     // pointer, and the mapping is wrapped so the override can receive it by reference.
-    QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_UnpackData(idMap, out swig_idmap_ptr, out swig_idmap_updateptr);
+    QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(idMap, out swig_idmap_ptr, out swig_idmap_updateptr);
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping swig_idmap = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(swig_idmap_ptr, false, true);
     try {
       ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false, false), ref swig_idmap);
@@ -948,11 +948,11 @@ public class AECDbDispPropsStairPlanOverlapping : AECDbDispPropsStairPlan {
       var swig_new_idmap_ptr = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping.getCPtr(swig_idmap).Handle;
       // The update callback runs only when the handle changed. An override that leaves the mapping
       // alone causes no call back into native code.
-      if(swig_idmap_ptr != swig_new_idmap_ptr) QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_callUpdateFunction(swig_idmap_updateptr, swig_new_idmap_ptr);
+      if(swig_idmap_ptr != swig_new_idmap_ptr) QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_callUpdateFunction(swig_idmap_updateptr, swig_new_idmap_ptr);
       // This runs in finally, so the packed block is released on every path, including after a
       // caught exception. It comes after the update so the values unpacked from idMap are used
       // before the block is freed.
-      QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_freeData(idMap);
+      QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_freeData(idMap);
     }
   }
 

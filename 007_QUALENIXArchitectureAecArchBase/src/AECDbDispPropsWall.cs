@@ -904,7 +904,7 @@ public class AECDbDispPropsWall : QUALENIX.Architecture.AecBase.AECDbDispProps {
   private void SwigDirectorMethodappendToOwner(IntPtr idPair, IntPtr pOwnerObject, IntPtr idMap) {
     IntPtr originIdMapPtr;
     IntPtr origClonePtrTrueClone;
-    QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_UnpackData(idMap, out originIdMapPtr, out origClonePtrTrueClone);
+    QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(idMap, out originIdMapPtr, out origClonePtrTrueClone);
     // The wrapper for the incoming map is created outside the try, so the finally block can still
     // read its handle after the override throws.
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping tmpIdMap = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(originIdMapPtr, false, true);
@@ -932,13 +932,13 @@ public class AECDbDispPropsWall : QUALENIX.Architecture.AecBase.AECDbDispProps {
       // differs from B, so B is sent back through origClonePtrTrueClone. If the override keeps or
       // merely edits the map, nothing is sent.
       if (originIdMapPtr != tmpIdMapPtr) {
-        QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_callUpdateFunction(origClonePtrTrueClone, tmpIdMapPtr);
+        QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_callUpdateFunction(origClonePtrTrueClone, tmpIdMapPtr);
       }
       // The packed block is released here, once per callback, and on every exit path. That
       // includes the path where the override threw and the error was already reported to native.
       // Skipping this on any path leaves the block allocated, and freeing it anywhere else as well
       // would free it twice.
-      QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_freeData(idMap);
+      QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_freeData(idMap);
     }
   }
   private void SwigDirectorMethodcopied(IntPtr pObject, IntPtr pNewObject) {

@@ -184,7 +184,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       // wrapper is handed to DelegateHolder.
       QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
       MemoryManager manager = MemoryManager.GetMemoryManager();
-      IntPtr currTransactionPtr = manager.GetCurrentTransaction();
+      MemoryTransaction currTransactionPtr = manager.GetCurrentTransaction();
     }
 
   public override ushort GetAECType() {

@@ -1016,7 +1016,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
 		/// <summary>
 		/// Native code passes idMap packed: one pointer is the object the override sees, the other
-		/// is kept aside for an update call. The override may replace the map through its out
+		/// is kept aside for an update call. The override may replace the map through its ref
 		/// parameter, and the finally block sends any replacement back to native code.
 		/// </summary>
 		private void SwigDirectorMethodappendToOwner(IntPtr idPair, IntPtr pOwnerObject, IntPtr idMap) {
@@ -1025,13 +1025,13 @@ namespace QUALENIX.Architecture.AecArchBase {
 			// This must run before the try block. The finally block reads both unpacked pointers
 			// and frees the packed data, so they have to exist even when the override throws at
 			// once.
-			QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(idMap, out swigignoreptr_idMap, out swigptr_idMap);
-			// The wrapper is created before the call, so the out argument always starts from a
+			QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(idMap, out swigptr_idMap, out swigignoreptr_idMap);
+			// The wrapper is created before the call, so the ref argument always starts from a
 			// definite value. If the override throws before it assigns the parameter, the variable
 			// keeps this wrapper, and the check in the finally block finds no change.
 			global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping swigwrap_idMap = Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(swigptr_idMap, false, true);
 			try { 
-				((OdDbObject)this).appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false, false), out swigwrap_idMap);
+				((OdDbObject)this).appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false, false), ref swigwrap_idMap);
 			}
 			catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
 				global::QUALENIX.Architecture.AecArchBase.AecArchBase_Globals.throw_native_OdError(e);
@@ -1051,7 +1051,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 				// counts as a replacement.
 				IntPtr swigotherptr_idMap = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping.getCPtr(swigwrap_idMap).Handle;
 				// The update call is made only when the override has put a different native map in
-				// the out parameter. It passes the set-aside pointer, so the native side can take
+				// the ref parameter. It passes the set-aside pointer, so the native side can take
 				// in the replacement.
 				if (swigptr_idMap != swigotherptr_idMap)
 					QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_callUpdateFunction(swigignoreptr_idMap, swigotherptr_idMap);
@@ -1315,7 +1315,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 		}
 
 		private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
-			return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), out pMaintVer);
+			return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
 		}
 
 		private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
@@ -1325,13 +1325,13 @@ namespace QUALENIX.Architecture.AecArchBase {
 		private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
 			// The version int is cast to DwgVersion unchecked. The returned object's native handle
 			// is what native code receives.
-			return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+			return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 		}
 
 		private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
 			// This overload adds a save-format int in front of the version. Both are cast straight
 			// to their enums.
-			return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+			return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 		}
 
 		private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {

@@ -645,7 +645,7 @@ public class AECDbDispRepBdgSectionLinePlan100 : AECDbDispRepBdgSectionLinePlan 
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping idMap_wrap;
     // Unpacking has to come first, because both the wrapper and the finally block use the two
     // values it produces.
-    QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_UnpackData(idMap, out idMap_inOut, out idMap_updateHelper);
+    QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(idMap, out idMap_inOut, out idMap_updateHelper);
     // The wrapper may be null. getCPtr then gives a zero handle, and that zero is compared against
     // the input in the finally block.
     idMap_wrap=global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(idMap_inOut, false, true);
@@ -665,11 +665,11 @@ public class AECDbDispRepBdgSectionLinePlan100 : AECDbDispRepBdgSectionLinePlan 
       // The write-back happens only when the override replaced the mapping. If the same object is
       // handed back, the native reference stays untouched.
       if (idMap_inOut != idMap_out) {
-        QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_callUpdateFunction(idMap_updateHelper, idMap_out);
+        QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_callUpdateFunction(idMap_updateHelper, idMap_out);
       }
       // The packed block is released after the write-back, because the update helper taken from it
       // is still needed until then.
-      QUALENIX.Kernel.TD_RootIntegrated.GaltaTraDirectorHelper.director_freeData(idMap);
+      QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_freeData(idMap);
     }
   }
 

@@ -1338,7 +1338,7 @@ throw ex;
     /// </summary>
     private int SwigDirectorMethodremoveField__SWIG_0(IntPtr fieldId) {
       // Attention. If changing the method signature also change the call that sets this delegate.
-      QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_RemoveFieldStatus ret = ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
+      QUALENIX.Kernel.TD_RootIntegrated.OdResult ret = ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
       return (int)ret;
     }
 

@@ -158,7 +158,7 @@ public class AECDbDispRepCurtainWallUnitXSection : AECDbDispRepCurtainWallUnit {
   /// uses this split.
   /// </summary>
   public override OdRxClass isA() {
-    OdRxClass ret = (TD_RootIntegrated.Helpers.GetRXObject<OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? AecArchBase_GlobalsPINVOKE.AECDbDispRepCurtainWallUnitXSection_isASwigExplicitAECDbDispRepCurtainWallUnitXSection(swigCPtr) : AecArchBase_GlobalsPINVOKE.AECDbDispRepCurtainWallUnitXSection_isA(swigCPtr), false, true)));
+    OdRxClass ret = (TD_RootIntegrated.Helpers.GetRXObject<OdRxClass>((SwigDerivedClassHasMethod("isA", swigMethodTypes1) ? AecArchBase_GlobalsPINVOKE.AECDbDispRepCurtainWallUnitXSection_isASwigExplicitAECDbDispRepCurtainWallUnitXSection(swigCPtr) : AecArchBase_GlobalsPINVOKE.AECDbDispRepCurtainWallUnitXSection_isA(swigCPtr)), false, true));
     if (AecArchBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecArchBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -168,7 +168,7 @@ public class AECDbDispRepCurtainWallUnitXSection : AECDbDispRepCurtainWallUnit {
   /// null one becomes a null pointer.
   /// </summary>
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = (TD_RootIntegrated.Helpers.GetRXObject<OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? AecArchBase_GlobalsPINVOKE.AECDbDispRepCurtainWallUnitXSection_queryXSwigExplicitAECDbDispRepCurtainWallUnitXSection(swigCPtr, OdRxClass.getCPtr(protocolClass)) : AecArchBase_GlobalsPINVOKE.AECDbDispRepCurtainWallUnitXSection_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false, true)));
+    OdRxObject ret = (TD_RootIntegrated.Helpers.GetRXObject<OdRxObject>((SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? AecArchBase_GlobalsPINVOKE.AECDbDispRepCurtainWallUnitXSection_queryXSwigExplicitAECDbDispRepCurtainWallUnitXSection(swigCPtr, OdRxClass.getCPtr(protocolClass)) : AecArchBase_GlobalsPINVOKE.AECDbDispRepCurtainWallUnitXSection_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false, true));
     if (AecArchBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecArchBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -941,7 +941,7 @@ public class AECDbDispRepGridAssembly : AECDbDispRep {
 OdDbIdMapping csharp_idMap = Helpers.GetRXObject<OdDbIdMapping>(oldCPtr, false, true);
 
     try {
-      base.appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), ref csharp_idMap);
+      this.appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), ref csharp_idMap);
     }
     catch (Exception e) {
       if (e is OdEdEmptyInput) {
@@ -1206,8 +1206,8 @@ OdSwigDirectorHelper.director_freeData(idMap);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
-    // This overload calls the base implementation and passes the maintenance version by ref to it.
-    return (int)base.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
+    // This overload calls the override and passes the maintenance version by ref to it.
+    return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
@@ -1217,11 +1217,11 @@ OdSwigDirectorHelper.director_freeData(idMap);
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
     // The int version is cast to DwgVersion without a range check. The returned object is passed
     // back to native code as a raw pointer.
-    return OdDbObject.getCPtr(base.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    return OdDbObject.getCPtr(base.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return OdDbObject.getCPtr(this.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {

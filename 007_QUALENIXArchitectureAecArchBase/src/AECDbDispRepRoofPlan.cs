@@ -754,7 +754,7 @@ public class AECDbDispRepRoofPlan : AECDbDispRepRoof {
   private void SwigDirectorMethodappendToOwner(IntPtr idPair, IntPtr pOwnerObject, IntPtr idMap) {
     // idMap is a packed block holding the mapping pointer and an update callback. It is unpacked
     // before use and freed in the finally block.
-    IntPtr pIdMap; IntPtr callback; GaltaTraDirectorHelper.director_UnpackData(idMap, out pIdMap, out callback);
+    IntPtr pIdMap; IntPtr callback; OdSwigDirectorHelper.director_UnpackData(idMap, out pIdMap, out callback);
     // The mapping is passed to the override by ref, so the override may replace it with a
     // different object.
     OdDbIdMapping tmpIdMap_rx = Helpers.GetRXObject<OdDbIdMapping>(pIdMap, false, disown: true);
@@ -779,9 +779,9 @@ public class AECDbDispRepRoofPlan : AECDbDispRepRoof {
         // path, including after a translated exception.
         var newPtr = OdDbIdMapping.getCPtr(tmpIdMap_rx).Handle;
         if (pIdMap != newPtr)
-            GaltaTraDirectorHelper.director_callUpdateFunction(callback, newPtr);
+            OdSwigDirectorHelper.director_callUpdateFunction(callback, newPtr);
         // The packed block is freed exactly once per call, here.
-        GaltaTraDirectorHelper.director_freeData(idMap);
+        OdSwigDirectorHelper.director_freeData(idMap);
     }
   }
 

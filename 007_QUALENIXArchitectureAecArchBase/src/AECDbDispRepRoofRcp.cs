@@ -2297,7 +2297,7 @@ Kernel
 TD_RootIntegrated
 .
 OdSwigDirectorHelper
-.director_freeData(idMap_wrapper);
+.director_freeData(idMap);
       }
   }
 

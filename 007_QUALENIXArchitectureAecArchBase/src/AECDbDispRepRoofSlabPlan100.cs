@@ -8,7 +8,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 /// a subclass overrides a virtual method, native calls to that method are routed back into managed
 /// code through director delegates.
 /// </summary>
-public class AECDbDispRepRoofSlabPlan100 : global::QUALENIX.Architecture.AecBase.AECDbDispRepRoofSlabPlan {
+public class AECDbDispRepRoofSlabPlan100 : global::QUALENIX.Architecture.AecArchBase.AECDbDispRepRoofSlabPlan {
 
   /// <summary>
   /// This holds the pointer typed as this class. The base class keeps its own upcast copy.

@@ -741,7 +741,7 @@ public class AECDbDispRepStair : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// <summary>
   /// Callback for appendToOwner, whose id mapping is an in/out argument. The native side packs it
   /// as data that is unpacked here into a raw pointer and a handle. The override receives a wrapper
-  /// for that pointer through an out parameter and may replace it. The packed data is released on
+  /// for that pointer through a ref parameter and may replace it. The packed data is released on
   /// every exit, including when the override throws.
   /// </summary>
   private void SwigDirectorMethodappendToOwner(IntPtr idPair, IntPtr pOwnerObject, IntPtr idMap) {
@@ -751,7 +751,7 @@ public class AECDbDispRepStair : QUALENIX.Architecture.AecBase.AECDbDispRep {
     // The unpacked pointer is wrapped before the call, so the override sees the current mapping.
     OdDbIdMapping swigRefTemp_idMap = Helpers.GetRXObject<OdDbIdMapping>(__swig_optr, false, true);
     try {
-      ((OdDbObject)this).appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), out swigRefTemp_idMap);
+      ((OdDbObject)this).appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), ref swigRefTemp_idMap);
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -971,7 +971,7 @@ public class AECDbDispRepStair : QUALENIX.Architecture.AecBase.AECDbDispRep {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
-    return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), out pMaintVer);
+    return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
@@ -979,7 +979,7 @@ public class AECDbDispRepStair : QUALENIX.Architecture.AecBase.AECDbDispRep {
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
-    return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
@@ -987,7 +987,7 @@ public class AECDbDispRepStair : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// crosses back as its raw handle.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), out exchangeXData)).Handle;
+    return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {
@@ -1202,12 +1202,12 @@ public class AECDbDispRepStair : QUALENIX.Architecture.AecBase.AECDbDispRep {
   private static System.Type[] swigMethodTypes49 = new System.Type[] { typeof(OdRxObject) };
   /// <summary>
   /// A by-ref type is used because the overridable method takes its maintenance-version argument as
-  /// out.
+  /// ref.
   /// </summary>
   private static System.Type[] swigMethodTypes50 = new System.Type[] { typeof(OdDbFiler), typeof(MaintReleaseVer).MakeByRefType() };
   private static System.Type[] swigMethodTypes51 = new System.Type[] { typeof(OdDbFiler) };
   /// <summary>
-  /// The exchange-xdata flag is out in the overridable method, hence bool by-ref. The save-type
+  /// The exchange-xdata flag is ref in the overridable method, hence bool by-ref. The save-type
   /// overload below adds a leading parameter and relies on the same rule.
   /// </summary>
   private static System.Type[] swigMethodTypes52 = new System.Type[] { typeof(DwgVersion), typeof(OdDbObjectId), typeof(bool).MakeByRefType() };

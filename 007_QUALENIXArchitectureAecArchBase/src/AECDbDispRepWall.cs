@@ -873,18 +873,12 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString()); }
 }
 
   /// <summary>
-  /// The override takes pMaintVer by ref, so it works on a local copy. If it assigns a different
-  /// MaintReleaseVer, the handles differ and the native original is updated from the new one. When
-  /// pMaintVer is null, no update is made.
+  /// The override takes pMaintVer by ref, so it works on a local copy. MaintReleaseVer is a value
+  /// the native side passes by value, so what the override assigns stays in that copy.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
         var T_pMaintVer = pMaintVer;
     int ret = (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref T_pMaintVer);
-        var T_pMaintVer_Handle = QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer.getCPtr(T_pMaintVer).Handle;if (pMaintVer != null) 
-   { var pMaintVer_Handle = QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer.getCPtr(pMaintVer).Handle; 
-                 if (pMaintVer_Handle != T_pMaintVer_Handle) {// call update function
-                    QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_callUpdateFunction(pMaintVer_Handle,T_pMaintVer_Handle);
-                 } }
     return ret;
 }
 

@@ -183,7 +183,7 @@ namespace QUALENIX.Architecture.AecArchBase {
         /// A null pObj reaches native code as a zero pointer through getCPtr.
         /// </summary>
         public static AECDbDispRepWindow cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
-            AECDbDispRepWindow ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<AECDbDispRepWindow>(AecArchBase_GlobalsPINVOKE.AECDbDispRepWindow_cast(@global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
+            AECDbDispRepWindow ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<AECDbDispRepWindow>(AecArchBase_GlobalsPINVOKE.AECDbDispRepWindow_cast(global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj)), true, true);
             // Native failures are recorded as pending instead of being thrown across the boundary,
             // and this check rethrows them as managed exceptions. Every native call in this class
             // is followed by it before its result is returned.

@@ -435,7 +435,7 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   public delegate int SwigDelegateAECDbZoneDef_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateAECDbZoneDef_52(int ver, IntPtr replaceId, bool exchangeXData);
   /// <summary>
-  /// The bool is passed by value here. The managed override's out value is assigned to the local
+  /// The bool is passed by value here. The managed override's ref value is assigned to the local
   /// parameter only.
   /// </summary>
   public delegate IntPtr SwigDelegateAECDbZoneDef_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
@@ -510,12 +510,12 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   private static Type[] swigMethodTypes48 = new Type[]{ typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private static Type[] swigMethodTypes49 = new Type[]{ typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   /// <summary>
-  /// The by-ref MaintReleaseVer matches the out parameter of the managed overload.
+  /// The by-ref MaintReleaseVer matches the ref parameter of the managed overload.
   /// </summary>
   private static Type[] swigMethodTypes50 = new Type[]{ typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
   private static Type[] swigMethodTypes51 = new Type[]{ typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler) };
   /// <summary>
-  /// The by-ref bool matches the out exchangeXData parameter of decomposeForSave.
+  /// The by-ref bool matches the ref exchangeXData parameter of decomposeForSave.
   /// </summary>
   private static Type[] swigMethodTypes52 = new Type[]{ typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
   private static Type[] swigMethodTypes53 = new Type[]{ typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
@@ -1082,7 +1082,7 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   /// </summary>
   private void SwigDirectorMethodappendToOwner(IntPtr idPair, IntPtr pOwnerObject, IntPtr idMap) {
     IntPtr _idMap;
-    NativeCallUpdateFn _idMap_UpdateFn;
+    IntPtr _idMap_UpdateFn;
     // Unpacks the real map pointer and its update function from the packed argument.
     global::QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(idMap, out _idMap, out _idMap_UpdateFn);
     global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping pidMap = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(_idMap, false, true);
@@ -1364,10 +1364,10 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   }
 
   /// <summary>
-  /// The managed override's out value is written to the local parameter only.
+  /// The managed override's ref value is written to the local parameter only.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), out pMaintVer);
+    return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
   /// <summary>
@@ -1382,7 +1382,7 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   /// goes back as a raw pointer.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject __tmp_ret = decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData);
+    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject __tmp_ret = decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(__tmp_ret).Handle;
   }
 
@@ -1390,7 +1390,7 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   /// Same as the other overload, with the save format cast to OdDb_SaveType first.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject __tmp_ret = decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), out exchangeXData);
+    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject __tmp_ret = decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(__tmp_ret).Handle;
   }
 

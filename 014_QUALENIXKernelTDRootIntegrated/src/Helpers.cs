@@ -49,10 +49,12 @@ public static class Helpers {
   }
 
   /// <summary>
-  /// Untyped form: the wrapper of the class the native object really is, or an OdRxObject.
+  /// Untyped form: the wrapper of the class the native object really is, or an OdRxObject. The
+  /// callers cast the result to the class they expect, so the real class is looked up whatever
+  /// genClass says.
   /// </summary>
   public static OdRxObject GetRXObject(IntPtr cPtr, bool cMemoryOwn, bool genClass) {
-    return GetRXObject<OdRxObject>(cPtr, cMemoryOwn, genClass);
+    return GetRXObject<OdRxObject>(cPtr, cMemoryOwn, true);
   }
 
   /// <summary>

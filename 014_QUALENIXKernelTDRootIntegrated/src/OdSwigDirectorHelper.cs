@@ -75,10 +75,4 @@ public class OdSwigDirectorHelper {
   }
 }
 
-/// <summary>
-/// The name some wrappers give OdSwigDirectorHelper.
-/// </summary>
-public class GaltaTraDirectorHelper : OdSwigDirectorHelper {
-}
-
 }

@@ -49,6 +49,7 @@ namespace Tests
       new[] { "AECSCHEDULEDATA", "AecScheduleData: formula [Length]*[Width] with 0 variables, theme rule on property 3" },
       new[] { "AECSTRUCTURE", "AecStructure: member emtColumn, offsets 0.5 and 0.25, 0 trim planes" },
       new[] { "AECARCHDACHBASE", "AecArchDACHBase: dimension style chains 3, window sill height 0.885, underline eUnderlineNone" },
+      new[] { "AECARCHBASE", "AecArchBase: wall style cleanup radius 0.25, stair style tread 0.04, risers shown True" },
       new[] { "CUSTOMBLOCKS", "CustomBlocks: CFxCustBlockLinearParameter 'Distance1', chain True, base kMidPoint" },
     };
 

@@ -173,7 +173,7 @@ namespace QUALENIX.Architecture {
         // already assigned.
         QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<AECDbDispPropsWindowAssemblySillPlan>(this);
         QUALENIX.Kernel.TD_RootIntegrated.MemoryManager MemoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-        int TransactionID = MemoryManager.GetCurrentTransaction();
+        QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction TransactionID = MemoryManager.GetCurrentTransaction();
       }
 
       /// <summary>

@@ -1,0 +1,10 @@
+namespace QUALENIX.Architecture.AecArchBase {
+
+/// <summary>
+/// Where a custom block sits on an opening filler (AECCustomOpenFillerBlock.GetBlockPosition and
+/// SetBlockPosition). The value crosses to native code as its int; no caller names a member.
+/// </summary>
+public enum AECCustomOpenFillerBlock_BlockPosition {
+}
+
+}
