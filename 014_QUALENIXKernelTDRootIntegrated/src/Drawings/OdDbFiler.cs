@@ -37,9 +37,7 @@ public class OdDbFiler : OdRxObject {
   /// Wraps a raw filer pointer handed over by native code.
   /// </summary>
   public static OdDbFiler getFilerPtr(IntPtr pFiler) {
-    OdDbFiler ret = Helpers.GetRXObject<OdDbFiler>(TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbFiler_getFilerPtr(pFiler), false, true);
-    if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
+    return Helpers.GetRXObject<OdDbFiler>(pFiler, false, true);
   }
 
 }

@@ -422,9 +422,6 @@ public partial class TD_DbCoreIntegrated_GlobalsPINVOKE {
   [DllImport("TD_DbCoreIntegrated_Net8_Win", EntryPoint="CSharp_TD_DbCoreIntegrated_Globals_delete_OdDbFiler")]
   public static extern void delete_OdDbFiler(HandleRef jarg1);
 
-  [DllImport("TD_DbCoreIntegrated_Net8_Win", EntryPoint="CSharp_TD_DbCoreIntegrated_Globals_OdDbFiler_getFilerPtr")]
-  public static extern IntPtr OdDbFiler_getFilerPtr(IntPtr jarg1);
-
   [DllImport("TD_DbCoreIntegrated_Net8_Win", EntryPoint="CSharp_TD_DbCoreIntegrated_Globals_delete_OdDbFullSubentPath")]
   public static extern void delete_OdDbFullSubentPath(HandleRef jarg1);
 
