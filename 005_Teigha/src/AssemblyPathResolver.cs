@@ -4,6 +4,9 @@ using System.Reflection;
 
 namespace Teigha.DatabaseServices {
   internal sealed partial class AssemblyPathResolver {
+    /// <summary>The method each listed command was found on, by its global name; the first one found wins.</summary>
+    internal static readonly Dictionary<string, MethodInfo> m_cmdMethods = new Dictionary<string, MethodInfo>();
+
     /// <summary>
     /// Lists the commands and Lisp functions a plug-in declares. Attributes are matched by name, so
     /// a plug-in whose Teigha assembly was loaded in another load context is read the same way.
@@ -35,9 +38,10 @@ namespace Teigha.DatabaseServices {
             if (attrData.ConstructorArguments.Count == 0)
               continue;
             string globalName = attrData.ConstructorArguments[0].Value as string;
-            if (attrData.AttributeType.FullName == "Teigha.Runtime.CommandMethodAttribute")
+            if (attrData.AttributeType.FullName == "Teigha.Runtime.CommandMethodAttribute") {
               AssemblyPathResolver.m_cmdList.Add(globalName);
-            else if (attrData.AttributeType.FullName == "Teigha.Runtime.LispFunctionAttribute")
+              AssemblyPathResolver.m_cmdMethods.TryAdd(globalName, method);
+            } else if (attrData.AttributeType.FullName == "Teigha.Runtime.LispFunctionAttribute")
               AssemblyPathResolver.m_lispList.Add(globalName);
           }
         }

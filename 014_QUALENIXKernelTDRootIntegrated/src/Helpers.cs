@@ -4,6 +4,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.Loader;
 
 /// <summary>
 /// Hand-written runtime of the wrappers: builds the managed wrapper of a native pointer and
@@ -79,11 +80,12 @@ public static class Helpers {
   }
 
   /// <summary>
-  /// The wrapper class of that name in the loaded assemblies: a class with the (IntPtr, bool)
-  /// constructor every wrapper has.
+  /// The wrapper class of that name in the assemblies of the load context this one was loaded
+  /// into, so a plug-in gets its own copy: a class with the (IntPtr, bool) constructor every
+  /// wrapper has.
   /// </summary>
   private static Type FindWrapperType(string name) {
-    foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies()) {
+    foreach (Assembly assembly in AssemblyLoadContext.GetLoadContext(typeof(Helpers).Assembly).Assemblies) {
       Type[] types;
       try {
         types = assembly.GetTypes();

@@ -2,12 +2,15 @@
 // the host's part and no more: it calls FxManagedCore's AssemblyHelper with UTF-16 string
 // pointers, the way the native host does. For each plug-in path given: FindDerivedClasses(path,
 // "IExtensionApplication"), CreateInstance of each class found, InvokeMethod "Initialize". Each
-// line typed on standard input is a command, invoked by name on every plug-in instance. At the
-// end of input: InvokeMethod "Terminate" and ReleaseInstance, last instance first. GetLastError is
-// printed after each call.
+// line typed on standard input is a command, handed, as the native command line does, to the
+// managed core (FxCoreMgd_Net8), which runs it whatever class of a plug-in it is in; without the
+// managed core loaded, it is invoked by name on every plug-in instance. At the end of input:
+// InvokeMethod "Terminate" and ReleaseInstance, last instance first. GetLastError is printed after
+// each call.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using FxManagedCore;
 
@@ -47,12 +50,21 @@ internal static class Program
                 }
             }
 
+            // The native host calls the managed core directly; this stand-in finds it among the
+            // loaded assemblies: the copy loaded first, as a plug-in may load one of its own.
+            MethodInfo? runCommand = Array.Find(AppDomain.CurrentDomain.GetAssemblies(), a => a.GetName().Name == "FxCoreMgd_Net8")
+                ?.GetType("Teigha.ExtensionLoader")?.GetMethod("RunCommand");
             string? line;
             while ((line = Console.ReadLine()) != null)
             {
                 line = line.Trim();
                 if (line.Length == 0)
                     continue;
+                if (runCommand != null)
+                {
+                    RunCommand(runCommand, line);
+                    continue;
+                }
                 foreach (IntPtr handle in instances)
                     Invoke(handle, line);
             }
@@ -69,6 +81,22 @@ internal static class Program
             Marshal.FreeHGlobal(buffer);
         }
         return 0;
+    }
+
+    private static void RunCommand(MethodInfo runCommand, string name)
+    {
+        try
+        {
+            if (!(bool)runCommand.Invoke(null, new object[] { name })!)
+                Console.WriteLine("Unknown command: " + name);
+        }
+        catch (TargetInvocationException ex)
+        {
+            Exception thrown = ex;
+            while (thrown is TargetInvocationException && thrown.InnerException != null)
+                thrown = thrown.InnerException;
+            Console.WriteLine($"Error: {name}: {thrown.GetType().FullName}: {thrown.Message}");
+        }
     }
 
     private static void Invoke(IntPtr handle, string method)

@@ -23,6 +23,24 @@ namespace Tests
     }
   }
 
+  /// <summary>
+  /// Commands in classes that are not the plug-in's application, run by the loader here and by the
+  /// start, which loads this test assembly as a second plug-in.
+  /// </summary>
+  public class CounterCommands
+  {
+    public int Counted;
+
+    [CommandMethod("TESTCOUNT")]
+    public void Count() => Console.WriteLine("Counted " + ++Counted);
+
+    [CommandMethod("TESTCOUNTON")]
+    public void CountOn() => Console.WriteLine("Counted on " + ++Counted);
+
+    [CommandMethod("TESTFAIL")]
+    public static void Fail() => throw new InvalidOperationException("failed on purpose");
+  }
+
   public class NoDefaultConstructorFixture
   {
     public NoDefaultConstructorFixture(int value)
@@ -83,6 +101,18 @@ namespace Tests
       // The managed core itself is never parsed.
       AssemblyPathResolver.OnAssemblyLoad(null, new AssemblyLoadEventArgs(typeof(ObjectCache).Assembly));
       Assert.Single(AssemblyPathResolver.GetCommandList(), "TESTCMD");
+    }
+
+    [Fact]
+    public void TypedCommandsShareOneInstanceOfTheirClassAndAnUnknownNameIsSaid()
+    {
+      AssemblyPathResolver.OnAssemblyLoad(null, new AssemblyLoadEventArgs(typeof(CounterCommands).Assembly));
+      Assert.True(ExtensionLoader.RunCommand("TESTCOUNT"));
+      Assert.True(ExtensionLoader.RunCommand("TESTCOUNTON"));
+      Assert.Equal(2, ((CounterCommands) ObjectCache.GetCachedObject(typeof(CounterCommands), true)).Counted);
+      Assert.False(ExtensionLoader.RunCommand("NOSUCH"));
+      // What a command throws reaches the host.
+      Assert.IsType<InvalidOperationException>(Assert.Throws<TargetInvocationException>(() => ExtensionLoader.RunCommand("TESTFAIL")).InnerException);
     }
 
     [Fact]

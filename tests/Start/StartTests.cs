@@ -1,13 +1,15 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Tests
 {
   /// <summary>
-  /// The program's start as the README runs it: the host stand-in loads the managed core and the
-  /// example plug-in, runs the commands typed at it, and terminates them at the end of input.
+  /// The program's start as the README runs it: the host stand-in loads the managed core, the
+  /// example plug-in and a second one, runs the commands typed at it through the managed core, and
+  /// terminates the plug-ins at the end of input.
   /// </summary>
   public class StartTests
   {
@@ -23,6 +25,8 @@ namespace Tests
       start.ArgumentList.Add(Path.Combine(outDir, "FxCore", "FxCore.dll"));
       start.ArgumentList.Add(Path.Combine(outDir, "example", "FxCoreMgd_Net8.dll"));
       start.ArgumentList.Add(Path.Combine(outDir, "example", "Example.dll"));
+      // A second plug-in: this test assembly, whose commands lie in classes that are not its application.
+      start.ArgumentList.Add(Path.Combine(outDir, "tests", "Tests.dll"));
       using (Process process = Process.Start(start))
       {
         foreach (string command in commands)
@@ -31,7 +35,6 @@ namespace Tests
         string output = process.StandardOutput.ReadToEnd();
         process.WaitForExit();
         Assert.Equal(0, process.ExitCode);
-        Assert.DoesNotContain("Error:", output);
         return output;
       }
     }
@@ -57,7 +60,8 @@ namespace Tests
     public void StartLoadsTheExampleListsItsCommandsRunsThemAndTerminates()
     {
       string[] typed = Array.ConvertAll(Commands, c => c[0]);
-      string output = RunStart(typed);
+      // Then the second plug-in's commands, lying in two classes that are not its application.
+      string output = RunStart(typed.Concat(new[] { "TESTCOUNT", "TESTCOUNTON", "NOSUCH", "TESTFAIL" }).ToArray());
       int initialized = output.IndexOf("Example: initialized");
       int last = initialized;
       foreach (string[] command in Commands)
@@ -68,6 +72,11 @@ namespace Tests
         last = ran;
       }
       Assert.True(output.IndexOf("Example: terminated") > last, output);
+      int counted = output.IndexOf("Counted 1");
+      Assert.True(counted > last && output.IndexOf("Counted on 2") > counted, output);
+      Assert.Contains("Unknown command: NOSUCH", output);
+      // The failing command is said; nothing else fails.
+      Assert.Equal("Error: TESTFAIL: System.InvalidOperationException: failed on purpose", Assert.Single(output.Split('\n'), line => line.StartsWith("Error:")));
     }
   }
 }
