@@ -592,17 +592,17 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private int SwigDirectorMethoddrawableType() {
-    return (int)base.drawableType();
+    return (int)((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).drawableType();
   }
 
   private bool SwigDirectorMethodisPersistent() {
-    return base.isPersistent();
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).isPersistent();
   }
 
   private IntPtr SwigDirectorMethodid() {
     // The call is wrapped in an invoked lambda so a method that returns a value can still use
     // try/catch. The lambda's result becomes the native id pointer.
-    return new System.Func<IntPtr>(() => { try {HandleRef _swig_retval = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(base.id()); return _swig_retval.Handle; }
+    return new System.Func<IntPtr>(() => { try {HandleRef _swig_retval = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).id()); return _swig_retval.Handle; }
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
     // The rethrow after the native error call lets every catch path end in a throw, which C#
@@ -624,11 +624,11 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   }
 
   /// <summary>
-  /// Forwards the native cache node to the base implementation. A failure is converted for native
-  /// code with the same catch order as copyFrom.
+  /// Forwards the native cache node to the virtual setGsNode, so a subclass override runs. A failure
+  /// is converted for native code with the same catch order as copyFrom.
   /// </summary>
   private void SwigDirectorMethodsetGsNode(IntPtr pNode) {
-  try {base.setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pNode, false, false)); } 
+  try {((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pNode, false, false)); } 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -645,22 +645,22 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private IntPtr SwigDirectorMethodgsNode() {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGsCache.getCPtr(base.gsNode()).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGsCache.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).gsNode()).Handle;
   }
 
   /// <summary>
   /// The viewport-draw pointer is wrapped only for the length of this call.
   /// </summary>
   private uint SwigDirectorMethodsubViewportDrawLogicalFlags(IntPtr vd) {
-    return base.subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, false, false));
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, false, false));
   }
 
   private uint SwigDirectorMethodsubRegenSupportFlags() {
-    return base.subRegenSupportFlags();
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subRegenSupportFlags();
   }
 
   private void SwigDirectorMethodsetOwnerId(IntPtr ownerId) {
-  try {base.setOwnerId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(ownerId, true));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setOwnerId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(ownerId, true));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -682,11 +682,11 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// the result is cast back to int on the way out.
   /// </summary>
   private int SwigDirectorMethodsubOpen(int mode) {
-    return (int)base.subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
   }
 
   private void SwigDirectorMethodsubClose() {
-  try {base.subClose();} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subClose();} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -707,11 +707,11 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// The erasing flag is passed through unchanged, and the result is returned as an int.
   /// </summary>
   private int SwigDirectorMethodsubErase(bool erasing) {
-    return (int)base.subErase(erasing);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subErase(erasing);
   }
 
   private void SwigDirectorMethodsubHandOverTo(IntPtr pNewObject) {
-  try {base.subHandOverTo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subHandOverTo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -729,11 +729,11 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   /// <summary>
-  /// otherId arrives as a raw native pointer and is wrapped as an object id before the base call.
+  /// otherId arrives as a raw native pointer and is wrapped as an object id before the call.
   /// The two flags pass through unchanged.
   /// </summary>
   private void SwigDirectorMethodsubSwapIdWith__SWIG_0(IntPtr otherId, bool swapXdata, bool swapExtDict) {
-  try {base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata, swapExtDict);} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata, swapExtDict);} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -751,7 +751,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_1(IntPtr otherId, bool swapXdata) {
-  try {base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata);} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata);} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -769,7 +769,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_2(IntPtr otherId) {
-  try {base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -787,11 +787,11 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   /// <summary>
-  /// A zero pointer becomes null rather than a wrapper around a null address. The base audit
+  /// A zero pointer becomes null rather than a wrapper around a null address. The audit call
   /// therefore sees a missing audit info as null.
   /// </summary>
   private void SwigDirectorMethodaudit(IntPtr pAuditInfo) {
-  try {base.audit(pAuditInfo == IntPtr.Zero ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).audit(pAuditInfo == IntPtr.Zero ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -812,11 +812,11 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// No try/catch here. The filer result is returned to native code as an int.
   /// </summary>
   private int SwigDirectorMethoddxfIn(IntPtr pFiler) {
-    return (int)base.dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddxfOut(IntPtr pFiler) {
-  try {base.dxfOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -834,11 +834,11 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private int SwigDirectorMethoddwgInFields(IntPtr pFiler) {
-    return (int)base.dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddwgOutFields(IntPtr pFiler) {
-  try {base.dwgOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dwgOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -856,11 +856,11 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private int SwigDirectorMethoddxfInFields(IntPtr pFiler) {
-    return (int)base.dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddxfOutFields(IntPtr pFiler) {
-  try {base.dxfOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -878,11 +878,11 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private int SwigDirectorMethoddxfInFields_R12(IntPtr pFiler) {
-    return (int)base.dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddxfOutFields_R12(IntPtr pFiler) {
-  try {base.dxfOutFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOutFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -900,7 +900,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private int SwigDirectorMethodmergeStyle() {
-    return (int)base.mergeStyle();
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).mergeStyle();
   }
 
   /// <summary>
@@ -908,7 +908,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// back as a zero pointer.
   /// </summary>
   private IntPtr SwigDirectorMethodxData([MarshalAs(UnmanagedType.LPWStr)] string regappName) {
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf.getCPtr(base.xData(regappName)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).xData(regappName)).Handle;
   }
 
   /// <summary>
@@ -916,7 +916,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// shared catch order.
   /// </summary>
   private void SwigDirectorMethodsetXData(IntPtr pRb) {
-  try {base.setXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf>(pRb, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf>(pRb, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -934,10 +934,10 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   /// <summary>
-  /// Both the undo filer and the class object are wrapped from raw pointers before the base call.
+  /// Both the undo filer and the class object are wrapped from raw pointers before the call.
   /// </summary>
   private void SwigDirectorMethodapplyPartialUndo(IntPtr pUndoFiler, IntPtr pClassObj) {
-  try {base.applyPartialUndo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pUndoFiler, false, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClassObj, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).applyPartialUndo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pUndoFiler, false, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClassObj, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -955,7 +955,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodaddPersistentReactor(IntPtr objId) {
-  try {base.addPersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).addPersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -973,7 +973,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodremovePersistentReactor(IntPtr objId) {
-  try {base.removePersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removePersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -991,7 +991,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodrecvPropagateModify(IntPtr pSubObj) {
-  try {base.recvPropagateModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).recvPropagateModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1009,7 +1009,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodxmitPropagateModify() {
-  try {base.xmitPropagateModify();} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).xmitPropagateModify();} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1040,7 +1040,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
   // _cscode_idMap is passed by ref, so after the call it may refer to a different mapping than the
   // one unpacked.
-  try {base.appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false, false), ref _cscode_idMap);} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false, false), ref _cscode_idMap);} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1070,7 +1070,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// Both the source and the new object are wrapped only for this call.
   /// </summary>
   private void SwigDirectorMethodcopied(IntPtr pObject, IntPtr pNewObject) {
-  try {base.copied(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).copied(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1092,7 +1092,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// below receives only the object.
   /// </summary>
   private void SwigDirectorMethoderased__SWIG_0(IntPtr pObject, bool erasing) {
-  try {base.erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false), erasing);} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false), erasing);} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1110,7 +1110,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethoderased__SWIG_1(IntPtr pObject) {
-  try {base.erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1128,7 +1128,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodgoodbye(IntPtr pObject) {
-  try {base.goodbye(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).goodbye(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1146,7 +1146,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodopenedForModify(IntPtr pObject) {
-  try {base.openedForModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).openedForModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1164,7 +1164,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodmodified(IntPtr pObject) {
-  try {base.modified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1182,7 +1182,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodsubObjModified(IntPtr pObject, IntPtr pSubObj) {
-  try {base.subObjModified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subObjModified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1200,7 +1200,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodmodifyUndone(IntPtr pObject) {
-  try {base.modifyUndone(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifyUndone(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1218,7 +1218,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodmodifiedXData(IntPtr pObject) {
-  try {base.modifiedXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifiedXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1236,7 +1236,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodunappended(IntPtr pObject) {
-  try {base.unappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).unappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1254,7 +1254,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodreappended(IntPtr pObject) {
-  try {base.reappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).reappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1272,10 +1272,10 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   /// <summary>
-  /// objectId arrives as a raw pointer and is wrapped as an object id before the base call.
+  /// objectId arrives as a raw pointer and is wrapped as an object id before the call.
   /// </summary>
   private void SwigDirectorMethodobjectClosed(IntPtr objectId) {
-  try {base.objectClosed(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objectId, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).objectClosed(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objectId, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1293,7 +1293,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodmodifiedGraphics(IntPtr pObject) {
-  try {base.modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1311,7 +1311,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private void SwigDirectorMethodcopyMeFrom(IntPtr pSource) {
-  try {base.copyMeFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).copyMeFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1333,32 +1333,32 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// returned int.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    return (int)base.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
-    return (int)base.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
   /// <summary>
   /// ver crosses the boundary as an int and is cast to DwgVersion. The result is a native object
-  /// pointer, or zero when the base returns null.
+  /// pointer, or zero when decomposeForSave returns null.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(base.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
   /// Same as the overload above, with format also cast from int to OdDb_SaveType.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(base.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {
   // Format and version are cast from ints, and a zero audit-info pointer becomes null, as in
   // audit.
-  try {base.composeForLoad((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)version, pAuditInfo == IntPtr.Zero ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));} 
+  try {((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).composeForLoad((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)version, pAuditInfo == IntPtr.Zero ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));} 
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
   }
@@ -1376,7 +1376,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   private IntPtr SwigDirectorMethoddrawable() {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.getCPtr(base.drawable()).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).drawable()).Handle;
   }
 
   /// <summary>
@@ -1384,7 +1384,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// to native code. The returned object id is handed back as a raw pointer.
   /// </summary>
   private IntPtr SwigDirectorMethodsetField([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField) {
-    return new System.Func<IntPtr>(() => { try {HandleRef _swig_retval = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(base.setField(fieldName, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField>(pField, false, false))); return _swig_retval.Handle; }
+    return new System.Func<IntPtr>(() => { try {HandleRef _swig_retval = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setField(fieldName, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField>(pField, false, false))); return _swig_retval.Handle; }
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
     throw e;
@@ -1404,14 +1404,14 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   }
 
   private int SwigDirectorMethodremoveField__SWIG_0(IntPtr fieldId) {
-    return (int)base.removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
   }
 
   /// <summary>
   /// Uses the same lambda pattern as setField. The id removed by name comes back as a raw pointer.
   /// </summary>
   private IntPtr SwigDirectorMethodremoveField__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string fieldName) {
-    return new System.Func<IntPtr>(() => { try {HandleRef _swig_retval = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(base.removeField(fieldName)); return _swig_retval.Handle; }
+    return new System.Func<IntPtr>(() => { try {HandleRef _swig_retval = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(fieldName)); return _swig_retval.Handle; }
   catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
     AecArchDACHBase_Globals.throw_native_OdError(e);
     throw e;
@@ -1431,24 +1431,24 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   }
 
   /// <summary>
-  /// A null class from the base becomes a zero pointer for native code.
+  /// A null class from saveAsClass becomes a zero pointer for native code.
   /// </summary>
   private IntPtr SwigDirectorMethodsaveAsClass(IntPtr pClass) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(base.saveAsClass(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClass, false, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).saveAsClass(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClass, false, false))).Handle;
   }
 
   /// <summary>
-  /// The class-id pointer is passed to the base unchanged, and the result is returned as an int.
+  /// The class-id pointer is passed to subGetClassID unchanged, and the result is returned as an int.
   /// </summary>
   private int SwigDirectorMethodsubGetClassID(IntPtr pClsid) {
-    return (int)base.subGetClassID(pClsid);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subGetClassID(pClsid);
   }
 
   /// <summary>
   /// The AEC type code is returned as ushort on both sides, so no conversion happens here.
   /// </summary>
   private ushort SwigDirectorMethodGetAECType() {
-    return base.GetAECType();
+    return ((QUALENIX.Architecture.AecBase.AECDbObject)this).GetAECType();
   }
 }
 }

@@ -430,11 +430,11 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// requires.
   /// </summary>
   private int SwigDirectorMethoddrawableType() {
-    return (int)base.drawableType();
+    return (int)((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).drawableType();
   }
 
   private bool SwigDirectorMethodisPersistent() {
-    return base.isPersistent();
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).isPersistent();
   }
 
   /// <summary>
@@ -446,7 +446,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
       try {
           // The object id is handed back as its raw handle, which is zero when the id wrapper is
           // null.
-          global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(base.id());
+          global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).id());
           return ret.Handle;
       } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
@@ -470,7 +470,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// </summary>
   private void SwigDirectorMethodsetGsNode(global::System.IntPtr pNode) {
     try {
-      base.setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pNode, false));
+      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pNode, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -486,7 +486,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// Returns the raw handle of the current cache node, or zero when there is none.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodgsNode() {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGsCache.getCPtr(base.gsNode()).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGsCache.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).gsNode()).Handle;
   }
 
   /// <summary>
@@ -494,11 +494,11 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// borrowed for the call.
   /// </summary>
   private uint SwigDirectorMethodsubViewportDrawLogicalFlags(global::System.IntPtr vd) {
-    return base.subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, false));
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, false));
   }
 
   private uint SwigDirectorMethodsubRegenSupportFlags() {
-    return base.subRegenSupportFlags();
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subRegenSupportFlags();
   }
 
   /// <summary>
@@ -507,7 +507,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// </summary>
   private void SwigDirectorMethodsetOwnerId(global::System.IntPtr ownerId) {
     try {
-      base.setOwnerId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(ownerId, true));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setOwnerId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(ownerId, true));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -524,12 +524,12 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// an unknown mode reaches subOpen as an unnamed enum value.
   /// </summary>
   private int SwigDirectorMethodsubOpen(int mode) {
-    return (int)base.subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
   }
 
   private void SwigDirectorMethodsubClose() {
     try {
-      base.subClose();
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subClose();
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -546,7 +546,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// an int.
   /// </summary>
   private int SwigDirectorMethodsubErase(bool erasing) {
-    return (int)base.subErase(erasing);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subErase(erasing);
   }
 
   /// <summary>
@@ -554,7 +554,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// </summary>
   private void SwigDirectorMethodsubHandOverTo(global::System.IntPtr pNewObject) {
     try {
-      base.subHandOverTo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subHandOverTo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -571,7 +571,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// </summary>
   private void SwigDirectorMethodsubSwapIdWith__SWIG_0(global::System.IntPtr otherId, bool swapXdata, bool swapExtDict) {
     try {
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata, swapExtDict);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata, swapExtDict);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -585,7 +585,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_1(global::System.IntPtr otherId, bool swapXdata) {
     try {
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -599,7 +599,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_2(global::System.IntPtr otherId) {
     try {
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -616,7 +616,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// </summary>
   private void SwigDirectorMethodaudit(global::System.IntPtr pAuditInfo) {
     try {
-      base.audit((pAuditInfo == global::System.IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).audit((pAuditInfo == global::System.IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -632,12 +632,12 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// Returns the DXF read result code as an int. The filer is borrowed for the call.
   /// </summary>
   private int SwigDirectorMethoddxfIn(global::System.IntPtr pFiler) {
-    return (int)base.dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
   }
 
   private void SwigDirectorMethoddxfOut(global::System.IntPtr pFiler) {
     try {
-      base.dxfOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -654,12 +654,12 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// borrowed.
   /// </summary>
   private int SwigDirectorMethoddwgInFields(global::System.IntPtr pFiler) {
-    return (int)base.dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
   }
 
   private void SwigDirectorMethoddwgOutFields(global::System.IntPtr pFiler) {
     try {
-      base.dwgOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dwgOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -672,12 +672,12 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   }
 
   private int SwigDirectorMethoddxfInFields(global::System.IntPtr pFiler) {
-    return (int)base.dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
   }
 
   private void SwigDirectorMethoddxfOutFields(global::System.IntPtr pFiler) {
     try {
-      base.dxfOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -694,12 +694,12 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// readers.
   /// </summary>
   private int SwigDirectorMethoddxfInFields_R12(global::System.IntPtr pFiler) {
-    return (int)base.dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
   }
 
   private void SwigDirectorMethoddxfOutFields_R12(global::System.IntPtr pFiler) {
     try {
-      base.dxfOutFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOutFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -712,7 +712,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   }
 
   private int SwigDirectorMethodmergeStyle() {
-    return (int)base.mergeStyle();
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).mergeStyle();
   }
 
   /// <summary>
@@ -720,13 +720,13 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// marshalled to a managed string. A null pointer arrives as null.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodxData([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string regappName) {
-    // The returned buffer goes back as a raw handle, which is zero when base.xData returns null.
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf.getCPtr(base.xData(regappName)).Handle;
+    // The returned buffer goes back as a raw handle, which is zero when xData returns null.
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).xData(regappName)).Handle;
   }
 
   private void SwigDirectorMethodsetXData(global::System.IntPtr pRb) {
     try {
-      base.setXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf>(pRb, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf>(pRb, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -743,7 +743,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// </summary>
   private void SwigDirectorMethodapplyPartialUndo(global::System.IntPtr pUndoFiler, global::System.IntPtr pClassObj) {
     try {
-      base.applyPartialUndo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pUndoFiler, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClassObj, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).applyPartialUndo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pUndoFiler, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClassObj, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -760,7 +760,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// </summary>
   private void SwigDirectorMethodaddPersistentReactor(global::System.IntPtr objId) {
     try {
-      base.addPersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).addPersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -774,7 +774,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodremovePersistentReactor(global::System.IntPtr objId) {
     try {
-      base.removePersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removePersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -788,7 +788,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodrecvPropagateModify(global::System.IntPtr pSubObj) {
     try {
-      base.recvPropagateModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).recvPropagateModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -802,7 +802,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodxmitPropagateModify() {
     try {
-      base.xmitPropagateModify();
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).xmitPropagateModify();
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -831,7 +831,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
     try {
       // The mapping goes by ref, so the call may replace _idMap with a different object. The other
       // two arguments are wrapped as borrowed (false).
-      base.appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false), ref _idMap);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false), ref _idMap);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -861,7 +861,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// </summary>
   private void SwigDirectorMethodcopied(global::System.IntPtr pObject, global::System.IntPtr pNewObject) {
     try {
-      base.copied(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).copied(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -878,7 +878,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// </summary>
   private void SwigDirectorMethoderased__SWIG_0(global::System.IntPtr pObject, bool erasing) {
     try {
-      base.erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), erasing);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), erasing);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -892,7 +892,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethoderased__SWIG_1(global::System.IntPtr pObject) {
     try {
-      base.erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -906,7 +906,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodgoodbye(global::System.IntPtr pObject) {
     try {
-      base.goodbye(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).goodbye(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -920,7 +920,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodopenedForModify(global::System.IntPtr pObject) {
     try {
-      base.openedForModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).openedForModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -934,7 +934,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodmodified(global::System.IntPtr pObject) {
     try {
-      base.modified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -948,7 +948,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodsubObjModified(global::System.IntPtr pObject, global::System.IntPtr pSubObj) {
     try {
-      base.subObjModified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subObjModified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -962,7 +962,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodmodifyUndone(global::System.IntPtr pObject) {
     try {
-      base.modifyUndone(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifyUndone(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -976,7 +976,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodmodifiedXData(global::System.IntPtr pObject) {
     try {
-      base.modifiedXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifiedXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -990,7 +990,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodunappended(global::System.IntPtr pObject) {
     try {
-      base.unappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).unappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1004,7 +1004,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodreappended(global::System.IntPtr pObject) {
     try {
-      base.reappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).reappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1021,7 +1021,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// </summary>
   private void SwigDirectorMethodobjectClosed(global::System.IntPtr objectId) {
     try {
-      base.objectClosed(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objectId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).objectClosed(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objectId, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1035,7 +1035,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodmodifiedGraphics(global::System.IntPtr pObject) {
     try {
-      base.modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1049,7 +1049,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   private void SwigDirectorMethodcopyMeFrom(global::System.IntPtr pSource) {
     try {
-      base.copyMeFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).copyMeFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1065,11 +1065,11 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// The filer is borrowed; the result is returned as an int version code.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    return (int)base.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(global::System.IntPtr pFiler) {
-    return (int)base.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false));
   }
 
   /// <summary>
@@ -1077,7 +1077,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// object is returned as a raw handle, which is zero for null.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(base.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
@@ -1085,7 +1085,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// single-format overload.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(base.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
@@ -1094,7 +1094,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// </summary>
   private void SwigDirectorMethodcomposeForLoad(int format, int version, global::System.IntPtr pAuditInfo) {
     try {
-      base.composeForLoad((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)version, (pAuditInfo == global::System.IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).composeForLoad((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)version, (pAuditInfo == global::System.IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1107,10 +1107,10 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   }
 
   /// <summary>
-  /// Returns the drawable as a raw handle, which is zero when base.drawable returns null.
+  /// Returns the drawable as a raw handle, which is zero when drawable returns null.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethoddrawable() {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.getCPtr(base.drawable()).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).drawable()).Handle;
   }
 
   /// <summary>
@@ -1121,7 +1121,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   private global::System.IntPtr SwigDirectorMethodsetField([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField) {
     return ((System.Func<global::System.IntPtr>)(() => {
       try {
-          global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(base.setField(fieldName, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField>(pField, false)));
+          global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setField(fieldName, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField>(pField, false)));
           return ret.Handle;
       } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
@@ -1144,7 +1144,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// id callbacks.
   /// </summary>
   private int SwigDirectorMethodremoveField__SWIG_0(global::System.IntPtr fieldId) {
-    return (int)base.removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
   }
 
   /// <summary>
@@ -1154,7 +1154,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   private global::System.IntPtr SwigDirectorMethodremoveField__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName) {
     return ((System.Func<global::System.IntPtr>)(() => {
       try {
-          global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(base.removeField(fieldName));
+          global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(fieldName));
           return ret.Handle;
       } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         QUALENIX.Architecture.AecArchDACHBase.AecArchDACHBase_Globals.throw_native_OdError(e);
@@ -1176,22 +1176,22 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   /// The class pointer is borrowed; the class to save as goes back as a raw handle.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodsaveAsClass(global::System.IntPtr pClass) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(base.saveAsClass(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClass, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).saveAsClass(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClass, false))).Handle;
   }
 
   /// <summary>
   /// The class-id pointer is passed through raw, without wrapping. The result code is cast to int.
   /// </summary>
   private int SwigDirectorMethodsubGetClassID(global::System.IntPtr pClsid) {
-    return (int)base.subGetClassID(pClsid);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subGetClassID(pClsid);
   }
 
   /// <summary>
-  /// Native callback for an overridden GetAECType. It returns the base implementation's value
+  /// Native callback for an overridden GetAECType. It returns the override's value
   /// unchanged.
   /// </summary>
   private ushort SwigDirectorMethodGetAECType() {
-    return base.GetAECType();
+    return ((QUALENIX.Architecture.AecBase.AECDbObject)this).GetAECType();
   }
 
   /// <summary>

@@ -28,6 +28,11 @@ namespace Tests
       public override void subClose() => throw new InvalidOperationException("locked");
     }
 
+    class Rep : AECDbDispRepDimGroup
+    {
+      public override OdResult subErase(bool erasing) => erasing ? (OdResult)4 : OdResult.eOk;
+    }
+
     class Opening : AECDbAnchorToRefFreeTransOpening
     {
       public override OdResult Reposition(bool bUpdateAnchor) => bUpdateAnchor ? OdResult.eOk : (OdResult)3;
@@ -55,6 +60,12 @@ namespace Tests
       Assert.Equal(0.75, props.GetExtensionLineLength());
       Assert.True(props.IsShowHeightOfOpenings());
       Assert.False(props.IsFixedDistanceBetweenChains());
+
+      // The host's erase of a representation reaches the subclass's override, not the class's own.
+      using var rep = new Rep();
+      var erase = NativeHost.Callback<AECDbDispRepDimGroup.SwigDelegateAECDbDispRepDimGroup_13>(P(rep), 13);
+      Assert.Equal(4, erase(true));
+      Assert.Equal(0, erase(false));
 
       // A representation the host hands over comes back as the wrapper of its real class.
       Assert.IsType<AECDbDispRepDimGroupPlan100>(AECDbDispRepDimGroup.cast(new OdRxObject(Host("AECDbDispRepDimGroupPlan100"), false)));
