@@ -181,26 +181,26 @@ throw e;
   }
 
   /// <summary>
-  /// The setters from here down call base rather than the virtual member, so a managed override of
-  /// the same method is not re-entered from this callback.
+  /// The setters from here down call the virtual member through a cast to OdDbEntity, so a managed
+  /// override of the same method receives this callback.
   /// </summary>
   private int SwigDirectorMethodsetColor__SWIG_0(global::System.IntPtr color, bool doSubents) {
     // The colour is borrowed (ownership false). The OdResult is returned to native code as int.
-    return (int)base.setColor(new TD_DbCoreIntegrated.OdCmColor(color, false), doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setColor(new TD_DbCoreIntegrated.OdCmColor(color, false), doSubents);
   }
 
   private int SwigDirectorMethodsetColor__SWIG_1(global::System.IntPtr color) {
-    return (int)base.setColor(new TD_DbCoreIntegrated.OdCmColor(color, false));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setColor(new TD_DbCoreIntegrated.OdCmColor(color, false));
   }
 
   /// <summary>
-  /// This returns a handle to the entity colour taken from base. Errors are passed back the same
+  /// This returns a handle to the entity colour from the override. Errors are passed back the same
   /// way as in setField.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodentityColor() {
     return new System.Func<global::System.IntPtr>(() => {
     try {
-            global::System.Runtime.InteropServices.HandleRef tmpReturn = TD_RootIntegrated.OdCmEntityColor.getCPtr(base.entityColor());
+            global::System.Runtime.InteropServices.HandleRef tmpReturn = TD_RootIntegrated.OdCmEntityColor.getCPtr(((TD_DbCoreIntegrated.OdDbEntity)this).entityColor());
           return tmpReturn.Handle;
 } catch (TD_RootIntegrated.OdEdEmptyInput e) {
 AecBase_Globals.throw_native_OdError(e);
@@ -222,35 +222,35 @@ throw e;
   /// The ushort index is forwarded unchanged. No range check is done on this side.
   /// </summary>
   private int SwigDirectorMethodsetColorIndex__SWIG_0(ushort colorIndex, bool doSubents) {
-    return (int)base.setColorIndex(colorIndex, doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setColorIndex(colorIndex, doSubents);
   }
 
   private int SwigDirectorMethodsetColorIndex__SWIG_1(ushort colorIndex) {
-    return (int)base.setColorIndex(colorIndex);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setColorIndex(colorIndex);
   }
 
   private int SwigDirectorMethodsetColorId__SWIG_0(global::System.IntPtr colorId, bool doSubents) {
-    return (int)base.setColorId(new TD_DbCoreIntegrated.OdDbObjectId(colorId, true), doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setColorId(new TD_DbCoreIntegrated.OdDbObjectId(colorId, true), doSubents);
   }
 
   private int SwigDirectorMethodsetColorId__SWIG_1(global::System.IntPtr colorId) {
-    return (int)base.setColorId(new TD_DbCoreIntegrated.OdDbObjectId(colorId, true));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setColorId(new TD_DbCoreIntegrated.OdDbObjectId(colorId, true));
   }
 
   private int SwigDirectorMethodsetTransparency__SWIG_0(global::System.IntPtr transparency, bool doSubents) {
-    return (int)base.setTransparency(new TD_RootIntegrated.OdCmTransparency(transparency, false), doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setTransparency(new TD_RootIntegrated.OdCmTransparency(transparency, false), doSubents);
   }
 
   private int SwigDirectorMethodsetTransparency__SWIG_1(global::System.IntPtr transparency) {
-    return (int)base.setTransparency(new TD_RootIntegrated.OdCmTransparency(transparency, false));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setTransparency(new TD_RootIntegrated.OdCmTransparency(transparency, false));
   }
 
   private int SwigDirectorMethodsetPlotStyleName__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string plotStyleName, bool doSubents) {
-    return (int)base.setPlotStyleName(plotStyleName, doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName(plotStyleName, doSubents);
   }
 
   private int SwigDirectorMethodsetPlotStyleName__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string plotStyleName) {
-    return (int)base.setPlotStyleName(plotStyleName);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName(plotStyleName);
   }
 
   /// <summary>
@@ -258,81 +258,81 @@ throw e;
   /// native enum.
   /// </summary>
   private int SwigDirectorMethodsetPlotStyleName__SWIG_2(int plotStyleNameType, global::System.IntPtr plotStyleNameId, bool doSubents) {
-    return (int)base.setPlotStyleName((TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true), doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true), doSubents);
   }
 
   private int SwigDirectorMethodsetPlotStyleName__SWIG_3(int plotStyleNameType, global::System.IntPtr plotStyleNameId) {
-    return (int)base.setPlotStyleName((TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true));
   }
 
   /// <summary>
-  /// This is the overload with the type only. The base call supplies its own id default.
+  /// This is the overload with the type only. The callee supplies its own id default.
   /// </summary>
   private int SwigDirectorMethodsetPlotStyleName__SWIG_4(int plotStyleNameType) {
-    return (int)base.setPlotStyleName((TD_RootIntegrated.PlotStyleNameType)plotStyleNameType);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((TD_RootIntegrated.PlotStyleNameType)plotStyleNameType);
   }
 
   /// <summary>
-  /// The three layer-name overloads differ only in which trailing defaults the base call fills in.
+  /// The three layer-name overloads differ only in which trailing defaults the callee fills in.
   /// </summary>
   private int SwigDirectorMethodsetLayer__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string layerName, bool doSubents, bool allowHiddenLayer) {
-    return (int)base.setLayer(layerName, doSubents, allowHiddenLayer);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLayer(layerName, doSubents, allowHiddenLayer);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string layerName, bool doSubents) {
-    return (int)base.setLayer(layerName, doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLayer(layerName, doSubents);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_2([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string layerName) {
-    return (int)base.setLayer(layerName);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLayer(layerName);
   }
 
   /// <summary>
-  /// The layer id is owned by the wrapper, which is the same rule as for the other ids forwarded to
-  /// base.
+  /// The layer id is owned by the wrapper, which is the same rule as for the other ids forwarded
+  /// here.
   /// </summary>
   private int SwigDirectorMethodsetLayer__SWIG_3(global::System.IntPtr layerId, bool doSubents, bool allowHiddenLayer) {
-    return (int)base.setLayer(new TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents, allowHiddenLayer);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents, allowHiddenLayer);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_4(global::System.IntPtr layerId, bool doSubents) {
-    return (int)base.setLayer(new TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_5(global::System.IntPtr layerId) {
-    return (int)base.setLayer(new TD_DbCoreIntegrated.OdDbObjectId(layerId, true));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new TD_DbCoreIntegrated.OdDbObjectId(layerId, true));
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string linetypeName, bool doSubents) {
-    return (int)base.setLinetype(linetypeName, doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(linetypeName, doSubents);
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string linetypeName) {
-    return (int)base.setLinetype(linetypeName);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(linetypeName);
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_2(global::System.IntPtr linetypeID, bool doSubents) {
-    return (int)base.setLinetype(new TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true), doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(new TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true), doSubents);
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_3(global::System.IntPtr linetypeID) {
-    return (int)base.setLinetype(new TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(new TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true));
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string materialName, bool doSubents) {
-    return (int)base.setMaterial(materialName, doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(materialName, doSubents);
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string materialName) {
-    return (int)base.setMaterial(materialName);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(materialName);
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_2(global::System.IntPtr materialID, bool doSubents) {
-    return (int)base.setMaterial(new TD_DbCoreIntegrated.OdDbObjectId(materialID, true), doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(new TD_DbCoreIntegrated.OdDbObjectId(materialID, true), doSubents);
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_3(global::System.IntPtr materialID) {
-    return (int)base.setMaterial(new TD_DbCoreIntegrated.OdDbObjectId(materialID, true));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(new TD_DbCoreIntegrated.OdDbObjectId(materialID, true));
   }
 
   /// <summary>
@@ -340,7 +340,7 @@ throw e;
   /// wrapper.
   /// </summary>
   private int SwigDirectorMethodsetVisualStyle(global::System.IntPtr visualStyleId, int vstype, bool doSubents) {
-    return (int)base.setVisualStyle(new TD_DbCoreIntegrated.OdDbObjectId(visualStyleId, true), (TD_DbCoreIntegrated.OdDbEntity_VisualStyleType)vstype, doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setVisualStyle(new TD_DbCoreIntegrated.OdDbObjectId(visualStyleId, true), (TD_DbCoreIntegrated.OdDbEntity_VisualStyleType)vstype, doSubents);
   }
 
   /// <summary>
@@ -349,7 +349,7 @@ throw e;
   private global::System.IntPtr SwigDirectorMethodmaterialMapper() {
     return new System.Func<global::System.IntPtr>(() => {
     try {
-            global::System.Runtime.InteropServices.HandleRef tmpReturn = TD_RootIntegrated.OdGiMapper.getCPtr(base.materialMapper());
+            global::System.Runtime.InteropServices.HandleRef tmpReturn = TD_RootIntegrated.OdGiMapper.getCPtr(((TD_DbCoreIntegrated.OdDbEntity)this).materialMapper());
           return tmpReturn.Handle;
 } catch (TD_RootIntegrated.OdEdEmptyInput e) {
 AecBase_Globals.throw_native_OdError(e);
@@ -371,7 +371,7 @@ throw e;
     try {
             // A zero mapper pointer is forwarded as null. Otherwise the mapper is borrowed and not
             // owned.
-            base.setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new TD_RootIntegrated.OdGiMapper(mapper, false), doSubents);
+            ((TD_DbCoreIntegrated.OdDbEntity)this).setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new TD_RootIntegrated.OdGiMapper(mapper, false), doSubents);
 } catch (TD_RootIntegrated.OdEdEmptyInput e) {
 AecBase_Globals.throw_native_OdError(e);
 } catch (TD_RootIntegrated.OdEdOtherInput e) {
@@ -385,7 +385,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
 
   private void SwigDirectorMethodsetMaterialMapper__SWIG_1(global::System.IntPtr mapper) {
     try {
-            base.setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new TD_RootIntegrated.OdGiMapper(mapper, false));
+            ((TD_DbCoreIntegrated.OdDbEntity)this).setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new TD_RootIntegrated.OdGiMapper(mapper, false));
 } catch (TD_RootIntegrated.OdEdEmptyInput e) {
 AecBase_Globals.throw_native_OdError(e);
 } catch (TD_RootIntegrated.OdEdOtherInput e) {
@@ -401,11 +401,11 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   /// The scale is forwarded as received, and no check for zero or negative values is done here.
   /// </summary>
   private int SwigDirectorMethodsetLinetypeScale__SWIG_0(double linetypeScale, bool doSubents) {
-    return (int)base.setLinetypeScale(linetypeScale, doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLinetypeScale(linetypeScale, doSubents);
   }
 
   private int SwigDirectorMethodsetLinetypeScale__SWIG_1(double linetypeScale) {
-    return (int)base.setLinetypeScale(linetypeScale);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLinetypeScale(linetypeScale);
   }
 
   /// <summary>
@@ -413,23 +413,23 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   /// numbering.
   /// </summary>
   private int SwigDirectorMethodsetLineWeight__SWIG_0(int lineWeight, bool doSubents) {
-    return (int)base.setLineWeight((TD_RootIntegrated.LineWeight)lineWeight, doSubents);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLineWeight((TD_RootIntegrated.LineWeight)lineWeight, doSubents);
   }
 
   private int SwigDirectorMethodsetLineWeight__SWIG_1(int lineWeight) {
-    return (int)base.setLineWeight((TD_RootIntegrated.LineWeight)lineWeight);
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).setLineWeight((TD_RootIntegrated.LineWeight)lineWeight);
   }
 
   private bool SwigDirectorMethodcastShadows() {
-    return base.castShadows();
+    return ((TD_DbCoreIntegrated.OdDbEntity)this).castShadows();
   }
 
   /// <summary>
-  /// This is a void setter that is wrapped because the base call may throw.
+  /// This is a void setter that is wrapped because the call may throw.
   /// </summary>
   private void SwigDirectorMethodsetCastShadows(bool castShadows) {
     try {
-            base.setCastShadows(castShadows);
+            ((TD_DbCoreIntegrated.OdDbEntity)this).setCastShadows(castShadows);
 } catch (TD_RootIntegrated.OdEdEmptyInput e) {
 AecBase_Globals.throw_native_OdError(e);
 } catch (TD_RootIntegrated.OdEdOtherInput e) {
@@ -442,12 +442,12 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   }
 
   private bool SwigDirectorMethodreceiveShadows() {
-    return base.receiveShadows();
+    return ((TD_DbCoreIntegrated.OdDbEntity)this).receiveShadows();
   }
 
   private void SwigDirectorMethodsetReceiveShadows(bool receiveShadows) {
     try {
-            base.setReceiveShadows(receiveShadows);
+            ((TD_DbCoreIntegrated.OdDbEntity)this).setReceiveShadows(receiveShadows);
 } catch (TD_RootIntegrated.OdEdEmptyInput e) {
 AecBase_Globals.throw_native_OdError(e);
 } catch (TD_RootIntegrated.OdEdOtherInput e) {
@@ -463,11 +463,11 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   /// The collision type enum is returned to native code as int.
   /// </summary>
   private int SwigDirectorMethodcollisionType() {
-    return (int)base.collisionType();
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).collisionType();
   }
 
   private bool SwigDirectorMethodisPlanar() {
-    return base.isPlanar();
+    return ((TD_DbCoreIntegrated.OdDbEntity)this).isPlanar();
   }
 
   /// <summary>
@@ -475,43 +475,43 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   /// passed back through this parameter, and only the OdResult and the plane filled in place are.
   /// </summary>
   private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, TD_DbCoreIntegrated.OdDb_Planarity planarity) {
-    // The plane is borrowed, so base.getPlane fills the native plane that the caller supplied.
-    return (int)base.getPlane(new TD_RootIntegrated.OdGePlane(plane, false), out planarity);
+    // The plane is borrowed, so getPlane fills the native plane that the caller supplied.
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).getPlane(new TD_RootIntegrated.OdGePlane(plane, false), out planarity);
   }
 
   /// <summary>
   /// The id array is wrapped with ownership true, and the block record is borrowed.
   /// </summary>
   private int SwigDirectorMethodexplodeToBlock__SWIG_0(global::System.IntPtr pBlockRecord, global::System.IntPtr ids) {
-    return (int)base.explodeToBlock(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).explodeToBlock(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true));
   }
 
   private int SwigDirectorMethodexplodeToBlock__SWIG_1(global::System.IntPtr pBlockRecord) {
-    return (int)base.explodeToBlock(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).explodeToBlock(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false));
   }
 
   /// <summary>
-  /// The entity set is an OdRxObjectPtrArray owned by the wrapper, which base fills with the
-  /// exploded pieces.
+  /// The entity set is an OdRxObjectPtrArray owned by the wrapper, which explodeGeometry fills with
+  /// the exploded pieces.
   /// </summary>
   private int SwigDirectorMethodexplodeGeometry(global::System.IntPtr entitySet) {
-    return (int)base.explodeGeometry(new TD_RootIntegrated.OdRxObjectPtrArray(entitySet, true));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometry(new TD_RootIntegrated.OdRxObjectPtrArray(entitySet, true));
   }
 
   private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_0(global::System.IntPtr pBlockRecord, global::System.IntPtr ids) {
-    return (int)base.explodeGeometryToBlock(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometryToBlock(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true));
   }
 
   private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_1(global::System.IntPtr pBlockRecord) {
-    return (int)base.explodeGeometryToBlock(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false));
+    return (int)((TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometryToBlock(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false));
   }
 
   /// <summary>
-  /// pDb is borrowed. doSubents is forwarded to base.subSetDatabaseDefaults unchanged.
+  /// pDb is borrowed. doSubents is forwarded to subSetDatabaseDefaults unchanged.
   /// </summary>
   private void SwigDirectorMethodsubSetDatabaseDefaults(global::System.IntPtr pDb, bool doSubents) {
     try {
-            base.subSetDatabaseDefaults(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbDatabase>(pDb, false, false), doSubents);
+            ((TD_DbCoreIntegrated.OdDbEntity)this).subSetDatabaseDefaults(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbDatabase>(pDb, false, false), doSubents);
 } catch (TD_RootIntegrated.OdEdEmptyInput e) {
 AecBase_Globals.throw_native_OdError(e);
 } catch (TD_RootIntegrated.OdEdOtherInput e) {
@@ -525,7 +525,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
 
   private void SwigDirectorMethodsubList() {
     try {
-            base.subList();
+            ((TD_DbCoreIntegrated.OdDbEntity)this).subList();
 } catch (TD_RootIntegrated.OdEdEmptyInput e) {
 AecBase_Globals.throw_native_OdError(e);
 } catch (TD_RootIntegrated.OdEdOtherInput e) {
@@ -538,11 +538,12 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   }
 
   /// <summary>
-  /// status is an int cast to OdDb_DragStat before it reaches base.
+  /// status is an int cast to OdDb_DragStat before it reaches dragStatus.
+
   /// </summary>
   private void SwigDirectorMethoddragStatus(int status) {
     try {
-            base.dragStatus((TD_RootIntegrated.OdDb_DragStat)status);
+            ((TD_DbCoreIntegrated.OdDbEntity)this).dragStatus((TD_RootIntegrated.OdDb_DragStat)status);
 } catch (TD_RootIntegrated.OdEdEmptyInput e) {
 AecBase_Globals.throw_native_OdError(e);
 } catch (TD_RootIntegrated.OdEdOtherInput e) {
@@ -559,7 +560,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   /// </summary>
   private void SwigDirectorMethodsaveAs(global::System.IntPtr pWd, int ver) {
     try {
-            base.saveAs(TD_RootIntegrated.Helpers.GetRXObject<TD_RootIntegrated.OdGiWorldDraw>(pWd, false, false), (TD_RootIntegrated.DwgVersion)ver);
+            ((TD_DbCoreIntegrated.OdDbEntity)this).saveAs(TD_RootIntegrated.Helpers.GetRXObject<TD_RootIntegrated.OdGiWorldDraw>(pWd, false, false), (TD_RootIntegrated.DwgVersion)ver);
 } catch (TD_RootIntegrated.OdEdEmptyInput e) {
 AecBase_Globals.throw_native_OdError(e);
 } catch (TD_RootIntegrated.OdEdOtherInput e) {
@@ -578,7 +579,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   private global::System.IntPtr SwigDirectorMethodgetEcs() {
     return new System.Func<global::System.IntPtr>(() => {
     try {
-            global::System.Runtime.InteropServices.HandleRef tmpReturn = TD_RootIntegrated.OdGeMatrix3d.getCPtr(base.getEcs());
+            global::System.Runtime.InteropServices.HandleRef tmpReturn = TD_RootIntegrated.OdGeMatrix3d.getCPtr(((TD_DbCoreIntegrated.OdDbEntity)this).getEcs());
           return tmpReturn.Handle;
 } catch (TD_RootIntegrated.OdEdEmptyInput e) {
 AecBase_Globals.throw_native_OdError(e);

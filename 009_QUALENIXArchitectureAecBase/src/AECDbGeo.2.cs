@@ -144,23 +144,22 @@ namespace QUALENIX.Architecture.AecBase
     }
     private int SwigDirectorMethodsetColor__SWIG_0(IntPtr color, bool doSubents)
     {
-      // From here on, the wrappers call base rather than this. That forwards straight to the
-      // AECDbEntity implementation, and a further managed override of these members in a subclass
-      // is not reached through this path.
-      return (int)(base.setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false),  doSubents));
+      // From here on, the wrappers call through a cast of this to OdDbEntity, which declares these
+      // members. The call stays virtual, so a managed override in a subclass receives it.
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false),  doSubents));
     }
     private int SwigDirectorMethodsetColor__SWIG_1(IntPtr color)
     {
       // The __SWIG_n suffixes separate the C++ default-argument overloads. Each shorter form
-      // leaves the omitted arguments to the base method's defaults instead of passing explicit
+      // leaves the omitted arguments to the callee's defaults instead of passing explicit
       // values.
-      return (int)(base.setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false)));
     }
     private IntPtr SwigDirectorMethodentityColor()
     {
       // entityColor can fail natively, so it gets the same report-then-rethrow guard as the other
       // value-returning wrappers.
-      try {        return (QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor.getCPtr(base.entityColor())).Handle;
+      try {        return (QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).entityColor())).Handle;
       } catch (OdEdEmptyInput e1) {
         AecBase_Globals.throw_native_OdError(e1);
         throw;
@@ -178,124 +177,124 @@ namespace QUALENIX.Architecture.AecBase
     private int SwigDirectorMethodsetColorIndex__SWIG_0(ushort colorIndex, bool doSubents)
     {
       // The ushort matches the native colour index width. The index is passed on unchecked, so
-      // range rules belong to the base method.
-      return (int)(base.setColorIndex(colorIndex,  doSubents));
+      // range rules belong to the callee.
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorIndex(colorIndex,  doSubents));
     }
     private int SwigDirectorMethodsetColorIndex__SWIG_1(ushort colorIndex)
     {
-      return (int)(base.setColorIndex(colorIndex));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorIndex(colorIndex));
     }
     private int SwigDirectorMethodsetColorId__SWIG_0(IntPtr colorId, bool doSubents)
     {
       // Id-based setters take ownership of the id copy, while the name-based overloads marshal a
       // string instead.
-      return (int)(base.setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true),  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true),  doSubents));
     }
     private int SwigDirectorMethodsetColorId__SWIG_1(IntPtr colorId)
     {
-      return (int)(base.setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true)));
     }
     private int SwigDirectorMethodsetTransparency__SWIG_0(IntPtr transparency, bool doSubents)
     {
-      return (int)(base.setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false),  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false),  doSubents));
     }
     private int SwigDirectorMethodsetTransparency__SWIG_1(IntPtr transparency)
     {
-      return (int)(base.setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false)));
     }
     private int SwigDirectorMethodsetPlotStyleName__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName, bool doSubents)
     {
-      return (int)(base.setPlotStyleName((string)plotStyleName,  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((string)plotStyleName,  doSubents));
     }
     private int SwigDirectorMethodsetPlotStyleName__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName)
     {
-      return (int)(base.setPlotStyleName((string)plotStyleName));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((string)plotStyleName));
     }
     private int SwigDirectorMethodsetPlotStyleName__SWIG_2(int plotStyleNameType, IntPtr plotStyleNameId, bool doSubents)
     {
       // plotStyleNameType is cast to PlotStyleNameType without any check that it is a defined
       // member.
-      return (int)(base.setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true),  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true),  doSubents));
     }
     private int SwigDirectorMethodsetPlotStyleName__SWIG_3(int plotStyleNameType, IntPtr plotStyleNameId)
     {
-      return (int)(base.setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true)));
     }
     /// <summary>
-    /// This form passes only the name type, so the base method decides which style object, if any,
+    /// This form passes only the name type, so the callee decides which style object, if any,
     /// applies.
     /// </summary>
     private int SwigDirectorMethodsetPlotStyleName__SWIG_4(int plotStyleNameType)
     {
-      return (int)(base.setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType));
     }
     private int SwigDirectorMethodsetLayer__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents, bool allowHiddenLayer)
     {
-      // allowHiddenLayer only exists on the three-argument forms. The shorter forms get the base
-      // default.
-      return (int)(base.setLayer((string)layerName,  doSubents,  allowHiddenLayer));
+      // allowHiddenLayer only exists on the three-argument forms. The shorter forms get the
+      // callee's default.
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer((string)layerName,  doSubents,  allowHiddenLayer));
     }
     private int SwigDirectorMethodsetLayer__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents)
     {
-      return (int)(base.setLayer((string)layerName,  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer((string)layerName,  doSubents));
     }
     private int SwigDirectorMethodsetLayer__SWIG_2([MarshalAs(UnmanagedType.LPWStr)] string layerName)
     {
-      return (int)(base.setLayer((string)layerName));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer((string)layerName));
     }
     private int SwigDirectorMethodsetLayer__SWIG_3(IntPtr layerId, bool doSubents, bool allowHiddenLayer)
     {
-      return (int)(base.setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true),  doSubents,  allowHiddenLayer));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true),  doSubents,  allowHiddenLayer));
     }
     private int SwigDirectorMethodsetLayer__SWIG_4(IntPtr layerId, bool doSubents)
     {
-      return (int)(base.setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true),  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true),  doSubents));
     }
     private int SwigDirectorMethodsetLayer__SWIG_5(IntPtr layerId)
     {
-      return (int)(base.setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true)));
     }
     private int SwigDirectorMethodsetLinetype__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string linetypeName, bool doSubents)
     {
-      return (int)(base.setLinetype((string)linetypeName,  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype((string)linetypeName,  doSubents));
     }
     private int SwigDirectorMethodsetLinetype__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string linetypeName)
     {
-      return (int)(base.setLinetype((string)linetypeName));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype((string)linetypeName));
     }
     private int SwigDirectorMethodsetLinetype__SWIG_2(IntPtr linetypeID, bool doSubents)
     {
-      return (int)(base.setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true),  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true),  doSubents));
     }
     private int SwigDirectorMethodsetLinetype__SWIG_3(IntPtr linetypeID)
     {
-      return (int)(base.setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true)));
     }
     private int SwigDirectorMethodsetMaterial__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string materialName, bool doSubents)
     {
-      return (int)(base.setMaterial((string)materialName,  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial((string)materialName,  doSubents));
     }
     private int SwigDirectorMethodsetMaterial__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string materialName)
     {
-      return (int)(base.setMaterial((string)materialName));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial((string)materialName));
     }
     private int SwigDirectorMethodsetMaterial__SWIG_2(IntPtr materialID, bool doSubents)
     {
-      return (int)(base.setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true),  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true),  doSubents));
     }
     private int SwigDirectorMethodsetMaterial__SWIG_3(IntPtr materialID)
     {
-      return (int)(base.setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true)));
     }
     private int SwigDirectorMethodsetVisualStyle(IntPtr visualStyleId, int vstype, bool doSubents)
     {
       // vstype is cast directly to OdDbEntity_VisualStyleType, so native and managed enum values
       // must stay numerically aligned.
-      return (int)(base.setVisualStyle(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(visualStyleId, true), (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType)vstype,  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setVisualStyle(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(visualStyleId, true), (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType)vstype,  doSubents));
     }
     private IntPtr SwigDirectorMethodmaterialMapper()
     {
-      try {        return (QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper.getCPtr(base.materialMapper())).Handle;
+      try {        return (QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).materialMapper())).Handle;
       } catch (OdEdEmptyInput e1) {
         AecBase_Globals.throw_native_OdError(e1);
         throw;
@@ -312,9 +311,9 @@ namespace QUALENIX.Architecture.AecBase
     }
     private void SwigDirectorMethodsetMaterialMapper__SWIG_0(IntPtr mapper, bool doSubents)
     {
-      // A zero mapper pointer is turned into null so the base method can clear the mapper. A
+      // A zero mapper pointer is turned into null so the callee can clear the mapper. A
       // non-zero pointer is wrapped without taking ownership.
-      try {        base.setMaterialMapper(mapper == System.IntPtr.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false),  doSubents);
+      try {        ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterialMapper(mapper == System.IntPtr.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false),  doSubents);
       } catch (OdEdEmptyInput e1) {
         AecBase_Globals.throw_native_OdError(e1);
       } catch(OdEdOtherInput e1) {
@@ -327,7 +326,7 @@ namespace QUALENIX.Architecture.AecBase
     }
     private void SwigDirectorMethodsetMaterialMapper__SWIG_1(IntPtr mapper)
     {
-      try {        base.setMaterialMapper(mapper == System.IntPtr.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false));
+      try {        ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterialMapper(mapper == System.IntPtr.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false));
       } catch (OdEdEmptyInput e1) {
         AecBase_Globals.throw_native_OdError(e1);
       } catch(OdEdOtherInput e1) {
@@ -340,30 +339,30 @@ namespace QUALENIX.Architecture.AecBase
     }
     private int SwigDirectorMethodsetLinetypeScale__SWIG_0(double linetypeScale, bool doSubents)
     {
-      return (int)(base.setLinetypeScale(linetypeScale,  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetypeScale(linetypeScale,  doSubents));
     }
     private int SwigDirectorMethodsetLinetypeScale__SWIG_1(double linetypeScale)
     {
-      return (int)(base.setLinetypeScale(linetypeScale));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetypeScale(linetypeScale));
     }
     private int SwigDirectorMethodsetLineWeight__SWIG_0(int lineWeight, bool doSubents)
     {
       // LineWeight is cast from the raw int, and unnamed weights are passed through as they are.
-      return (int)(base.setLineWeight((LineWeight)lineWeight,  doSubents));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLineWeight((LineWeight)lineWeight,  doSubents));
     }
     private int SwigDirectorMethodsetLineWeight__SWIG_1(int lineWeight)
     {
-      return (int)(base.setLineWeight((LineWeight)lineWeight));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLineWeight((LineWeight)lineWeight));
     }
     private bool SwigDirectorMethodcastShadows()
     {
       // Plain bool getters have no try/catch, so any exception thrown here is not converted by
       // this wrapper.
-      return base.castShadows();
+      return ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).castShadows();
     }
     private void SwigDirectorMethodsetCastShadows(bool castShadows)
     {
-      try {        base.setCastShadows(castShadows);
+      try {        ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setCastShadows(castShadows);
       } catch (OdEdEmptyInput e1) {
         AecBase_Globals.throw_native_OdError(e1);
       } catch(OdEdOtherInput e1) {
@@ -376,11 +375,11 @@ namespace QUALENIX.Architecture.AecBase
     }
     private bool SwigDirectorMethodreceiveShadows()
     {
-      return base.receiveShadows();
+      return ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).receiveShadows();
     }
     private void SwigDirectorMethodsetReceiveShadows(bool receiveShadows)
     {
-      try {        base.setReceiveShadows(receiveShadows);
+      try {        ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setReceiveShadows(receiveShadows);
       } catch (OdEdEmptyInput e1) {
         AecBase_Globals.throw_native_OdError(e1);
       } catch(OdEdOtherInput e1) {
@@ -393,46 +392,47 @@ namespace QUALENIX.Architecture.AecBase
     }
     private int SwigDirectorMethodcollisionType()
     {
-      return (int)(base.collisionType());
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).collisionType());
     }
     private bool SwigDirectorMethodisPlanar()
     {
-      return base.isPlanar();
+      return ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).isPlanar();
     }
     private int SwigDirectorMethodgetPlane(IntPtr plane, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity)
     {
-      // The plane wrapper does not own the native memory, so the base method writes into the
+      // The plane wrapper does not own the native memory, so the callee writes into the
       // caller's plane.
-      return (int)(base.getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity));
+
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity));
     }
     private int SwigDirectorMethodexplodeToBlock__SWIG_0(IntPtr pBlockRecord, IntPtr ids)
     {
       // The ids array is wrapped with ownership true, so this managed wrapper holds the native
       // array it was given.
-      return (int)(base.explodeToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true)));
     }
     private int SwigDirectorMethodexplodeToBlock__SWIG_1(IntPtr pBlockRecord)
     {
-      return (int)(base.explodeToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false)));
     }
     private int SwigDirectorMethodexplodeGeometry(IntPtr entitySet)
     {
       // The exploded entities are collected into the array wrapped from entitySet.
-      return (int)(base.explodeGeometry(new QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray(entitySet, true)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometry(new QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray(entitySet, true)));
     }
     private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_0(IntPtr pBlockRecord, IntPtr ids)
     {
-      return (int)(base.explodeGeometryToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometryToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true)));
     }
     private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_1(IntPtr pBlockRecord)
     {
-      return (int)(base.explodeGeometryToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false)));
+      return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometryToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false)));
     }
     private void SwigDirectorMethodsubSetDatabaseDefaults(IntPtr pDb, bool doSubents)
     {
       // The database pointer is wrapped without ownership. The native side keeps the database
       // alive for the length of the call.
-      try {        base.subSetDatabaseDefaults(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase>(pDb, false),  doSubents);
+      try {        ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).subSetDatabaseDefaults(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase>(pDb, false),  doSubents);
       } catch (OdEdEmptyInput e1) {
         AecBase_Globals.throw_native_OdError(e1);
       } catch(OdEdOtherInput e1) {
@@ -445,7 +445,7 @@ namespace QUALENIX.Architecture.AecBase
     }
     private void SwigDirectorMethodsubList()
     {
-      try {        base.subList();
+      try {        ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).subList();
       } catch (OdEdEmptyInput e1) {
         AecBase_Globals.throw_native_OdError(e1);
       } catch(OdEdOtherInput e1) {
@@ -459,7 +459,7 @@ namespace QUALENIX.Architecture.AecBase
     private void SwigDirectorMethoddragStatus(int status)
     {
       // status is cast to OdDb_DragStat unchecked, like the other enum parameters.
-      try {        base.dragStatus((QUALENIX.Kernel.TD_RootIntegrated.OdDb_DragStat)status);
+      try {        ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).dragStatus((QUALENIX.Kernel.TD_RootIntegrated.OdDb_DragStat)status);
       } catch (OdEdEmptyInput e1) {
         AecBase_Globals.throw_native_OdError(e1);
       } catch(OdEdOtherInput e1) {
@@ -474,7 +474,7 @@ namespace QUALENIX.Architecture.AecBase
     {
       // The world-draw context is only valid during this call, so overrides must not keep the
       // wrapper after returning.
-      try {        base.saveAs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw>(pWd, false), (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver);
+      try {        ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).saveAs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw>(pWd, false), (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver);
       } catch (OdEdEmptyInput e1) {
         AecBase_Globals.throw_native_OdError(e1);
       } catch(OdEdOtherInput e1) {
@@ -488,7 +488,7 @@ namespace QUALENIX.Architecture.AecBase
     private IntPtr SwigDirectorMethodgetEcs()
     {
       // The handle of the returned matrix wrapper goes back to native code.
-      try {        return (QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(base.getEcs())).Handle;
+      try {        return (QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getEcs())).Handle;
       } catch (OdEdEmptyInput e1) {
         AecBase_Globals.throw_native_OdError(e1);
         throw;

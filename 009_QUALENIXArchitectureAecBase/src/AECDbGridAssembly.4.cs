@@ -182,21 +182,21 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   /// without doSubents.
   /// </summary>
   private int SwigDirectorMethodsetColor__SWIG_0(System.IntPtr color, bool doSubents) {
-    return (int)base.setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false), doSubents);
   }
 
   private int SwigDirectorMethodsetColor__SWIG_1(System.IntPtr color) {
-    return (int)base.setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false));
   }
 
   /// <summary>
-  /// This shows the return path for the base implementation. Errors raised in base.entityColor are
-  /// converted exactly as they are in overridable calls.
+  /// This shows the return path for entityColor. Errors raised in the override are converted
+  /// exactly as they are in the other overridable calls.
   /// </summary>
   private System.IntPtr SwigDirectorMethodentityColor() {
     return ((System.Func<IntPtr>)(() => {
       try {
-        return QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor.getCPtr( base.entityColor() ).Handle;
+        return QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor.getCPtr( ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).entityColor() ).Handle;
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         global::QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(e);
@@ -218,129 +218,129 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   /// colorIndex is an unsigned 16-bit value, and it is forwarded as is without any range check.
   /// </summary>
   private int SwigDirectorMethodsetColorIndex__SWIG_0(ushort colorIndex, bool doSubents) {
-    return (int)base.setColorIndex(colorIndex, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorIndex(colorIndex, doSubents);
   }
 
   private int SwigDirectorMethodsetColorIndex__SWIG_1(ushort colorIndex) {
-    return (int)base.setColorIndex(colorIndex);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorIndex(colorIndex);
   }
 
   private int SwigDirectorMethodsetColorId__SWIG_0(System.IntPtr colorId, bool doSubents) {
-    return (int)base.setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true), doSubents);
   }
 
   private int SwigDirectorMethodsetColorId__SWIG_1(System.IntPtr colorId) {
-    return (int)base.setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true));
   }
 
   /// <summary>
   /// The transparency wrapper does not own its native object, just like the colour wrapper.
   /// </summary>
   private int SwigDirectorMethodsetTransparency__SWIG_0(System.IntPtr transparency, bool doSubents) {
-    return (int)base.setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false), doSubents);
   }
 
   private int SwigDirectorMethodsetTransparency__SWIG_1(System.IntPtr transparency) {
-    return (int)base.setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false));
   }
 
   private int SwigDirectorMethodsetPlotStyleName__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName, bool doSubents) {
-    return (int)base.setPlotStyleName(plotStyleName, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName(plotStyleName, doSubents);
   }
 
   private int SwigDirectorMethodsetPlotStyleName__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName) {
-    return (int)base.setPlotStyleName(plotStyleName);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName(plotStyleName);
   }
 
   /// <summary>
   /// plotStyleNameType is cast from int without a check. The id wrapper takes ownership.
   /// </summary>
   private int SwigDirectorMethodsetPlotStyleName__SWIG_2(int plotStyleNameType, System.IntPtr plotStyleNameId, bool doSubents) {
-    return (int)base.setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true), doSubents);
   }
 
   private int SwigDirectorMethodsetPlotStyleName__SWIG_3(int plotStyleNameType, System.IntPtr plotStyleNameId) {
-    return (int)base.setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true));
   }
 
   /// <summary>
-  /// Only the type is passed in this overload, and the base call supplies the rest.
+  /// Only the type is passed in this overload, and the callee supplies the rest.
   /// </summary>
   private int SwigDirectorMethodsetPlotStyleName__SWIG_4(int plotStyleNameType) {
-    return (int)base.setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType);
   }
 
   /// <summary>
   /// allowHiddenLayer is present only in the three-argument overloads. The shorter forms use the
-  /// base class defaults.
+  /// callee's defaults.
   /// </summary>
   private int SwigDirectorMethodsetLayer__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents, bool allowHiddenLayer) {
-    return (int)base.setLayer(layerName, doSubents, allowHiddenLayer);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(layerName, doSubents, allowHiddenLayer);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents) {
-    return (int)base.setLayer(layerName, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(layerName, doSubents);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_2([MarshalAs(UnmanagedType.LPWStr)] string layerName) {
-    return (int)base.setLayer(layerName);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(layerName);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_3(System.IntPtr layerId, bool doSubents, bool allowHiddenLayer) {
-    return (int)base.setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents, allowHiddenLayer);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents, allowHiddenLayer);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_4(System.IntPtr layerId, bool doSubents) {
-    return (int)base.setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_5(System.IntPtr layerId) {
-    return (int)base.setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true));
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string linetypeName, bool doSubents) {
-    return (int)base.setLinetype(linetypeName, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(linetypeName, doSubents);
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string linetypeName) {
-    return (int)base.setLinetype(linetypeName);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(linetypeName);
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_2(System.IntPtr linetypeID, bool doSubents) {
-    return (int)base.setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true), doSubents);
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_3(System.IntPtr linetypeID) {
-    return (int)base.setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true));
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string materialName, bool doSubents) {
-    return (int)base.setMaterial(materialName, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(materialName, doSubents);
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string materialName) {
-    return (int)base.setMaterial(materialName);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(materialName);
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_2(System.IntPtr materialID, bool doSubents) {
-    return (int)base.setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true), doSubents);
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_3(System.IntPtr materialID) {
-    return (int)base.setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true));
   }
 
   /// <summary>
   /// vstype is cast to OdDbEntity_VisualStyleType without a check.
   /// </summary>
   private int SwigDirectorMethodsetVisualStyle(System.IntPtr visualStyleId, int vstype, bool doSubents) {
-    return (int)base.setVisualStyle(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(visualStyleId, true), (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType)vstype, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setVisualStyle(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(visualStyleId, true), (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType)vstype, doSubents);
   }
 
   private System.IntPtr SwigDirectorMethodmaterialMapper() {
     return ((System.Func<IntPtr>)(() => {
       try {
-        return QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper.getCPtr( base.materialMapper() ).Handle;
+        return QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper.getCPtr( ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).materialMapper() ).Handle;
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         global::QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(e);
@@ -359,12 +359,12 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   }
 
   /// <summary>
-  /// A zero mapper pointer clears the mapping by passing null to the base. A non-zero pointer is
+  /// A zero mapper pointer clears the mapping by passing null to the callee. A non-zero pointer is
   /// wrapped without ownership.
   /// </summary>
   private void SwigDirectorMethodsetMaterialMapper__SWIG_0(System.IntPtr mapper, bool doSubents) {
     try {
-      base.setMaterialMapper( (mapper == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false), doSubents );
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterialMapper( (mapper == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false), doSubents );
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       global::QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(e);
@@ -379,7 +379,7 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
 
   private void SwigDirectorMethodsetMaterialMapper__SWIG_1(System.IntPtr mapper) {
     try {
-      base.setMaterialMapper( (mapper == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false) );
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterialMapper( (mapper == global::System.IntPtr.Zero) ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false) );
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       global::QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(e);
@@ -393,38 +393,38 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   }
 
   /// <summary>
-  /// The linetype scale is forwarded without validation, so zero or negative values reach the base
-  /// unchanged.
+  /// The linetype scale is forwarded without validation, so zero or negative values reach the
+  /// callee unchanged.
   /// </summary>
   private int SwigDirectorMethodsetLinetypeScale__SWIG_0(double linetypeScale, bool doSubents) {
-    return (int)base.setLinetypeScale(linetypeScale, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetypeScale(linetypeScale, doSubents);
   }
 
   private int SwigDirectorMethodsetLinetypeScale__SWIG_1(double linetypeScale) {
-    return (int)base.setLinetypeScale(linetypeScale);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetypeScale(linetypeScale);
   }
 
   /// <summary>
   /// The int is cast straight to LineWeight.
   /// </summary>
   private int SwigDirectorMethodsetLineWeight__SWIG_0(int lineWeight, bool doSubents) {
-    return (int)base.setLineWeight((QUALENIX.Kernel.TD_RootIntegrated.LineWeight)lineWeight, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLineWeight((QUALENIX.Kernel.TD_RootIntegrated.LineWeight)lineWeight, doSubents);
   }
 
   private int SwigDirectorMethodsetLineWeight__SWIG_1(int lineWeight) {
-    return (int)base.setLineWeight((QUALENIX.Kernel.TD_RootIntegrated.LineWeight)lineWeight);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLineWeight((QUALENIX.Kernel.TD_RootIntegrated.LineWeight)lineWeight);
   }
 
   /// <summary>
-  /// This call has no catch, so it returns the base value directly.
+  /// This call has no catch, so it returns the override's value directly.
   /// </summary>
   private bool SwigDirectorMethodcastShadows() {
-    return base.castShadows();
+    return ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).castShadows();
   }
 
   private void SwigDirectorMethodsetCastShadows(bool castShadows) {
     try {
-      base.setCastShadows(castShadows);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setCastShadows(castShadows);
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       global::QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(e);
@@ -438,12 +438,12 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   }
 
   private bool SwigDirectorMethodreceiveShadows() {
-    return base.receiveShadows();
+    return ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).receiveShadows();
   }
 
   private void SwigDirectorMethodsetReceiveShadows(bool receiveShadows) {
     try {
-      base.setReceiveShadows(receiveShadows);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setReceiveShadows(receiveShadows);
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       global::QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(e);
@@ -457,45 +457,46 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   }
 
   private int SwigDirectorMethodcollisionType() {
-    return (int) base.collisionType();
+    return (int) ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).collisionType();
   }
 
   private bool SwigDirectorMethodisPlanar() {
-    return base.isPlanar();
+    return ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).isPlanar();
   }
 
   /// <summary>
-  /// The plane wrapper does not own its native object. The base fills that object in place, so the
-  /// native caller sees the result. planarity is an out parameter and is written by the base.
+  /// The plane wrapper does not own its native object. The callee fills that object in place, so
+  /// the native caller sees the result. planarity is an out parameter and is written by the callee.
+
   /// </summary>
   private int SwigDirectorMethodgetPlane(System.IntPtr plane, out QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
-    return (int) base.getPlane( new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity );
+    return (int) ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getPlane( new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity );
   }
 
   /// <summary>
   /// The id array wrapper takes ownership, true, of the native array it wraps.
   /// </summary>
   private int SwigDirectorMethodexplodeToBlock__SWIG_0(System.IntPtr pBlockRecord, System.IntPtr ids) {
-    return (int) base.explodeToBlock( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true) );
+    return (int) ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeToBlock( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true) );
   }
 
   private int SwigDirectorMethodexplodeToBlock__SWIG_1(System.IntPtr pBlockRecord) {
-    return (int) base.explodeToBlock( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false) );
+    return (int) ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeToBlock( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false) );
   }
 
   /// <summary>
   /// The entity set wrapper is created with ownership true.
   /// </summary>
   private int SwigDirectorMethodexplodeGeometry(System.IntPtr entitySet) {
-    return (int) base.explodeGeometry( new QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray(entitySet, true) );
+    return (int) ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometry( new QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray(entitySet, true) );
   }
 
   private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_0(System.IntPtr pBlockRecord, System.IntPtr ids) {
-    return (int) base.explodeGeometryToBlock( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true) );
+    return (int) ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometryToBlock( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true) );
   }
 
   private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_1(System.IntPtr pBlockRecord) {
-    return (int) base.explodeGeometryToBlock( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false) );
+    return (int) ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometryToBlock( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false) );
   }
 
   /// <summary>
@@ -504,7 +505,7 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   /// </summary>
   private void SwigDirectorMethodsubSetDatabaseDefaults(System.IntPtr pDb, bool doSubents) {
     try {
-      base.subSetDatabaseDefaults( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase>(pDb, false, false), doSubents );
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).subSetDatabaseDefaults( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase>(pDb, false, false), doSubents );
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       global::QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(e);
@@ -519,7 +520,7 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
 
   private void SwigDirectorMethodsubList() {
     try {
-      base.subList();
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).subList();
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       global::QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(e);
@@ -537,7 +538,7 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   /// </summary>
   private void SwigDirectorMethoddragStatus(int status) {
     try {
-      base.dragStatus((QUALENIX.Kernel.TD_RootIntegrated.OdDb_DragStat)status);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).dragStatus((QUALENIX.Kernel.TD_RootIntegrated.OdDb_DragStat)status);
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       global::QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(e);
@@ -555,7 +556,7 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   /// </summary>
   private void SwigDirectorMethodsaveAs(System.IntPtr pWd, int ver) {
     try {
-      base.saveAs( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw>(pWd, false, false), (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver );
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).saveAs( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw>(pWd, false, false), (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver );
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       global::QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(e);
@@ -575,7 +576,7 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   private System.IntPtr SwigDirectorMethodgetEcs() {
     return ((System.Func<IntPtr>)(() => {
       try {
-        return QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr( base.getEcs() ).Handle;
+        return QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr( ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getEcs() ).Handle;
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         global::QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(e);

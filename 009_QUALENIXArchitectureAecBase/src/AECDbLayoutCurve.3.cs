@@ -185,20 +185,20 @@ private global::System.IntPtr SwigDirectorMethodsaveAsClass(global::System.IntPt
 
 
 /// <summary>
-/// The color and property setters below call the base implementation directly, not the overridable
-/// method. Each returns the result code as an int.
+/// The color and property setters below call the overridable method through a cast to OdDbEntity,
+/// so a managed override receives the call. Each returns the result code as an int.
 /// </summary>
 private int SwigDirectorMethodsetColor__SWIG_0(global::System.IntPtr color, bool doSubents) {
    
       // Ownership false: the OdCmColor wrapper borrows the native color and does not free it.
-      return (int)base.setColor(new OdCmColor(color, false), doSubents);
+      return (int)((OdDbEntity)this).setColor(new OdCmColor(color, false), doSubents);
   
 }
 
 
 private int SwigDirectorMethodsetColor__SWIG_1(global::System.IntPtr color) {
    
-      return (int)base.setColor(new OdCmColor(color, false));
+      return (int)((OdDbEntity)this).setColor(new OdCmColor(color, false));
   
 }
 
@@ -211,7 +211,7 @@ private global::System.IntPtr SwigDirectorMethodentityColor()
   return new System.Func<global::System.IntPtr> (() => { 
   try {
     
-    return OdCmEntityColor.getCPtr(base.entityColor()).Handle;
+    return OdCmEntityColor.getCPtr(((OdDbEntity)this).entityColor()).Handle;
   } catch(OdEdEmptyInput _jexcp) {
     AecBase_Globals.throw_native_OdError(_jexcp);
       throw _jexcp;
@@ -230,12 +230,12 @@ private global::System.IntPtr SwigDirectorMethodentityColor()
 
 
 private int SwigDirectorMethodsetColorIndex__SWIG_0(ushort colorIndex, bool doSubents) {
-      return (int)base.setColorIndex(colorIndex, doSubents);
+      return (int)((OdDbEntity)this).setColorIndex(colorIndex, doSubents);
 }
 
 
 private int SwigDirectorMethodsetColorIndex__SWIG_1(ushort colorIndex) {
-      return (int)base.setColorIndex(colorIndex);
+      return (int)((OdDbEntity)this).setColorIndex(colorIndex);
 }
 
 
@@ -244,39 +244,39 @@ private int SwigDirectorMethodsetColorId__SWIG_0(global::System.IntPtr colorId, 
       // Every ID-based setter wraps its ID with ownership true. Every color, transparency, plane
       // or mapper argument is wrapped with ownership false. The flags must stay paired with how
       // the native side passes each argument.
-      return (int)base.setColorId(new OdDbObjectId(colorId, true), doSubents);
+      return (int)((OdDbEntity)this).setColorId(new OdDbObjectId(colorId, true), doSubents);
   
 }
 
 
 private int SwigDirectorMethodsetColorId__SWIG_1(global::System.IntPtr colorId) {
    
-      return (int)base.setColorId(new OdDbObjectId(colorId, true));
+      return (int)((OdDbEntity)this).setColorId(new OdDbObjectId(colorId, true));
   
 }
 
 
 private int SwigDirectorMethodsetTransparency__SWIG_0(global::System.IntPtr transparency, bool doSubents) {
   
-      return (int)base.setTransparency(new OdCmTransparency(transparency, false), doSubents);
+      return (int)((OdDbEntity)this).setTransparency(new OdCmTransparency(transparency, false), doSubents);
   
 }
 
 
 private int SwigDirectorMethodsetTransparency__SWIG_1(global::System.IntPtr transparency) {
    
-      return (int)base.setTransparency(new OdCmTransparency(transparency, false));
+      return (int)((OdDbEntity)this).setTransparency(new OdCmTransparency(transparency, false));
   
 }
 
 
 private int SwigDirectorMethodsetPlotStyleName__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string plotStyleName, bool doSubents) {
-      return (int)base.setPlotStyleName(plotStyleName, doSubents);
+      return (int)((OdDbEntity)this).setPlotStyleName(plotStyleName, doSubents);
 }
 
 
 private int SwigDirectorMethodsetPlotStyleName__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string plotStyleName) {
-      return (int)base.setPlotStyleName(plotStyleName);
+      return (int)((OdDbEntity)this).setPlotStyleName(plotStyleName);
 }
 
 
@@ -284,112 +284,112 @@ private int SwigDirectorMethodsetPlotStyleName__SWIG_2(int plotStyleNameType, gl
   
       // plotStyleNameType arrives as an int and is cast to PlotStyleNameType, with no check that
       // it is in range.
-      return (int)base.setPlotStyleName((PlotStyleNameType)plotStyleNameType, new OdDbObjectId(plotStyleNameId, true), doSubents);
+      return (int)((OdDbEntity)this).setPlotStyleName((PlotStyleNameType)plotStyleNameType, new OdDbObjectId(plotStyleNameId, true), doSubents);
   
 }
 
 
 private int SwigDirectorMethodsetPlotStyleName__SWIG_3(int plotStyleNameType, global::System.IntPtr plotStyleNameId) {
   
-      return (int)base.setPlotStyleName((PlotStyleNameType)plotStyleNameType, new OdDbObjectId(plotStyleNameId, true));
+      return (int)((OdDbEntity)this).setPlotStyleName((PlotStyleNameType)plotStyleNameType, new OdDbObjectId(plotStyleNameId, true));
   
 }
 
 
 private int SwigDirectorMethodsetPlotStyleName__SWIG_4(int plotStyleNameType) {
    
-      return (int)base.setPlotStyleName((PlotStyleNameType)plotStyleNameType);
+      return (int)((OdDbEntity)this).setPlotStyleName((PlotStyleNameType)plotStyleNameType);
   
 }
 
 
 private int SwigDirectorMethodsetLayer__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string layerName, bool doSubents, bool allowHiddenLayer) {
-      return (int)base.setLayer(layerName, doSubents, allowHiddenLayer);
+      return (int)((OdDbEntity)this).setLayer(layerName, doSubents, allowHiddenLayer);
 }
 
 
 private int SwigDirectorMethodsetLayer__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string layerName, bool doSubents) {
-      return (int)base.setLayer(layerName, doSubents);
+      return (int)((OdDbEntity)this).setLayer(layerName, doSubents);
 }
 
 
 private int SwigDirectorMethodsetLayer__SWIG_2([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string layerName) {
-      return (int)base.setLayer(layerName);
+      return (int)((OdDbEntity)this).setLayer(layerName);
 }
 
 
 private int SwigDirectorMethodsetLayer__SWIG_3(global::System.IntPtr layerId, bool doSubents, bool allowHiddenLayer) {
   
-      return (int)base.setLayer(new OdDbObjectId(layerId, true), doSubents, allowHiddenLayer);
+      return (int)((OdDbEntity)this).setLayer(new OdDbObjectId(layerId, true), doSubents, allowHiddenLayer);
   
 }
 
 
 private int SwigDirectorMethodsetLayer__SWIG_4(global::System.IntPtr layerId, bool doSubents) {
   
-      return (int)base.setLayer(new OdDbObjectId(layerId, true), doSubents);
+      return (int)((OdDbEntity)this).setLayer(new OdDbObjectId(layerId, true), doSubents);
   
 }
 
 
 private int SwigDirectorMethodsetLayer__SWIG_5(global::System.IntPtr layerId) {
    
-      return (int)base.setLayer(new OdDbObjectId(layerId, true));
+      return (int)((OdDbEntity)this).setLayer(new OdDbObjectId(layerId, true));
   
 }
 
 
 private int SwigDirectorMethodsetLinetype__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string linetypeName, bool doSubents) {
-      return (int)base.setLinetype(linetypeName, doSubents);
+      return (int)((OdDbEntity)this).setLinetype(linetypeName, doSubents);
 }
 
 
 private int SwigDirectorMethodsetLinetype__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string linetypeName) {
-      return (int)base.setLinetype(linetypeName);
+      return (int)((OdDbEntity)this).setLinetype(linetypeName);
 }
 
 
 private int SwigDirectorMethodsetLinetype__SWIG_2(global::System.IntPtr linetypeID, bool doSubents) {
   
-      return (int)base.setLinetype(new OdDbObjectId(linetypeID, true), doSubents);
+      return (int)((OdDbEntity)this).setLinetype(new OdDbObjectId(linetypeID, true), doSubents);
   
 }
 
 
 private int SwigDirectorMethodsetLinetype__SWIG_3(global::System.IntPtr linetypeID) {
    
-      return (int)base.setLinetype(new OdDbObjectId(linetypeID, true));
+      return (int)((OdDbEntity)this).setLinetype(new OdDbObjectId(linetypeID, true));
   
 }
 
 
 private int SwigDirectorMethodsetMaterial__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string materialName, bool doSubents) {
-      return (int)base.setMaterial(materialName, doSubents);
+      return (int)((OdDbEntity)this).setMaterial(materialName, doSubents);
 }
 
 
 private int SwigDirectorMethodsetMaterial__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string materialName) {
-      return (int)base.setMaterial(materialName);
+      return (int)((OdDbEntity)this).setMaterial(materialName);
 }
 
 
 private int SwigDirectorMethodsetMaterial__SWIG_2(global::System.IntPtr materialID, bool doSubents) {
   
-      return (int)base.setMaterial(new OdDbObjectId(materialID, true), doSubents);
+      return (int)((OdDbEntity)this).setMaterial(new OdDbObjectId(materialID, true), doSubents);
   
 }
 
 
 private int SwigDirectorMethodsetMaterial__SWIG_3(global::System.IntPtr materialID) {
    
-      return (int)base.setMaterial(new OdDbObjectId(materialID, true));
+      return (int)((OdDbEntity)this).setMaterial(new OdDbObjectId(materialID, true));
   
 }
 
 
 private int SwigDirectorMethodsetVisualStyle(global::System.IntPtr visualStyleId, int vstype, bool doSubents) {
   
-      return (int)base.setVisualStyle(new OdDbObjectId(visualStyleId, true), (OdDbEntity_VisualStyleType)vstype, doSubents);
+      return (int)((OdDbEntity)this).setVisualStyle(new OdDbObjectId(visualStyleId, true), (OdDbEntity_VisualStyleType)vstype, doSubents);
   
 }
 
@@ -401,7 +401,7 @@ private global::System.IntPtr SwigDirectorMethodmaterialMapper() {
   
   return new System.Func<global::System.IntPtr> (() => { 
   try { 
-      return OdGiMapper.getCPtr(base.materialMapper()).Handle;
+      return OdGiMapper.getCPtr(((OdDbEntity)this).materialMapper()).Handle;
   } catch(OdEdEmptyInput _jexcp) {
     AecBase_Globals.throw_native_OdError(_jexcp);
       throw _jexcp;
@@ -421,8 +421,8 @@ private global::System.IntPtr SwigDirectorMethodmaterialMapper() {
 
 private void SwigDirectorMethodsetMaterialMapper__SWIG_0(global::System.IntPtr mapper, bool doSubents) {
   try {
-      // A zero mapper is passed on as null, which lets the base method clear the mapper.
-      base.setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new OdGiMapper(mapper, false), doSubents);
+      // A zero mapper is passed on as null, which lets the callee clear the mapper.
+      ((OdDbEntity)this).setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new OdGiMapper(mapper, false), doSubents);
   } catch(OdEdEmptyInput _jexcp) {
     AecBase_Globals.throw_native_OdError(_jexcp);
   } catch(OdEdOtherInput _jexcp) {
@@ -437,7 +437,7 @@ private void SwigDirectorMethodsetMaterialMapper__SWIG_0(global::System.IntPtr m
 
 private void SwigDirectorMethodsetMaterialMapper__SWIG_1(global::System.IntPtr mapper) {
   try {
-      base.setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new OdGiMapper(mapper, false));
+      ((OdDbEntity)this).setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new OdGiMapper(mapper, false));
   } catch(OdEdEmptyInput _jexcp) {
     AecBase_Globals.throw_native_OdError(_jexcp);
   } catch(OdEdOtherInput _jexcp) {
@@ -455,40 +455,40 @@ private void SwigDirectorMethodsetMaterialMapper__SWIG_1(global::System.IntPtr m
 /// </summary>
 private int SwigDirectorMethodsetLinetypeScale__SWIG_0(double linetypeScale, bool doSubents) {
    
-      return (int)base.setLinetypeScale(linetypeScale, doSubents);
+      return (int)((OdDbEntity)this).setLinetypeScale(linetypeScale, doSubents);
   
 }
 
 
 private int SwigDirectorMethodsetLinetypeScale__SWIG_1(double linetypeScale) {
    
-      return (int)base.setLinetypeScale(linetypeScale);
+      return (int)((OdDbEntity)this).setLinetypeScale(linetypeScale);
   
 }
 
 
 private int SwigDirectorMethodsetLineWeight__SWIG_0(int lineWeight, bool doSubents) {
   
-      return (int)base.setLineWeight((LineWeight)lineWeight, doSubents);
+      return (int)((OdDbEntity)this).setLineWeight((LineWeight)lineWeight, doSubents);
   
 }
 
 
 private int SwigDirectorMethodsetLineWeight__SWIG_1(int lineWeight) {
    
-      return (int)base.setLineWeight((LineWeight)lineWeight);
+      return (int)((OdDbEntity)this).setLineWeight((LineWeight)lineWeight);
   
 }
 
 
 private bool SwigDirectorMethodcastShadows() {
-      return base.castShadows();
+      return ((OdDbEntity)this).castShadows();
 }
 
 
 private void SwigDirectorMethodsetCastShadows(bool castShadows) {
   try {
-      base.setCastShadows(castShadows);
+      ((OdDbEntity)this).setCastShadows(castShadows);
   } catch(OdEdEmptyInput _jexcp) {
     AecBase_Globals.throw_native_OdError(_jexcp);
   } catch(OdEdOtherInput _jexcp) {
@@ -502,13 +502,13 @@ private void SwigDirectorMethodsetCastShadows(bool castShadows) {
 
 
 private bool SwigDirectorMethodreceiveShadows() {
-      return base.receiveShadows();
+      return ((OdDbEntity)this).receiveShadows();
 }
 
 
 private void SwigDirectorMethodsetReceiveShadows(bool receiveShadows) {
   try {
-      base.setReceiveShadows(receiveShadows);
+      ((OdDbEntity)this).setReceiveShadows(receiveShadows);
   } catch(OdEdEmptyInput _jexcp) {
     AecBase_Globals.throw_native_OdError(_jexcp);
   } catch(OdEdOtherInput _jexcp) {
@@ -522,22 +522,23 @@ private void SwigDirectorMethodsetReceiveShadows(bool receiveShadows) {
 
 
 private int SwigDirectorMethodcollisionType() {
-      return (int)base.collisionType();
+      return (int)((OdDbEntity)this).collisionType();
 }
 
 
 private bool SwigDirectorMethodisPlanar() {
-      return base.isPlanar();
+      return ((OdDbEntity)this).isPlanar();
 }
 
 
 /// <summary>
 /// The plane wrapper borrows the native object (ownership false). planarity is an out argument of
-/// the base call.
+/// the call.
+
 /// </summary>
 private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, OdDb_Planarity planarity) {
   
-      return (int)base.getPlane(new OdGePlane(plane, false), out planarity);
+      return (int)((OdDbEntity)this).getPlane(new OdGePlane(plane, false), out planarity);
   
 }
 
@@ -546,14 +547,14 @@ private int SwigDirectorMethodexplodeToBlock__SWIG_0(global::System.IntPtr pBloc
   
       // The ID array is wrapped with ownership true, so the wrapper created here owns that native
       // array.
-      return (int)base.explodeToBlock(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false), new OdDbObjectIdArray(ids, true));
+      return (int)((OdDbEntity)this).explodeToBlock(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false), new OdDbObjectIdArray(ids, true));
   
 }
 
 
 private int SwigDirectorMethodexplodeToBlock__SWIG_1(global::System.IntPtr pBlockRecord) {
    
-      return (int)base.explodeToBlock(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false));
+      return (int)((OdDbEntity)this).explodeToBlock(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false));
   
 }
 
@@ -561,21 +562,21 @@ private int SwigDirectorMethodexplodeToBlock__SWIG_1(global::System.IntPtr pBloc
 private int SwigDirectorMethodexplodeGeometry(global::System.IntPtr entitySet) {
    
       // The entity set array is wrapped with ownership true, as with the ID arrays above.
-      return (int)base.explodeGeometry(new OdRxObjectPtrArray(entitySet, true));
+      return (int)((OdDbEntity)this).explodeGeometry(new OdRxObjectPtrArray(entitySet, true));
   
 }
 
 
 private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_0(global::System.IntPtr pBlockRecord, global::System.IntPtr ids) {
   
-      return (int)base.explodeGeometryToBlock(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false), new OdDbObjectIdArray(ids, true));
+      return (int)((OdDbEntity)this).explodeGeometryToBlock(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false), new OdDbObjectIdArray(ids, true));
   
 }
 
 
 private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_1(global::System.IntPtr pBlockRecord) {
    
-      return (int)base.explodeGeometryToBlock(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false));
+      return (int)((OdDbEntity)this).explodeGeometryToBlock(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false));
   
 }
 
@@ -587,7 +588,7 @@ private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_1(global::System.IntP
 private void SwigDirectorMethodsubSetDatabaseDefaults(global::System.IntPtr pDb, bool doSubents) {
   try {
     
-      base.subSetDatabaseDefaults(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbDatabase>(pDb, false, false), doSubents);
+      ((OdDbEntity)this).subSetDatabaseDefaults(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbDatabase>(pDb, false, false), doSubents);
   } catch(OdEdEmptyInput _jexcp) {
     AecBase_Globals.throw_native_OdError(_jexcp);
   } catch(OdEdOtherInput _jexcp) {
@@ -602,7 +603,7 @@ private void SwigDirectorMethodsubSetDatabaseDefaults(global::System.IntPtr pDb,
 
 private void SwigDirectorMethodsubList() {
   try {
-      base.subList();
+      ((OdDbEntity)this).subList();
   } catch(OdEdEmptyInput _jexcp) {
     AecBase_Globals.throw_native_OdError(_jexcp);
   } catch(OdEdOtherInput _jexcp) {
@@ -620,7 +621,7 @@ private void SwigDirectorMethodsubList() {
 /// </summary>
 private void SwigDirectorMethoddragStatus(int status) {
   try {
-      base.dragStatus((OdDb_DragStat)status);
+      ((OdDbEntity)this).dragStatus((OdDb_DragStat)status);
   } catch(OdEdEmptyInput _jexcp) {
     AecBase_Globals.throw_native_OdError(_jexcp);
   } catch(OdEdOtherInput _jexcp) {
@@ -639,7 +640,7 @@ private void SwigDirectorMethoddragStatus(int status) {
 private void SwigDirectorMethodsaveAs(global::System.IntPtr pWd, int ver) {
   try {
     
-      base.saveAs(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiWorldDraw>(pWd, false, false), (DwgVersion)ver);
+      ((OdDbEntity)this).saveAs(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiWorldDraw>(pWd, false, false), (DwgVersion)ver);
   } catch(OdEdEmptyInput _jexcp) {
     AecBase_Globals.throw_native_OdError(_jexcp);
   } catch(OdEdOtherInput _jexcp) {
@@ -660,7 +661,7 @@ private global::System.IntPtr SwigDirectorMethodgetEcs()
   return new System.Func<global::System.IntPtr> (() => { 
   try {
     
-    return OdGeMatrix3d.getCPtr(base.getEcs()).Handle;
+    return OdGeMatrix3d.getCPtr(((OdDbEntity)this).getEcs()).Handle;
   } catch(OdEdEmptyInput _jexcp) {
     AecBase_Globals.throw_native_OdError(_jexcp);
       throw _jexcp;

@@ -127,19 +127,19 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
       .Handle;
   }
   private int SwigDirectorMethodsetColor__SWIG_0(global::System.IntPtr color, bool doSubents) {
-    // base is called directly, so the block reference implementation runs instead of a managed
-    // override. This keeps the callback from re-entering this same director method.
-    return (int)base.setColor(new OdCmColor(color, false), doSubents);
+    // The cast to OdDbEntity keeps the call virtual, so a managed override of setColor receives
+    // this callback.
+    return (int)((OdDbEntity)this).setColor(new OdCmColor(color, false), doSubents);
   }
   private int SwigDirectorMethodsetColor__SWIG_1(global::System.IntPtr color) {
-    // The overload without doSubents leaves that choice to the base default.
-    return (int)base.setColor(new OdCmColor(color, false));
+    // The overload without doSubents leaves that choice to the callee's default.
+    return (int)((OdDbEntity)this).setColor(new OdCmColor(color, false));
   }
   private global::System.IntPtr SwigDirectorMethodentityColor() {
     return new global::System.Func<global::System.IntPtr>(delegate() {
       try {
         global::System.Runtime.InteropServices.HandleRef tmpRet = QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor.getCPtr(
-            base.entityColor()
+            ((OdDbEntity)this).entityColor()
         );
         return tmpRet.Handle;
       }
@@ -152,91 +152,91 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
   }
   private int SwigDirectorMethodsetColorIndex__SWIG_0(ushort colorIndex, bool doSubents) {
     // The colour index arrives as an unsigned 16-bit value and is passed on without a range check.
-    return (int)base.setColorIndex(colorIndex, doSubents);
+    return (int)((OdDbEntity)this).setColorIndex(colorIndex, doSubents);
   }
   private int SwigDirectorMethodsetColorIndex__SWIG_1(ushort colorIndex) {
-    return (int)base.setColorIndex(colorIndex);
+    return (int)((OdDbEntity)this).setColorIndex(colorIndex);
   }
   private int SwigDirectorMethodsetColorId__SWIG_0(global::System.IntPtr colorId, bool doSubents) {
-    return (int)base.setColorId(new OdDbObjectId(colorId, true), doSubents);
+    return (int)((OdDbEntity)this).setColorId(new OdDbObjectId(colorId, true), doSubents);
   }
   private int SwigDirectorMethodsetColorId__SWIG_1(global::System.IntPtr colorId) {
-    return (int)base.setColorId(new OdDbObjectId(colorId, true));
+    return (int)((OdDbEntity)this).setColorId(new OdDbObjectId(colorId, true));
   }
   private int SwigDirectorMethodsetTransparency__SWIG_0(global::System.IntPtr transparency, bool doSubents) {
     // The transparency wrapper does not own the native value, so it is only valid for the length
     // of this call.
-    return (int)base.setTransparency(new OdCmTransparency(transparency, false), doSubents);
+    return (int)((OdDbEntity)this).setTransparency(new OdCmTransparency(transparency, false), doSubents);
   }
   private int SwigDirectorMethodsetTransparency__SWIG_1(global::System.IntPtr transparency) {
-    return (int)base.setTransparency(new OdCmTransparency(transparency, false));
+    return (int)((OdDbEntity)this).setTransparency(new OdCmTransparency(transparency, false));
   }
   private int SwigDirectorMethodsetPlotStyleName__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName, bool doSubents) {
-    return (int)base.setPlotStyleName(plotStyleName, doSubents);
+    return (int)((OdDbEntity)this).setPlotStyleName(plotStyleName, doSubents);
   }
   private int SwigDirectorMethodsetPlotStyleName__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string plotStyleName) {
-    return (int)base.setPlotStyleName(plotStyleName);
+    return (int)((OdDbEntity)this).setPlotStyleName(plotStyleName);
   }
   private int SwigDirectorMethodsetPlotStyleName__SWIG_2(int plotStyleNameType, global::System.IntPtr plotStyleNameId, bool doSubents) {
     // The plot style type is cast from int with no validation. The id wrapper owns its native
     // copy.
-    return (int)base.setPlotStyleName((PlotStyleNameType)plotStyleNameType, new OdDbObjectId(plotStyleNameId, true), doSubents);
+    return (int)((OdDbEntity)this).setPlotStyleName((PlotStyleNameType)plotStyleNameType, new OdDbObjectId(plotStyleNameId, true), doSubents);
   }
   private int SwigDirectorMethodsetPlotStyleName__SWIG_3(int plotStyleNameType, global::System.IntPtr plotStyleNameId) {
-    return (int)base.setPlotStyleName((PlotStyleNameType)plotStyleNameType, new OdDbObjectId(plotStyleNameId, true));
+    return (int)((OdDbEntity)this).setPlotStyleName((PlotStyleNameType)plotStyleNameType, new OdDbObjectId(plotStyleNameId, true));
   }
   private int SwigDirectorMethodsetPlotStyleName__SWIG_4(int plotStyleNameType) {
-    // Only the type is given here, and the base decides which plot style id goes with it.
-    return (int)base.setPlotStyleName((PlotStyleNameType)plotStyleNameType);
+    // Only the type is given here, and the callee decides which plot style id goes with it.
+    return (int)((OdDbEntity)this).setPlotStyleName((PlotStyleNameType)plotStyleNameType);
   }
   private int SwigDirectorMethodsetLayer__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents, bool allowHiddenLayer) {
-    // allowHiddenLayer is passed straight through, so the base alone decides whether a hidden
+    // allowHiddenLayer is passed straight through, so the callee alone decides whether a hidden
     // layer is accepted.
-    return (int)base.setLayer(layerName, doSubents, allowHiddenLayer);
+    return (int)((OdDbEntity)this).setLayer(layerName, doSubents, allowHiddenLayer);
   }
   private int SwigDirectorMethodsetLayer__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string layerName, bool doSubents) {
-    return (int)base.setLayer(layerName, doSubents);
+    return (int)((OdDbEntity)this).setLayer(layerName, doSubents);
   }
   private int SwigDirectorMethodsetLayer__SWIG_2([MarshalAs(UnmanagedType.LPWStr)] string layerName) {
-    return (int)base.setLayer(layerName);
+    return (int)((OdDbEntity)this).setLayer(layerName);
   }
   private int SwigDirectorMethodsetLayer__SWIG_3(global::System.IntPtr layerId, bool doSubents, bool allowHiddenLayer) {
-    return (int)base.setLayer(new OdDbObjectId(layerId, true), doSubents, allowHiddenLayer);
+    return (int)((OdDbEntity)this).setLayer(new OdDbObjectId(layerId, true), doSubents, allowHiddenLayer);
   }
   private int SwigDirectorMethodsetLayer__SWIG_4(global::System.IntPtr layerId, bool doSubents) {
-    return (int)base.setLayer(new OdDbObjectId(layerId, true), doSubents);
+    return (int)((OdDbEntity)this).setLayer(new OdDbObjectId(layerId, true), doSubents);
   }
   private int SwigDirectorMethodsetLayer__SWIG_5(global::System.IntPtr layerId) {
-    return (int)base.setLayer(new OdDbObjectId(layerId, true));
+    return (int)((OdDbEntity)this).setLayer(new OdDbObjectId(layerId, true));
   }
   private int SwigDirectorMethodsetLinetype__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string linetypeName, bool doSubents) {
-    return (int)base.setLinetype(linetypeName, doSubents);
+    return (int)((OdDbEntity)this).setLinetype(linetypeName, doSubents);
   }
   private int SwigDirectorMethodsetLinetype__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string linetypeName) {
-    return (int)base.setLinetype(linetypeName);
+    return (int)((OdDbEntity)this).setLinetype(linetypeName);
   }
   private int SwigDirectorMethodsetLinetype__SWIG_2(global::System.IntPtr linetypeID, bool doSubents) {
-    return (int)base.setLinetype(new OdDbObjectId(linetypeID, true), doSubents);
+    return (int)((OdDbEntity)this).setLinetype(new OdDbObjectId(linetypeID, true), doSubents);
   }
   private int SwigDirectorMethodsetLinetype__SWIG_3(global::System.IntPtr linetypeID) {
-    return (int)base.setLinetype(new OdDbObjectId(linetypeID, true));
+    return (int)((OdDbEntity)this).setLinetype(new OdDbObjectId(linetypeID, true));
   }
   private int SwigDirectorMethodsetMaterial__SWIG_0([MarshalAs(UnmanagedType.LPWStr)] string materialName, bool doSubents) {
-    return (int)base.setMaterial(materialName, doSubents);
+    return (int)((OdDbEntity)this).setMaterial(materialName, doSubents);
   }
   private int SwigDirectorMethodsetMaterial__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string materialName) {
-    return (int)base.setMaterial(materialName);
+    return (int)((OdDbEntity)this).setMaterial(materialName);
   }
   private int SwigDirectorMethodsetMaterial__SWIG_2(global::System.IntPtr materialID, bool doSubents) {
-    return (int)base.setMaterial(new OdDbObjectId(materialID, true), doSubents);
+    return (int)((OdDbEntity)this).setMaterial(new OdDbObjectId(materialID, true), doSubents);
   }
   private int SwigDirectorMethodsetMaterial__SWIG_3(global::System.IntPtr materialID) {
-    return (int)base.setMaterial(new OdDbObjectId(materialID, true));
+    return (int)((OdDbEntity)this).setMaterial(new OdDbObjectId(materialID, true));
   }
   private int SwigDirectorMethodsetVisualStyle(global::System.IntPtr visualStyleId, int vstype, bool doSubents) {
     // The visual style type int is cast directly to OdDbEntity_VisualStyleType, so the enum order
     // must match the native one.
-    return (int)base.setVisualStyle(
+    return (int)((OdDbEntity)this).setVisualStyle(
         new OdDbObjectId(visualStyleId, true),
         (OdDbEntity_VisualStyleType)vstype,
         doSubents
@@ -245,9 +245,9 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
   private global::System.IntPtr SwigDirectorMethodmaterialMapper() {
     return new global::System.Func<global::System.IntPtr>(delegate() {
       try {
-        // The returned mapper pointer belongs to whatever object base.materialMapper() returns,
+        // The returned mapper pointer belongs to whatever object materialMapper() returns,
         // not to native code.
-        global::System.Runtime.InteropServices.HandleRef tmpRet = OdGiMapper.getCPtr(base.materialMapper());
+        global::System.Runtime.InteropServices.HandleRef tmpRet = OdGiMapper.getCPtr(((OdDbEntity)this).materialMapper());
         return tmpRet.Handle;
       }
       catch (OdEdEmptyInput e) { AecBase_Globals.throw_native_OdError(e); throw e; }
@@ -259,8 +259,8 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
   }
   private void SwigDirectorMethodsetMaterialMapper__SWIG_0(global::System.IntPtr mapper, bool doSubents) {
     try {
-      // A zero mapper pointer becomes null and is passed to the base as "no mapper".
-      base.setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new OdGiMapper(mapper, false), doSubents);
+      // A zero mapper pointer becomes null and is passed to the callee as "no mapper".
+      ((OdDbEntity)this).setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new OdGiMapper(mapper, false), doSubents);
     }
     catch (OdEdEmptyInput e) { AecBase_Globals.throw_native_OdError(e); }
     catch (OdEdOtherInput e) { AecBase_Globals.throw_native_OdError(e); }
@@ -269,9 +269,9 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
   }
   private void SwigDirectorMethodsetMaterialMapper__SWIG_1(global::System.IntPtr mapper) {
     try {
-      // This is the same null mapping as the overload above, with doSubents left at the base
+      // This is the same null mapping as the overload above, with doSubents left at the callee's
       // default.
-      base.setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new OdGiMapper(mapper, false));
+      ((OdDbEntity)this).setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new OdGiMapper(mapper, false));
     }
     catch (OdEdEmptyInput e) { AecBase_Globals.throw_native_OdError(e); }
     catch (OdEdOtherInput e) { AecBase_Globals.throw_native_OdError(e); }
@@ -279,25 +279,25 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
     catch (Exception e) { AecBase_Globals.throw_native_exception_string(e.ToString()); }
   }
   private int SwigDirectorMethodsetLinetypeScale__SWIG_0(double linetypeScale, bool doSubents) {
-    // The scale is forwarded without checks, so zero or negative values reach the base unchanged.
-    return (int)base.setLinetypeScale(linetypeScale, doSubents);
+    // The scale is forwarded without checks, so zero or negative values reach the callee unchanged.
+    return (int)((OdDbEntity)this).setLinetypeScale(linetypeScale, doSubents);
   }
   private int SwigDirectorMethodsetLinetypeScale__SWIG_1(double linetypeScale) {
-    return (int)base.setLinetypeScale(linetypeScale);
+    return (int)((OdDbEntity)this).setLinetypeScale(linetypeScale);
   }
   private int SwigDirectorMethodsetLineWeight__SWIG_0(int lineWeight, bool doSubents) {
     // The line weight int is cast to LineWeight with no range check.
-    return (int)base.setLineWeight((LineWeight)lineWeight, doSubents);
+    return (int)((OdDbEntity)this).setLineWeight((LineWeight)lineWeight, doSubents);
   }
   private int SwigDirectorMethodsetLineWeight__SWIG_1(int lineWeight) {
-    return (int)base.setLineWeight((LineWeight)lineWeight);
+    return (int)((OdDbEntity)this).setLineWeight((LineWeight)lineWeight);
   }
   private bool SwigDirectorMethodcastShadows() {
-    return base.castShadows();
+    return ((OdDbEntity)this).castShadows();
   }
   private void SwigDirectorMethodsetCastShadows(bool castShadows) {
     try {
-      base.setCastShadows(castShadows);
+      ((OdDbEntity)this).setCastShadows(castShadows);
     }
     catch (OdEdEmptyInput e) { AecBase_Globals.throw_native_OdError(e); }
     catch (OdEdOtherInput e) { AecBase_Globals.throw_native_OdError(e); }
@@ -305,11 +305,11 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
     catch (Exception e) { AecBase_Globals.throw_native_exception_string(e.ToString()); }
   }
   private bool SwigDirectorMethodreceiveShadows() {
-    return base.receiveShadows();
+    return ((OdDbEntity)this).receiveShadows();
   }
   private void SwigDirectorMethodsetReceiveShadows(bool receiveShadows) {
     try {
-      base.setReceiveShadows(receiveShadows);
+      ((OdDbEntity)this).setReceiveShadows(receiveShadows);
     }
     catch (OdEdEmptyInput e) { AecBase_Globals.throw_native_OdError(e); }
     catch (OdEdOtherInput e) { AecBase_Globals.throw_native_OdError(e); }
@@ -317,51 +317,51 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
     catch (Exception e) { AecBase_Globals.throw_native_exception_string(e.ToString()); }
   }
   private int SwigDirectorMethodcollisionType() {
-    return (int)base.collisionType();
+    return (int)((OdDbEntity)this).collisionType();
   }
   private bool SwigDirectorMethodisPlanar() {
-    return base.isPlanar();
+    return ((OdDbEntity)this).isPlanar();
   }
   private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, OdDb_Planarity planarity) {
-    // The plane wrapper does not own the native plane, so the base fills in memory that belongs to
-    // the caller.
-    return (int)base.getPlane(new OdGePlane(plane, false), out planarity);
+    // The plane wrapper does not own the native plane, so the callee fills in memory that belongs
+    // to the caller.
+    return (int)((OdDbEntity)this).getPlane(new OdGePlane(plane, false), out planarity);
   }
   private int SwigDirectorMethodexplodeToBlock__SWIG_0(global::System.IntPtr pBlockRecord, global::System.IntPtr ids) {
     // The id array wrapper is created with ownership set to true.
-    return (int)base.explodeToBlock(
+    return (int)((OdDbEntity)this).explodeToBlock(
         QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false),
         new OdDbObjectIdArray(ids, true)
     );
   }
   private int SwigDirectorMethodexplodeToBlock__SWIG_1(global::System.IntPtr pBlockRecord) {
-    return (int)base.explodeToBlock(
+    return (int)((OdDbEntity)this).explodeToBlock(
         QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false)
     );
   }
   private int SwigDirectorMethodexplodeGeometry(global::System.IntPtr entitySet) {
-    // The entity set wrapper owns its native array (ownership is true), and the base adds the
+    // The entity set wrapper owns its native array (ownership is true), and the callee adds the
     // exploded entities to it.
-    return (int)base.explodeGeometry(new OdRxObjectPtrArray(entitySet, true));
+    return (int)((OdDbEntity)this).explodeGeometry(new OdRxObjectPtrArray(entitySet, true));
   }
   private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_0(
       global::System.IntPtr pBlockRecord,
       global::System.IntPtr ids
   ) {
-    return (int)base.explodeGeometryToBlock(
+    return (int)((OdDbEntity)this).explodeGeometryToBlock(
         QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false),
         new OdDbObjectIdArray(ids, true)
     );
   }
   private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_1(global::System.IntPtr pBlockRecord) {
-    return (int)base.explodeGeometryToBlock(
+    return (int)((OdDbEntity)this).explodeGeometryToBlock(
         QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbBlockTableRecord>(pBlockRecord, false, false)
     );
   }
   private void SwigDirectorMethodsubSetDatabaseDefaults(global::System.IntPtr pDb, bool doSubents) {
     try {
       // The database pointer is wrapped without ownership. Native code still owns the database.
-      base.subSetDatabaseDefaults(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbDatabase>(pDb, false, false), doSubents);
+      ((OdDbEntity)this).subSetDatabaseDefaults(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbDatabase>(pDb, false, false), doSubents);
     }
     catch (OdEdEmptyInput e) { AecBase_Globals.throw_native_OdError(e); }
     catch (OdEdOtherInput e) { AecBase_Globals.throw_native_OdError(e); }
@@ -370,7 +370,7 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
   }
   private void SwigDirectorMethodsubList() {
     try {
-      base.subList();
+      ((OdDbEntity)this).subList();
     }
     catch (OdEdEmptyInput e) { AecBase_Globals.throw_native_OdError(e); }
     catch (OdEdOtherInput e) { AecBase_Globals.throw_native_OdError(e); }
@@ -380,7 +380,7 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
   private void SwigDirectorMethoddragStatus(int status) {
     try {
       // The drag status int is cast to OdDb_DragStat without validation.
-      base.dragStatus((OdDb_DragStat)status);
+      ((OdDbEntity)this).dragStatus((OdDb_DragStat)status);
     }
     catch (OdEdEmptyInput e) { AecBase_Globals.throw_native_OdError(e); }
     catch (OdEdOtherInput e) { AecBase_Globals.throw_native_OdError(e); }
@@ -390,7 +390,7 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
   private void SwigDirectorMethodsaveAs(global::System.IntPtr pWd, int ver) {
     try {
       // The world draw context is borrowed for this call only. Native code owns it.
-      base.saveAs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiWorldDraw>(pWd, false, false), (DwgVersion)ver);
+      ((OdDbEntity)this).saveAs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdGiWorldDraw>(pWd, false, false), (DwgVersion)ver);
     }
     catch (OdEdEmptyInput e) { AecBase_Globals.throw_native_OdError(e); }
     catch (OdEdOtherInput e) { AecBase_Globals.throw_native_OdError(e); }
@@ -400,9 +400,10 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
   private global::System.IntPtr SwigDirectorMethodgetEcs() {
     return new global::System.Func<global::System.IntPtr>(delegate() {
       try {
-        // The matrix returned by base.getEcs() supplies the raw pointer, so native code must copy
+        // The matrix returned by getEcs() supplies the raw pointer, so native code must copy
+
         // it before the wrapper is released.
-        global::System.Runtime.InteropServices.HandleRef tmpRet = OdGeMatrix3d.getCPtr(base.getEcs());
+        global::System.Runtime.InteropServices.HandleRef tmpRet = OdGeMatrix3d.getCPtr(((OdDbEntity)this).getEcs());
         return tmpRet.Handle;
       }
       catch (OdEdEmptyInput e) { AecBase_Globals.throw_native_OdError(e); throw e; }

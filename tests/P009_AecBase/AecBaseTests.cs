@@ -19,7 +19,11 @@ namespace Tests
     static OdDbObjectId Id() => new OdDbObjectId(Host("OdDbObjectId"), false);
     static IntPtr P(OdRxObject o) => OdRxObject.getCPtr(o).Handle;
 
-    class Curve : AECDbLayoutCurve { public override uint GetLayoutNodeCount() => 7; }
+    class Curve : AECDbLayoutCurve
+    {
+      public override uint GetLayoutNodeCount() => 7;
+      public override OdResult setColorIndex(ushort colorIndex, bool doSubents) => doSubents ? OdResult.eOk + colorIndex : OdResult.eOk;
+    }
     class Cells : AECDbPolygon { public override uint GetLayoutCellCount() => 4; }
     class Mass : AECDbMassElem { public override ushort GetAECType() => 0x4d; }
     class Clip : AECDbClipVol { public override uint GetLayoutNodeIndex(uint iPos) => iPos + 1; }
@@ -59,6 +63,8 @@ namespace Tests
       Assert.Equal("AECDbLayoutCurve", NativeHost.ClassName(c));
       Assert.Equal(7u, NativeHost.Callback<AECDbLayoutCurve.SwigDelegateAECDbLayoutCurve_178>(c, 178)());
       Assert.Equal(IntPtr.Zero, NativeHost.FxStub_GetCallback(c, 179));
+      // An entity member the curve overrides answers the host itself, with the host's arguments.
+      Assert.Equal(5, NativeHost.Callback<AECDbLayoutCurve.SwigDelegateAECDbLayoutCurve_61>(c, 61)(5, true));
       curve.SetSpacing(2.5);
       curve.SetSpacingType(AECDefs_SpacingType.estManual + 1);
       Assert.Equal(2.5, curve.GetSpacing());
