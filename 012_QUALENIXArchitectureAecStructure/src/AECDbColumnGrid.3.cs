@@ -154,18 +154,13 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
     return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(saveAsClass(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClass, false, false))).Handle;
   }
 
-  /// <summary>
-  /// From here on, native calls go to the entity base behaviour. Because base calls are
-  /// non-virtual, overrides of these members in subclasses of this class are not reached from
-  /// native code.
-  /// </summary>
   private int SwigDirectorMethodsetColor__SWIG_0(global::System.IntPtr color, bool doSubents) {
     // The colour is wrapped with ownership false, so native code still owns it.
-    return (int)base.setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false), doSubents);
   }
 
   private int SwigDirectorMethodsetColor__SWIG_1(global::System.IntPtr color) {
-    return (int)base.setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdCmColor(color, false));
   }
 
   /// <summary>
@@ -174,7 +169,7 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodentityColor() {
     return new global::System.Func<global::System.IntPtr>(() => { try {
-      return QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor.getCPtr(base.entityColor()).Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
+      return QUALENIX.Kernel.TD_RootIntegrated.OdCmEntityColor.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).entityColor()).Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex); throw ex; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex); throw ex; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError ex) {
       AecStructureBase_Globals.throw_native_OdError(ex); throw ex; } catch (System.Exception e) {
@@ -186,38 +181,38 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   /// The colour index is passed through as a ushort with no range check in this method.
   /// </summary>
   private int SwigDirectorMethodsetColorIndex__SWIG_0(ushort colorIndex, bool doSubents) {
-    return (int)base.setColorIndex(colorIndex, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorIndex(colorIndex, doSubents);
   }
 
   private int SwigDirectorMethodsetColorIndex__SWIG_1(ushort colorIndex) {
-    return (int)base.setColorIndex(colorIndex);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorIndex(colorIndex);
   }
 
   /// <summary>
   /// Colour, plot style, layer, linetype and material ids below are wrapped with ownership true.
   /// </summary>
   private int SwigDirectorMethodsetColorId__SWIG_0(global::System.IntPtr colorId, bool doSubents) {
-    return (int)base.setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true), doSubents);
   }
 
   private int SwigDirectorMethodsetColorId__SWIG_1(global::System.IntPtr colorId) {
-    return (int)base.setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setColorId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(colorId, true));
   }
 
   private int SwigDirectorMethodsetTransparency__SWIG_0(global::System.IntPtr transparency, bool doSubents) {
-    return (int)base.setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false), doSubents);
   }
 
   private int SwigDirectorMethodsetTransparency__SWIG_1(global::System.IntPtr transparency) {
-    return (int)base.setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setTransparency(new QUALENIX.Kernel.TD_RootIntegrated.OdCmTransparency(transparency, false));
   }
 
   private int SwigDirectorMethodsetPlotStyleName__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string plotStyleName, bool doSubents) {
-    return (int)base.setPlotStyleName(plotStyleName, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName(plotStyleName, doSubents);
   }
 
   private int SwigDirectorMethodsetPlotStyleName__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string plotStyleName) {
-    return (int)base.setPlotStyleName(plotStyleName);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName(plotStyleName);
   }
 
   /// <summary>
@@ -225,15 +220,15 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   /// true.
   /// </summary>
   private int SwigDirectorMethodsetPlotStyleName__SWIG_2(int plotStyleNameType, global::System.IntPtr plotStyleNameId, bool doSubents) {
-    return (int)base.setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true), doSubents);
   }
 
   private int SwigDirectorMethodsetPlotStyleName__SWIG_3(int plotStyleNameType, global::System.IntPtr plotStyleNameId) {
-    return (int)base.setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(plotStyleNameId, true));
   }
 
   private int SwigDirectorMethodsetPlotStyleName__SWIG_4(int plotStyleNameType) {
-    return (int)base.setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setPlotStyleName((QUALENIX.Kernel.TD_RootIntegrated.PlotStyleNameType)plotStyleNameType);
   }
 
   /// <summary>
@@ -241,75 +236,75 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   /// arguments.
   /// </summary>
   private int SwigDirectorMethodsetLayer__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string layerName, bool doSubents, bool allowHiddenLayer) {
-    return (int)base.setLayer(layerName, doSubents, allowHiddenLayer);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(layerName, doSubents, allowHiddenLayer);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string layerName, bool doSubents) {
-    return (int)base.setLayer(layerName, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(layerName, doSubents);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_2([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string layerName) {
-    return (int)base.setLayer(layerName);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(layerName);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_3(global::System.IntPtr layerId, bool doSubents, bool allowHiddenLayer) {
-    return (int)base.setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents, allowHiddenLayer);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents, allowHiddenLayer);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_4(global::System.IntPtr layerId, bool doSubents) {
-    return (int)base.setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true), doSubents);
   }
 
   private int SwigDirectorMethodsetLayer__SWIG_5(global::System.IntPtr layerId) {
-    return (int)base.setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLayer(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(layerId, true));
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string linetypeName, bool doSubents) {
-    return (int)base.setLinetype(linetypeName, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(linetypeName, doSubents);
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string linetypeName) {
-    return (int)base.setLinetype(linetypeName);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(linetypeName);
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_2(global::System.IntPtr linetypeID, bool doSubents) {
-    return (int)base.setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true), doSubents);
   }
 
   private int SwigDirectorMethodsetLinetype__SWIG_3(global::System.IntPtr linetypeID) {
-    return (int)base.setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetype(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(linetypeID, true));
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_0([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string materialName, bool doSubents) {
-    return (int)base.setMaterial(materialName, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(materialName, doSubents);
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string materialName) {
-    return (int)base.setMaterial(materialName);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(materialName);
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_2(global::System.IntPtr materialID, bool doSubents) {
-    return (int)base.setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true), doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true), doSubents);
   }
 
   private int SwigDirectorMethodsetMaterial__SWIG_3(global::System.IntPtr materialID) {
-    return (int)base.setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterial(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(materialID, true));
   }
 
   /// <summary>
   /// The visual style type int is cast straight to OdDbEntity_VisualStyleType.
   /// </summary>
   private int SwigDirectorMethodsetVisualStyle(global::System.IntPtr visualStyleId, int vstype, bool doSubents) {
-    return (int)base.setVisualStyle(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(visualStyleId, true), (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType)vstype, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setVisualStyle(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(visualStyleId, true), (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity_VisualStyleType)vstype, doSubents);
   }
 
   /// <summary>
-  /// Errors from the base mapper getter are turned into native errors, then rethrown so that every
+  /// Errors from the mapper getter are turned into native errors, then rethrown so that every
   /// path leaves the lambda.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodmaterialMapper() {
     return new global::System.Func<global::System.IntPtr>(() => { try {
-      return QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper.getCPtr(base.materialMapper()).Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
+      return QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).materialMapper()).Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex); throw ex; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex); throw ex; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError ex) {
       AecStructureBase_Globals.throw_native_OdError(ex); throw ex; } catch (System.Exception e) {
@@ -319,9 +314,9 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
 
   private void SwigDirectorMethodsetMaterialMapper__SWIG_0(global::System.IntPtr mapper, bool doSubents) {
     try {
-      // A zero mapper pointer becomes null, so the base method receives null instead of a wrapper
+      // A zero mapper pointer becomes null, so setMaterialMapper receives null instead of a wrapper
       // around address zero.
-      base.setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false), doSubents);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false), doSubents);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -335,7 +330,7 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
 
   private void SwigDirectorMethodsetMaterialMapper__SWIG_1(global::System.IntPtr mapper) {
     try {
-      base.setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setMaterialMapper(mapper == global::System.IntPtr.Zero ? null : new QUALENIX.Kernel.TD_RootIntegrated.OdGiMapper(mapper, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -351,31 +346,31 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   /// The scale double is passed through without checks for zero, negative values or NaN.
   /// </summary>
   private int SwigDirectorMethodsetLinetypeScale__SWIG_0(double linetypeScale, bool doSubents) {
-    return (int)base.setLinetypeScale(linetypeScale, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetypeScale(linetypeScale, doSubents);
   }
 
   private int SwigDirectorMethodsetLinetypeScale__SWIG_1(double linetypeScale) {
-    return (int)base.setLinetypeScale(linetypeScale);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLinetypeScale(linetypeScale);
   }
 
   /// <summary>
   /// The lineweight int is cast to the LineWeight enum without a range check.
   /// </summary>
   private int SwigDirectorMethodsetLineWeight__SWIG_0(int lineWeight, bool doSubents) {
-    return (int)base.setLineWeight((QUALENIX.Kernel.TD_RootIntegrated.LineWeight)lineWeight, doSubents);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLineWeight((QUALENIX.Kernel.TD_RootIntegrated.LineWeight)lineWeight, doSubents);
   }
 
   private int SwigDirectorMethodsetLineWeight__SWIG_1(int lineWeight) {
-    return (int)base.setLineWeight((QUALENIX.Kernel.TD_RootIntegrated.LineWeight)lineWeight);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setLineWeight((QUALENIX.Kernel.TD_RootIntegrated.LineWeight)lineWeight);
   }
 
   private bool SwigDirectorMethodcastShadows() {
-    return base.castShadows();
+    return ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).castShadows();
   }
 
   private void SwigDirectorMethodsetCastShadows(bool castShadows) {
     try {
-      base.setCastShadows(castShadows);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setCastShadows(castShadows);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -388,12 +383,12 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   }
 
   private bool SwigDirectorMethodreceiveShadows() {
-    return base.receiveShadows();
+    return ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).receiveShadows();
   }
 
   private void SwigDirectorMethodsetReceiveShadows(bool receiveShadows) {
     try {
-      base.setReceiveShadows(receiveShadows);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).setReceiveShadows(receiveShadows);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -406,11 +401,11 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   }
 
   private int SwigDirectorMethodcollisionType() {
-    return (int)base.collisionType();
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).collisionType();
   }
 
   private bool SwigDirectorMethodisPlanar() {
-    return base.isPlanar();
+    return ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).isPlanar();
   }
 
   /// <summary>
@@ -418,7 +413,7 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   /// out argument.
   /// </summary>
   private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
-    return (int)base.getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
   }
 
   /// <summary>
@@ -426,11 +421,11 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   /// array.
   /// </summary>
   private int SwigDirectorMethodexplodeToBlock__SWIG_0(global::System.IntPtr pBlockRecord, global::System.IntPtr ids) {
-    return (int)base.explodeToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true));
   }
 
   private int SwigDirectorMethodexplodeToBlock__SWIG_1(global::System.IntPtr pBlockRecord) {
-    return (int)base.explodeToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false));
   }
 
   /// <summary>
@@ -438,24 +433,24 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   /// native array's lifetime.
   /// </summary>
   private int SwigDirectorMethodexplodeGeometry(global::System.IntPtr entitySet) {
-    return (int)base.explodeGeometry(new QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray(entitySet, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometry(new QUALENIX.Kernel.TD_RootIntegrated.OdRxObjectPtrArray(entitySet, true));
   }
 
   private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_0(global::System.IntPtr pBlockRecord, global::System.IntPtr ids) {
-    return (int)base.explodeGeometryToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometryToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray(ids, true));
   }
 
   private int SwigDirectorMethodexplodeGeometryToBlock__SWIG_1(global::System.IntPtr pBlockRecord) {
-    return (int)base.explodeGeometryToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).explodeGeometryToBlock(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbBlockTableRecord>(pBlockRecord, false, false));
   }
 
   /// <summary>
-  /// Database defaults are applied through the base method. With doSubents set, they also reach
-  /// sub-entities.
+  /// Database defaults are applied through subSetDatabaseDefaults. With doSubents set, they also
+  /// reach sub-entities.
   /// </summary>
   private void SwigDirectorMethodsubSetDatabaseDefaults(global::System.IntPtr pDb, bool doSubents) {
     try {
-      base.subSetDatabaseDefaults(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase>(pDb, false, false), doSubents);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).subSetDatabaseDefaults(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDatabase>(pDb, false, false), doSubents);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -469,7 +464,7 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
 
   private void SwigDirectorMethodsubList() {
     try {
-      base.subList();
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).subList();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -482,12 +477,12 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   }
 
   /// <summary>
-  /// The drag status int is cast to OdDb_DragStat without validation before being handed to the
-  /// base method.
+  /// The drag status int is cast to OdDb_DragStat without validation before being handed to
+  /// dragStatus.
   /// </summary>
   private void SwigDirectorMethoddragStatus(int status) {
     try {
-      base.dragStatus((QUALENIX.Kernel.TD_RootIntegrated.OdDb_DragStat)status);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).dragStatus((QUALENIX.Kernel.TD_RootIntegrated.OdDb_DragStat)status);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -504,7 +499,7 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   /// </summary>
   private void SwigDirectorMethodsaveAs(global::System.IntPtr pWd, int ver) {
     try {
-      base.saveAs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw>(pWd, false, false), (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).saveAs(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiWorldDraw>(pWd, false, false), (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -522,7 +517,7 @@ public partial class AECDbColumnGrid : AECDbLayoutGrid2d {
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodgetEcs() {
     return new global::System.Func<global::System.IntPtr>(() => { try {
-      return QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(base.getEcs()).Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
+      return QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getEcs()).Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex); throw ex; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
       AecStructureBase_Globals.throw_native_OdError(ex); throw ex; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError ex) {
       AecStructureBase_Globals.throw_native_OdError(ex); throw ex; } catch (System.Exception e) {

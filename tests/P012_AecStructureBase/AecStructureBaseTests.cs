@@ -37,7 +37,9 @@ namespace Tests
     class Grid : AECDbColumnGrid
     {
       public IntPtr Bound;
+      public ushort ColorIndex;
       public override uint GetLayoutCellCount() => 12;
+      public override OdResult setColorIndex(ushort colorIndex, bool doSubents) { ColorIndex = colorIndex; return doSubents ? (OdResult)5 : OdResult.eOk; }
       public override OdResult GetCellContour(uint iIndex, FacetModeler_Contour2D rCellBoundContour, FacetModeler_Contour2D rCellContour) { Bound = FacetModeler_Contour2D.getCPtr(rCellBoundContour).Handle; return OdResult.eOk; }
     }
 
@@ -111,6 +113,9 @@ namespace Tests
       Assert.Equal(12u, NativeHost.Callback<AECDbColumnGrid.SwigDelegateAECDbColumnGrid_182>(g, 182)());
       Assert.Equal((int)OdResult.eOk, NativeHost.Callback<AECDbColumnGrid.SwigDelegateAECDbColumnGrid_185>(g, 185)(2, bound, Host("FacetModeler_Contour2D")));
       Assert.Equal(bound, grid.Bound);
+      // The host's colour call reaches the override, not the column grid's own wrapper.
+      Assert.Equal(5, NativeHost.Callback<AECDbColumnGrid.SwigDelegateAECDbColumnGrid_61>(g, 61)(7, true));
+      Assert.Equal(7, grid.ColorIndex);
       Assert.Equal(IntPtr.Zero, NativeHost.FxStub_GetCallback(g, 183));
     }
   }
