@@ -22,5 +22,19 @@ namespace Tests
       var manager = new DataLinkManager(new IntPtr(0x7000), false);
       Assert.Equal(new IntPtr(0x7000), new IntPtr(manager.GetImpObj2()));
     }
+
+    [Fact]
+    public unsafe void DisposingAnOwningWrapperReleasesItsNativeObjectAndLeavesABorrowedOne()
+    {
+      IntPtr network = NativeHost.FxStub_NewObject("OdDbAssocNetwork");
+      new AssocNetwork(network, false).Dispose();
+      Assert.Equal(1, NativeHost.FxStub_IsLive(network));
+      new AssocNetwork(network, true).Dispose();
+      Assert.Equal(0, NativeHost.FxStub_IsLive(network));
+
+      IntPtr variant = NativeHost.FxStub_NewObject("OdDbEvalVariant");
+      AssocVariable.CreateResultBuffer((OdDbEvalVariant*) variant.ToPointer()).Dispose();
+      Assert.Equal(0, NativeHost.FxStub_IsLive(variant));
+    }
   }
 }

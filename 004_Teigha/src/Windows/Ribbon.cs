@@ -8,6 +8,30 @@ namespace Teigha.Windows
     string m_Text;
     object m_ToolTip;
 
+    public string Text
+    {
+      get
+      {
+        return m_Text;
+      }
+      set
+      {
+        m_Text = value;
+      }
+    }
+
+    public object ToolTip
+    {
+      get
+      {
+        return m_ToolTip;
+      }
+      set
+      {
+        m_ToolTip = value;
+      }
+    }
+
     public string GetText()
     {
       return m_Text;

@@ -49,9 +49,10 @@ public sealed class Database : DisposableWrapper
 }
 
 /// <summary>
-/// A chain of typed values; GetImpObj hands out the native buffer it wraps.
+/// A chain of typed values; GetImpObj hands out the native buffer it wraps, an eval variant, which
+/// it releases as the runtime object it is.
 /// </summary>
-public sealed class ResultBuffer : DisposableWrapper
+public sealed class ResultBuffer : RXObject
 {
   public ResultBuffer(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
     : base(unmanagedPointer, autoDelete)

@@ -70,11 +70,23 @@ public abstract class DisposableWrapper : IDisposable
   }
 }
 
+/// <summary>
+/// A wrapper of a native runtime object. One that owns its object releases it through the
+/// kernel's delete entry of the native core.
+/// </summary>
 public class RXObject : DisposableWrapper
 {
   protected internal RXObject(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
     : base(unmanagedPointer, autoDelete)
   {
+  }
+
+  [DllImport("TD_RootIntegrated_Net8_Win", EntryPoint="CSharp_TD_RootIntegrated_Globals_delete_OdRxObject")]
+  private static extern void delete_OdRxObject(HandleRef jarg1);
+
+  protected override void DeleteUnmanagedObject()
+  {
+    RXObject.delete_OdRxObject(new HandleRef((object) this, this.UnmanagedObject));
   }
 }
 
