@@ -635,16 +635,16 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private int SwigDirectorMethoddrawableType() {
-    return (int) base.drawableType();
+    return (int) ((OdGiDrawable)this).drawableType();
   }
 
   private bool SwigDirectorMethodisPersistent() {
-    return base.isPersistent();
+    return ((OdGiDrawable)this).isPersistent();
   }
 
   private IntPtr SwigDirectorMethodid() {
     { try 
-      { HandleRef global_ret = OdDbStub.getCPtr(base.id()); return global_ret.Handle; 
+      { HandleRef global_ret = OdDbStub.getCPtr(((OdGiDrawable)this).id()); return global_ret.Handle; 
       } catch (OdEdEmptyInput __ex) 
       { AecArchBase_Globals.throw_native_OdError(__ex); 
       // This callback must return a pointer. The rethrow gives every catch path an end that the
@@ -668,7 +668,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodsetGsNode(IntPtr pNode) {
     try {
-      base.setGsNode(Helpers.GetRXObject<OdGsCache>(pNode, false, false));
+      ((OdGiDrawable)this).setGsNode(Helpers.GetRXObject<OdGsCache>(pNode, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -685,24 +685,24 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private IntPtr SwigDirectorMethodgsNode() {
-    return OdGsCache.getCPtr(base.gsNode()).Handle;
+    return OdGsCache.getCPtr(((OdGiDrawable)this).gsNode()).Handle;
   }
 
   private uint SwigDirectorMethodsubViewportDrawLogicalFlags(IntPtr vd) {
-    return base.subViewportDrawLogicalFlags(Helpers.GetRXObject<OdGiViewportDraw>(vd, false, false));
+    return ((OdGiDrawable)this).subViewportDrawLogicalFlags(Helpers.GetRXObject<OdGiViewportDraw>(vd, false, false));
   }
 
   private uint SwigDirectorMethodsubRegenSupportFlags() {
-    return base.subRegenSupportFlags();
+    return ((OdGiDrawable)this).subRegenSupportFlags();
   }
 
   /// <summary>
-  /// Forwards the owner id to the base setOwnerId. The id wrapper is created with the ownership
-  /// flag set.
+  /// Forwards the owner id to the virtual setOwnerId, so a subclass override receives it. The id
+  /// wrapper is created with the ownership flag set.
   /// </summary>
   private void SwigDirectorMethodsetOwnerId(IntPtr ownerId) {
     try {
-      base.setOwnerId(new OdDbObjectId(ownerId, true));
+      ((OdDbObject)this).setOwnerId(new OdDbObjectId(ownerId, true));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -719,14 +719,14 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private int SwigDirectorMethodsubOpen(int mode) {
-    // The enum cast accepts any int that native code passes. An out-of-range mode reaches the base
-    // subOpen unchanged.
-    return (int) base.subOpen((OdDb_OpenMode) mode);
+    // The enum cast accepts any int that native code passes. An out-of-range mode reaches the
+    // override of subOpen unchanged.
+    return (int) ((OdDbObject)this).subOpen((OdDb_OpenMode) mode);
   }
 
   private void SwigDirectorMethodsubClose() {
     try {
-      base.subClose();
+      ((OdDbObject)this).subClose();
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -743,12 +743,12 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private int SwigDirectorMethodsubErase(bool erasing) {
-    return (int) base.subErase(erasing);
+    return (int) ((OdDbObject)this).subErase(erasing);
   }
 
   private void SwigDirectorMethodsubHandOverTo(IntPtr pNewObject) {
     try {
-      base.subHandOverTo(Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
+      ((OdDbObject)this).subHandOverTo(Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -768,7 +768,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
     try {
       // The false flag means the id wrapper does not own the native id. The id belongs to the
       // native caller, so this wrapper should not be kept after the callback returns.
-      base.subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata, swapExtDict);
+      ((OdDbObject)this).subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata, swapExtDict);
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -786,7 +786,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_1(IntPtr otherId, bool swapXdata) {
     try {
-      base.subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata);
+      ((OdDbObject)this).subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata);
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -804,7 +804,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_2(IntPtr otherId) {
     try {
-      base.subSwapIdWith(new OdDbObjectId(otherId, false));
+      ((OdDbObject)this).subSwapIdWith(new OdDbObjectId(otherId, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -824,7 +824,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
     try {
       // A zero pointer becomes null, not a wrapper around address zero. Overrides of audit must
       // therefore accept a null OdDbAuditInfo.
-      base.audit((pAuditInfo == System.IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
+      ((OdDbObject)this).audit((pAuditInfo == System.IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -841,12 +841,12 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private int SwigDirectorMethoddxfIn(IntPtr pFiler) {
-    return (int) base.dxfIn(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+    return (int) ((OdDbObject)this).dxfIn(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddxfOut(IntPtr pFiler) {
     try {
-      base.dxfOut(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+      ((OdDbObject)this).dxfOut(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -863,12 +863,12 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private int SwigDirectorMethoddwgInFields(IntPtr pFiler) {
-    return (int) base.dwgInFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
+    return (int) ((OdDbObject)this).dwgInFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddwgOutFields(IntPtr pFiler) {
     try {
-      base.dwgOutFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
+      ((OdDbObject)this).dwgOutFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -885,12 +885,12 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private int SwigDirectorMethoddxfInFields(IntPtr pFiler) {
-    return (int) base.dxfInFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+    return (int) ((OdDbObject)this).dxfInFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddxfOutFields(IntPtr pFiler) {
     try {
-      base.dxfOutFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+      ((OdDbObject)this).dxfOutFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -907,12 +907,12 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private int SwigDirectorMethoddxfInFields_R12(IntPtr pFiler) {
-    return (int) base.dxfInFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+    return (int) ((OdDbObject)this).dxfInFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddxfOutFields_R12(IntPtr pFiler) {
     try {
-      base.dxfOutFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+      ((OdDbObject)this).dxfOutFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -929,16 +929,16 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private int SwigDirectorMethodmergeStyle() {
-    return (int) base.mergeStyle();
+    return (int) ((OdDbObject)this).mergeStyle();
   }
 
   private IntPtr SwigDirectorMethodxData([MarshalAs(UnmanagedType.LPWStr)] string regappName) {
-    return OdResBuf.getCPtr(base.xData(regappName)).Handle;
+    return OdResBuf.getCPtr(((OdDbObject)this).xData(regappName)).Handle;
   }
 
   private void SwigDirectorMethodsetXData(IntPtr pRb) {
     try {
-      base.setXData(Helpers.GetRXObject<OdResBuf>(pRb, false, false));
+      ((OdDbObject)this).setXData(Helpers.GetRXObject<OdResBuf>(pRb, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -956,7 +956,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodapplyPartialUndo(IntPtr pUndoFiler, IntPtr pClassObj) {
     try {
-      base.applyPartialUndo(Helpers.GetRXObject<OdDbDwgFiler>(pUndoFiler, false, false), Helpers.GetRXObject<OdRxClass>(pClassObj, false, false));
+      ((OdDbObject)this).applyPartialUndo(Helpers.GetRXObject<OdDbDwgFiler>(pUndoFiler, false, false), Helpers.GetRXObject<OdRxClass>(pClassObj, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -974,7 +974,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodaddPersistentReactor(IntPtr objId) {
     try {
-      base.addPersistentReactor(new OdDbObjectId(objId, false));
+      ((OdDbObject)this).addPersistentReactor(new OdDbObjectId(objId, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -992,7 +992,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodremovePersistentReactor(IntPtr objId) {
     try {
-      base.removePersistentReactor(new OdDbObjectId(objId, false));
+      ((OdDbObject)this).removePersistentReactor(new OdDbObjectId(objId, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1010,7 +1010,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodrecvPropagateModify(IntPtr pSubObj) {
     try {
-      base.recvPropagateModify(Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
+      ((OdDbObject)this).recvPropagateModify(Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1028,7 +1028,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodxmitPropagateModify() {
     try {
-      base.xmitPropagateModify();
+      ((OdDbObject)this).xmitPropagateModify();
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1056,7 +1056,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
     // native code passed in.
     OdDbIdMapping idMap_upobj = Helpers.GetRXObject<OdDbIdMapping>(orig_idMap, false, true);
     try {
-      base.appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), ref idMap_upobj);
+      ((OdDbObject)this).appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), ref idMap_upobj);
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1084,7 +1084,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodcopied(IntPtr pObject, IntPtr pNewObject) {
     try {
-      base.copied(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
+      ((OdDbObject)this).copied(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1102,7 +1102,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethoderased__SWIG_0(IntPtr pObject, bool erasing) {
     try {
-      base.erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false), erasing);
+      ((OdDbObject)this).erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false), erasing);
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1120,7 +1120,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethoderased__SWIG_1(IntPtr pObject) {
     try {
-      base.erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1138,7 +1138,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodgoodbye(IntPtr pObject) {
     try {
-      base.goodbye(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).goodbye(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1156,7 +1156,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodopenedForModify(IntPtr pObject) {
     try {
-      base.openedForModify(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).openedForModify(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1174,7 +1174,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodmodified(IntPtr pObject) {
     try {
-      base.modified(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).modified(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1192,7 +1192,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodsubObjModified(IntPtr pObject, IntPtr pSubObj) {
     try {
-      base.subObjModified(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
+      ((OdDbObject)this).subObjModified(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1210,7 +1210,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodmodifyUndone(IntPtr pObject) {
     try {
-      base.modifyUndone(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).modifyUndone(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1228,7 +1228,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodmodifiedXData(IntPtr pObject) {
     try {
-      base.modifiedXData(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).modifiedXData(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1246,7 +1246,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodunappended(IntPtr pObject) {
     try {
-      base.unappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).unappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1264,7 +1264,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodreappended(IntPtr pObject) {
     try {
-      base.reappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).reappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1282,7 +1282,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodobjectClosed(IntPtr objectId) {
     try {
-      base.objectClosed(new OdDbObjectId(objectId, false));
+      ((OdDbObject)this).objectClosed(new OdDbObjectId(objectId, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1300,7 +1300,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodmodifiedGraphics(IntPtr pObject) {
     try {
-      base.modifiedGraphics(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).modifiedGraphics(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1318,7 +1318,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
 
   private void SwigDirectorMethodcopyMeFrom(IntPtr pSource) {
     try {
-      base.copyMeFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
+      ((OdDbObject)this).copyMeFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1335,28 +1335,28 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
-    return (int) base.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
+    return (int) ((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
-    return (int) base.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
+    return (int) ((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
     // ver and format are plain ints from native code. They are cast to DwgVersion and
     // OdDb_SaveType without validation.
-    return OdDbObject.getCPtr(base.decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    return OdDbObject.getCPtr(base.decomposeForSave((OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {
     try {
       // Same mapping as in the audit callback. A zero audit pointer reaches composeForLoad as
       // null.
-      base.composeForLoad((OdDb_SaveType) format, (DwgVersion) version, (pAuditInfo == System.IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
+      ((OdDbObject)this).composeForLoad((OdDb_SaveType) format, (DwgVersion) version, (pAuditInfo == System.IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
     }
     catch (OdEdEmptyInput __ex) {
       AecArchBase_Globals.throw_native_OdError(__ex);
@@ -1373,12 +1373,12 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private IntPtr SwigDirectorMethoddrawable() {
-    return OdGiDrawable.getCPtr(base.drawable()).Handle;
+    return OdGiDrawable.getCPtr(((OdDbObject)this).drawable()).Handle;
   }
 
   private IntPtr SwigDirectorMethodsetField([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField) {
     { try 
-      { HandleRef global_ret = OdDbObjectId.getCPtr(base.setField(fieldName, Helpers.GetRXObject<OdDbField>(pField, false, false))); return global_ret.Handle; 
+      { HandleRef global_ret = OdDbObjectId.getCPtr(((OdDbObject)this).setField(fieldName, Helpers.GetRXObject<OdDbField>(pField, false, false))); return global_ret.Handle; 
       } catch (OdEdEmptyInput __ex) 
       { AecArchBase_Globals.throw_native_OdError(__ex); 
       // As in the id callback, the rethrow closes each catch path of a callback that returns a
@@ -1405,12 +1405,12 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   /// set.
   /// </summary>
   private int SwigDirectorMethodremoveField__SWIG_0(IntPtr fieldId) {
-    return (int) base.removeField(new OdDbObjectId(fieldId, true));
+    return (int) ((OdDbObject)this).removeField(new OdDbObjectId(fieldId, true));
   }
 
   private IntPtr SwigDirectorMethodremoveField__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string fieldName) {
     { try 
-      { HandleRef global_ret = OdDbObjectId.getCPtr(base.removeField(fieldName)); return global_ret.Handle; 
+      { HandleRef global_ret = OdDbObjectId.getCPtr(((OdDbObject)this).removeField(fieldName)); return global_ret.Handle; 
       } catch (OdEdEmptyInput __ex) 
       { AecArchBase_Globals.throw_native_OdError(__ex); 
       throw __ex;
@@ -1431,7 +1431,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   }
 
   private IntPtr SwigDirectorMethodsaveAsClass(IntPtr pClass) {
-    return OdRxClass.getCPtr(base.saveAsClass(Helpers.GetRXObject<OdRxClass>(pClass, false, false))).Handle;
+    return OdRxClass.getCPtr(((OdDbObject)this).saveAsClass(Helpers.GetRXObject<OdRxClass>(pClass, false, false))).Handle;
   }
 
   /// <summary>
@@ -1439,11 +1439,11 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   /// check is done on this side.
   /// </summary>
   private int SwigDirectorMethodsubGetClassID(IntPtr pClsid) {
-    return (int) base.subGetClassID(pClsid);
+    return (int) ((OdDbObject)this).subGetClassID(pClsid);
   }
 
   private ushort SwigDirectorMethodGetAECType() {
-    return base.GetAECType();
+    return ((AECDbObject)this).GetAECType();
   }
 
   private void SwigDirectorMethodSetDbProperties(IntPtr pDb) {

@@ -686,11 +686,11 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private int SwigDirectorMethoddrawableType() {
-    return (int)base.drawableType();
+    return (int)((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).drawableType();
   }
 
   private bool SwigDirectorMethodisPersistent() {
-    return base.isPersistent();
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).isPersistent();
   }
 
   private IntPtr SwigDirectorMethodid() {
@@ -699,9 +699,9 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
     // given the error there is no value to return.
     return (new System.Func<IntPtr>(() => {
       try {
-        // Only the native handle of the id travels back. A null result from base.id() becomes a
+        // Only the native handle of the id travels back. A null result from id() becomes a
         // zero handle only if OdDbStub.getCPtr maps null that way.
-        IntPtr ret = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(base.id()).Handle;
+        IntPtr ret = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).id()).Handle;
         return ret;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
@@ -723,7 +723,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodsetGsNode(IntPtr pNode) {
     try {
-      base.setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pNode, false));
+      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pNode, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -736,21 +736,21 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private IntPtr SwigDirectorMethodgsNode() {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGsCache.getCPtr(base.gsNode()).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGsCache.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).gsNode()).Handle;
   }
 
 	private uint SwigDirectorMethodsubViewportDrawLogicalFlags(IntPtr vd) {
-    return base.subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, false));
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, false));
   }
 
   private uint SwigDirectorMethodsubRegenSupportFlags() {
-    return base.subRegenSupportFlags();
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subRegenSupportFlags();
   }
 
   private void SwigDirectorMethodsetOwnerId(IntPtr ownerId) {
     try {
       // This id wrapper is built with true, while the other id callbacks in this class pass false.
-      base.setOwnerId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(ownerId, true));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setOwnerId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(ownerId, true));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -767,12 +767,12 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   /// integer, so out-of-range values pass through. The result goes back as an int.
   /// </summary>
   private int SwigDirectorMethodsubOpen(int mode) {
-    return (int)base.subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
   }
 
   private void SwigDirectorMethodsubClose() {
     try {
-      base.subClose();
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subClose();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -785,12 +785,12 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private int SwigDirectorMethodsubErase(bool erasing) {
-    return (int)base.subErase(erasing);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subErase(erasing);
   }
 
   private void SwigDirectorMethodsubHandOverTo(IntPtr pNewObject) {
     try {
-      base.subHandOverTo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subHandOverTo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -803,12 +803,12 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   /// <summary>
-  /// The three-, two- and one-argument forms each call the matching base overload. Only otherId
+  /// The three-, two- and one-argument forms each call the matching virtual overload. Only otherId
   /// needs wrapping; the flags pass straight through.
   /// </summary>
   private void SwigDirectorMethodsubSwapIdWith__SWIG_0(IntPtr otherId, bool swapXdata, bool swapExtDict) {
     try {
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata, swapExtDict);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata, swapExtDict);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -822,7 +822,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_1(IntPtr otherId, bool swapXdata) {
     try {
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -836,7 +836,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_2(IntPtr otherId) {
     try {
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -850,9 +850,9 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodaudit(IntPtr pAuditInfo) {
     try {
-      // A zero pointer becomes null rather than a wrapper around address zero, so base.audit can
-      // test its argument for null.
-      base.audit((pAuditInfo == IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
+      // A zero pointer becomes null rather than a wrapper around address zero, so the override of
+      // audit can test its argument for null.
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).audit((pAuditInfo == IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -865,12 +865,12 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private int SwigDirectorMethoddxfIn(IntPtr pFiler) {
-    return (int)base.dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
   }
 
   private void SwigDirectorMethoddxfOut(IntPtr pFiler) {
     try {
-      base.dxfOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -883,12 +883,12 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private int SwigDirectorMethoddwgInFields(IntPtr pFiler) {
-    return (int)base.dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
   }
 
   private void SwigDirectorMethoddwgOutFields(IntPtr pFiler) {
     try {
-      base.dwgOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dwgOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -901,12 +901,12 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private int SwigDirectorMethoddxfInFields(IntPtr pFiler) {
-    return (int)base.dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
   }
 
   private void SwigDirectorMethoddxfOutFields(IntPtr pFiler) {
     try {
-      base.dxfOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -919,12 +919,12 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private int SwigDirectorMethoddxfInFields_R12(IntPtr pFiler) {
-    return (int)base.dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
   }
 
   private void SwigDirectorMethoddxfOutFields_R12(IntPtr pFiler) {
     try {
-      base.dxfOutFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOutFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -937,7 +937,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private int SwigDirectorMethodmergeStyle() {
-    return (int)base.mergeStyle();
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).mergeStyle();
   }
 
   /// <summary>
@@ -945,12 +945,12 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   /// result buffer goes back.
   /// </summary>
   private IntPtr SwigDirectorMethodxData([MarshalAs(UnmanagedType.LPWStr)] string regappName) {
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf.getCPtr(base.xData(regappName)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).xData(regappName)).Handle;
   }
 
   private void SwigDirectorMethodsetXData(IntPtr pRb) {
     try {
-      base.setXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf>(pRb, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf>(pRb, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -964,7 +964,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodapplyPartialUndo(IntPtr pUndoFiler, IntPtr pClassObj) {
     try {
-      base.applyPartialUndo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pUndoFiler, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClassObj, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).applyPartialUndo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pUndoFiler, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClassObj, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -978,7 +978,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodaddPersistentReactor(IntPtr objId) {
     try {
-      base.addPersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).addPersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -992,7 +992,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodremovePersistentReactor(IntPtr objId) {
     try {
-      base.removePersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removePersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1006,7 +1006,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodrecvPropagateModify(IntPtr pSubObj) {
     try {
-      base.recvPropagateModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).recvPropagateModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1020,7 +1020,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodxmitPropagateModify() {
     try {
-      base.xmitPropagateModify();
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).xmitPropagateModify();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1045,7 +1045,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
     // kept to detect that replacement afterwards.
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping iDMapping_wrapper = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(iDMapping_handle, false, true);
     try {
-      base.appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false), ref iDMapping_wrapper);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false), ref iDMapping_wrapper);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1072,7 +1072,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodcopied(IntPtr pObject, IntPtr pNewObject) {
     try {
-      base.copied(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).copied(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1086,7 +1086,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethoderased__SWIG_0(IntPtr pObject, bool erasing) {
     try {
-      base.erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), erasing);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), erasing);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1100,7 +1100,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethoderased__SWIG_1(IntPtr pObject) {
     try {
-      base.erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1114,7 +1114,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodgoodbye(IntPtr pObject) {
     try {
-      base.goodbye(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).goodbye(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1128,7 +1128,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodopenedForModify(IntPtr pObject) {
     try {
-      base.openedForModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).openedForModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1142,7 +1142,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodmodified(IntPtr pObject) {
     try {
-      base.modified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1156,7 +1156,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodsubObjModified(IntPtr pObject, IntPtr pSubObj) {
     try {
-      base.subObjModified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subObjModified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1170,7 +1170,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodmodifyUndone(IntPtr pObject) {
     try {
-      base.modifyUndone(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifyUndone(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1184,7 +1184,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodmodifiedXData(IntPtr pObject) {
     try {
-      base.modifiedXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifiedXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1198,7 +1198,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodunappended(IntPtr pObject) {
     try {
-      base.unappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).unappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1212,7 +1212,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodreappended(IntPtr pObject) {
     try {
-      base.reappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).reappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1226,7 +1226,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodobjectClosed(IntPtr objectId) {
     try {
-      base.objectClosed(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objectId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).objectClosed(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objectId, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1240,7 +1240,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodmodifiedGraphics(IntPtr pObject) {
     try {
-      base.modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1254,7 +1254,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
 
   private void SwigDirectorMethodcopyMeFrom(IntPtr pSource) {
     try {
-      base.copyMeFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).copyMeFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1267,34 +1267,34 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   /// <summary>
-  /// The filer arrives as a raw pointer and is wrapped for the base call. The version enum goes
+  /// The filer arrives as a raw pointer and is wrapped for the override. The version enum goes
   /// back as an int.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    return (int)base.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
-    return (int)base.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false));
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
     // ver is cast from int to DwgVersion unchecked. Only the native handle of the returned object
     // goes back.
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(base.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)(ver), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)(ver), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
     // This is the same as the overload above, with an added save format cast from int to
     // OdDb_SaveType.
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(base.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)(format), (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)(ver), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)(format), (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)(ver), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {
     try {
       // This uses the same zero-to-null mapping as audit for pAuditInfo. format and version arrive
       // as integers and are cast to their enums without range checks.
-      base.composeForLoad((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)(format), (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)(version), (pAuditInfo == IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).composeForLoad((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)(format), (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)(version), (pAuditInfo == IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1307,7 +1307,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private IntPtr SwigDirectorMethoddrawable() {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.getCPtr(base.drawable()).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).drawable()).Handle;
   }
 
   private IntPtr SwigDirectorMethodsetField([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField) {
@@ -1316,7 +1316,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
     // string.
     return (new System.Func<IntPtr>(() => {
       try {
-        HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(base.setField(fieldName, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField>(pField, false)));
+        HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setField(fieldName, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField>(pField, false)));
         return ret.Handle;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
@@ -1339,7 +1339,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   /// instead.
   /// </summary>
   private int SwigDirectorMethodremoveField__SWIG_0(IntPtr fieldId) {
-    return (int)base.removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
   }
 
   private IntPtr SwigDirectorMethodremoveField__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string fieldName) {
@@ -1348,7 +1348,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
     // status as int.
     return (new System.Func<IntPtr>(() => {
       try {
-        HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(base.removeField(fieldName));
+        HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(fieldName));
         return ret.Handle;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
@@ -1367,17 +1367,17 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private IntPtr SwigDirectorMethodsaveAsClass(IntPtr pClass) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(base.saveAsClass(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClass, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).saveAsClass(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClass, false))).Handle;
   }
 
   private int SwigDirectorMethodsubGetClassID(IntPtr pClsid) {
     // The class-id pointer is passed through untouched, which is why swigMethodTypes60 declares
     // IntPtr rather than a wrapper type.
-    return (int)base.subGetClassID(pClsid);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subGetClassID(pClsid);
   }
 
   private ushort SwigDirectorMethodGetAECType() {
-    return base.GetAECType();
+    return ((QUALENIX.Architecture.AecBase.AECDbObject)this).GetAECType();
   }
 
   private void SwigDirectorMethodSetDbProperties(IntPtr pDb) {

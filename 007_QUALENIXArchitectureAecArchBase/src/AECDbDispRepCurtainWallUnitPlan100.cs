@@ -92,6 +92,18 @@ public class AECDbDispRepCurtainWallUnitPlan100 : AECDbDispRepCurtainWallUnitPla
     return ret;
   }
 
+  public AECDbDispRepCurtainWallUnitPlan100() : this(AecArchBase_GlobalsPINVOKE.new_AECDbDispRepCurtainWallUnitPlan100(), true) {
+    // The pending check runs before connecting, so a construction error is thrown before any
+    // delegate is attached to the new native object.
+    if (AecArchBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecArchBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    // Connecting in the constructor puts the overrides in effect before any native callback
+    // arrives. GetType() already returns the most-derived type inside a base constructor, so the
+    // override lookups see the subclass's methods.
+    SwigDirectorConnect();
+    QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<AECDbDispRepCurtainWallUnitPlan100>(this);
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+  }
+
   /// <summary>
   /// Same dispatch rule as isA. The ushort result is passed through without a range check.
   /// </summary>

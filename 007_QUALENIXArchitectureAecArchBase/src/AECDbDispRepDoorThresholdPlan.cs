@@ -471,11 +471,11 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private int SwigDirectorMethoddrawableType() {
     // The enum result is cast to int for the native caller.
-    return (int)base.drawableType();
+    return (int)((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).drawableType();
   }
 
   private bool SwigDirectorMethodisPersistent() {
-    return base.isPersistent();
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).isPersistent();
   }
 
   /// <summary>
@@ -486,7 +486,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   private IntPtr SwigDirectorMethodid() {
     IntPtr c__retval;
     try {
-      HandleRef r = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(base.id());
+      HandleRef r = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).id());
       c__retval = r.Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
@@ -506,7 +506,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodsetGsNode(IntPtr pNode) {
     try {
-      base.setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pNode, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pNode, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -519,20 +519,20 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   }
 
   private IntPtr SwigDirectorMethodgsNode() {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGsCache.getCPtr(base.gsNode()).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGsCache.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).gsNode()).Handle;
   }
 
   private uint SwigDirectorMethodsubViewportDrawLogicalFlags(IntPtr vd) {
-    return base.subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, cMemoryOwn: false, bCachedObject: false));
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, cMemoryOwn: false, bCachedObject: false));
   }
 
   private uint SwigDirectorMethodsubRegenSupportFlags() {
-    return base.subRegenSupportFlags();
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subRegenSupportFlags();
   }
 
   private void SwigDirectorMethodsetOwnerId(IntPtr ownerId) {
     try {
-      base.setOwnerId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(ownerId, true));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setOwnerId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(ownerId, true));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -547,12 +547,12 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   private int SwigDirectorMethodsubOpen(int mode) {
     // The mode arrives as an int and is cast to OdDb_OpenMode. The result code goes back as an
     // int.
-    return (int)base.subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
   }
 
   private void SwigDirectorMethodsubClose() {
     try {
-      base.subClose();
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subClose();
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -566,12 +566,12 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private int SwigDirectorMethodsubErase(bool erasing) {
     // The result code is cast to int for the native caller.
-    return (int)base.subErase(erasing);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subErase(erasing);
   }
 
   private void SwigDirectorMethodsubHandOverTo(IntPtr pNewObject) {
     try {
-      base.subHandOverTo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subHandOverTo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -585,7 +585,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_0(IntPtr otherId, bool swapXdata, bool swapExtDict) {
     try {
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata, swapExtDict);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata, swapExtDict);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -599,7 +599,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_1(IntPtr otherId, bool swapXdata) {
     try {
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -613,7 +613,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_2(IntPtr otherId) {
     try {
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -629,7 +629,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
     try {
       // A zero pointer becomes null rather than a wrapper around address zero. A non-zero one is
       // wrapped without taking ownership.
-      base.audit((pAuditInfo == IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, cMemoryOwn: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).audit((pAuditInfo == IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, cMemoryOwn: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -642,12 +642,12 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   }
 
   private int SwigDirectorMethoddxfIn(IntPtr pFiler) {
-    return (int)base.dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
   }
 
   private void SwigDirectorMethoddxfOut(IntPtr pFiler) {
     try {
-      base.dxfOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -660,12 +660,12 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   }
 
   private int SwigDirectorMethoddwgInFields(IntPtr pFiler) {
-    return (int)base.dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
   }
 
   private void SwigDirectorMethoddwgOutFields(IntPtr pFiler) {
     try {
-      base.dwgOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dwgOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -678,12 +678,12 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   }
 
   private int SwigDirectorMethoddxfInFields(IntPtr pFiler) {
-    return (int)base.dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
   }
 
   private void SwigDirectorMethoddxfOutFields(IntPtr pFiler) {
     try {
-      base.dxfOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -696,12 +696,12 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   }
 
   private int SwigDirectorMethoddxfInFields_R12(IntPtr pFiler) {
-    return (int)base.dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
   }
 
   private void SwigDirectorMethoddxfOutFields_R12(IntPtr pFiler) {
     try {
-      base.dxfOutFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOutFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -714,17 +714,17 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   }
 
   private int SwigDirectorMethodmergeStyle() {
-    return (int)base.mergeStyle();
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).mergeStyle();
   }
 
   private IntPtr SwigDirectorMethodxData([MarshalAs(UnmanagedType.LPWStr)] string regappName) {
     // The application name arrives as UTF-16 text. The result buffer goes back as a bare handle.
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf.getCPtr(base.xData(regappName)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).xData(regappName)).Handle;
   }
 
   private void SwigDirectorMethodsetXData(IntPtr pRb) {
     try {
-      base.setXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf>(pRb, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf>(pRb, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -738,7 +738,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodapplyPartialUndo(IntPtr pUndoFiler, IntPtr pClassObj) {
     try {
-      base.applyPartialUndo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pUndoFiler, cMemoryOwn: false, bCachedObject: false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClassObj, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).applyPartialUndo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pUndoFiler, cMemoryOwn: false, bCachedObject: false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClassObj, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -752,7 +752,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodaddPersistentReactor(IntPtr objId) {
     try {
-      base.addPersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).addPersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -766,7 +766,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodremovePersistentReactor(IntPtr objId) {
     try {
-      base.removePersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removePersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -780,7 +780,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodrecvPropagateModify(IntPtr pSubObj) {
     try {
-      base.recvPropagateModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).recvPropagateModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -794,7 +794,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodxmitPropagateModify() {
     try {
-      base.xmitPropagateModify();
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).xmitPropagateModify();
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -818,7 +818,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(idMap, out idMapCptr, out idMapCMemoryOwnCptr);
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping c__idMap = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(idMapCptr, cMemoryOwn: false, bCachedObject: true);
     try {
-      base.appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, cMemoryOwn: false, bCachedObject: false), ref c__idMap);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, cMemoryOwn: false, bCachedObject: false), ref c__idMap);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -840,7 +840,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodcopied(IntPtr pObject, IntPtr pNewObject) {
     try {
-      base.copied(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).copied(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -854,7 +854,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethoderased__SWIG_0(IntPtr pObject, bool erasing) {
     try {
-      base.erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false), erasing);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false), erasing);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -868,7 +868,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethoderased__SWIG_1(IntPtr pObject) {
     try {
-      base.erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -882,7 +882,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodgoodbye(IntPtr pObject) {
     try {
-      base.goodbye(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).goodbye(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -896,7 +896,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodopenedForModify(IntPtr pObject) {
     try {
-      base.openedForModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).openedForModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -910,7 +910,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodmodified(IntPtr pObject) {
     try {
-      base.modified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -924,7 +924,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodsubObjModified(IntPtr pObject, IntPtr pSubObj) {
     try {
-      base.subObjModified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subObjModified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -938,7 +938,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodmodifyUndone(IntPtr pObject) {
     try {
-      base.modifyUndone(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifyUndone(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -952,7 +952,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodmodifiedXData(IntPtr pObject) {
     try {
-      base.modifiedXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifiedXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -966,7 +966,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodunappended(IntPtr pObject) {
     try {
-      base.unappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).unappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -980,7 +980,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodreappended(IntPtr pObject) {
     try {
-      base.reappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).reappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -994,7 +994,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodobjectClosed(IntPtr objectId) {
     try {
-      base.objectClosed(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objectId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).objectClosed(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objectId, false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1008,7 +1008,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodmodifiedGraphics(IntPtr pObject) {
     try {
-      base.modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1022,7 +1022,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
 
   private void SwigDirectorMethodcopyMeFrom(IntPtr pSource) {
     try {
-      base.copyMeFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, cMemoryOwn: false, bCachedObject: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).copyMeFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, cMemoryOwn: false, bCachedObject: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1037,29 +1037,29 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // pMaintVer is passed by ref to match the base signature. The version enum result is returned
     // to native code as an int.
-    return (int)base.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, cMemoryOwn: false, bCachedObject: false), ref pMaintVer);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, cMemoryOwn: false, bCachedObject: false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
-    return (int)base.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, cMemoryOwn: false, bCachedObject: false));
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
     // The version arrives as an int and is cast to DwgVersion. exchangeXData is passed by ref to
     // match the base signature, and the resulting object goes back as a bare handle.
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(base.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
     // Same as the overload above, with the save format first, cast to OdDb_SaveType.
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(base.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {
     try {
       // The format and version arrive as ints and are cast to their enums. A zero audit pointer
       // becomes null, as in audit.
-      base.composeForLoad((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)version, (pAuditInfo == IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, cMemoryOwn: false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).composeForLoad((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)version, (pAuditInfo == IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, cMemoryOwn: false));
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
   AecArchBase_Globals.throw_native_OdError(e);
 } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1072,7 +1072,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   }
 
   private IntPtr SwigDirectorMethoddrawable() {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.getCPtr(base.drawable()).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).drawable()).Handle;
   }
 
   /// <summary>
@@ -1082,7 +1082,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   private IntPtr SwigDirectorMethodsetField([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField) {
     IntPtr r__c__retval;
     try {
-      HandleRef r = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(base.setField(fieldName, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField>(pField, cMemoryOwn: false, bCachedObject: false)));
+      HandleRef r = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setField(fieldName, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField>(pField, cMemoryOwn: false, bCachedObject: false)));
       r__c__retval = r.Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
@@ -1101,7 +1101,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   }
 
   private int SwigDirectorMethodremoveField__SWIG_0(IntPtr fieldId) {
-    return (int)base.removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
   }
 
   /// <summary>
@@ -1111,7 +1111,7 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   private IntPtr SwigDirectorMethodremoveField__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string fieldName) {
     IntPtr r__c__retval;
     try {
-      HandleRef r = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(base.removeField(fieldName));
+      HandleRef r = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(fieldName));
       r__c__retval = r.Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
@@ -1130,16 +1130,16 @@ public class AECDbDispRepDoorThresholdPlan : AECDbDispRepOpeningBase {
   }
 
   private IntPtr SwigDirectorMethodsaveAsClass(IntPtr pClass) {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(base.saveAsClass(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClass, cMemoryOwn: false, bCachedObject: false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).saveAsClass(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClass, cMemoryOwn: false, bCachedObject: false))).Handle;
   }
 
   private int SwigDirectorMethodsubGetClassID(IntPtr pClsid) {
     // The class-id pointer is passed through untouched. Only the result code is converted.
-    return (int)base.subGetClassID(pClsid);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subGetClassID(pClsid);
   }
 
   private ushort SwigDirectorMethodGetAECType() {
-    return base.GetAECType();
+    return ((QUALENIX.Architecture.AecBase.AECDbObject)this).GetAECType();
   }
 
   /// <summary>

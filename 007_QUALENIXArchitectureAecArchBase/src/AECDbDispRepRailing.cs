@@ -387,11 +387,11 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private int SwigDirectorMethoddrawableType() {
-    return (int) base.drawableType();
+    return (int) ((OdGiDrawable)this).drawableType();
   }
 
   private bool SwigDirectorMethodisPersistent() {
-    return base.isPersistent();
+    return ((OdGiDrawable)this).isPersistent();
   }
 
   /// <summary>
@@ -402,7 +402,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
   private IntPtr SwigDirectorMethodid() {
     Func<IntPtr> mDelegate = () => { 
       try {
-      return OdDbStub.getCPtr(base.id()).Handle;
+      return OdDbStub.getCPtr(((OdGiDrawable)this).id()).Handle;
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
         throw e;
@@ -421,7 +421,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodsetGsNode(IntPtr pNode) {
     try {
-      base.setGsNode(Helpers.GetRXObject<OdGsCache>(pNode, false, false));
+      ((OdGiDrawable)this).setGsNode(Helpers.GetRXObject<OdGsCache>(pNode, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -434,20 +434,20 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private IntPtr SwigDirectorMethodgsNode() {
-    return OdGsCache.getCPtr(base.gsNode()).Handle;
+    return OdGsCache.getCPtr(((OdGiDrawable)this).gsNode()).Handle;
   }
 
   private uint SwigDirectorMethodsubViewportDrawLogicalFlags(IntPtr vd) {
-    return (uint) base.subViewportDrawLogicalFlags(Helpers.GetRXObject<OdGiViewportDraw>(vd, false, false));
+    return (uint) ((OdGiDrawable)this).subViewportDrawLogicalFlags(Helpers.GetRXObject<OdGiViewportDraw>(vd, false, false));
   }
 
   private uint SwigDirectorMethodsubRegenSupportFlags() {
-    return (uint) base.subRegenSupportFlags();
+    return (uint) ((OdGiDrawable)this).subRegenSupportFlags();
   }
 
   private void SwigDirectorMethodsetOwnerId(IntPtr ownerId) {
     try {
-      base.setOwnerId(new OdDbObjectId(ownerId, true));
+      ((OdDbObject)this).setOwnerId(new OdDbObjectId(ownerId, true));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -463,12 +463,12 @@ public class AECDbDispRepRailing : AECDbDispRep {
   /// Casting int to an enum accepts any value, including values OdDb_OpenMode does not name.
   /// </summary>
   private int SwigDirectorMethodsubOpen(int mode) {
-    return (int) base.subOpen((OdDb_OpenMode)mode);
+    return (int) ((OdDbObject)this).subOpen((OdDb_OpenMode)mode);
   }
 
   private void SwigDirectorMethodsubClose() {
     try {
-      base.subClose();
+      ((OdDbObject)this).subClose();
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -481,12 +481,12 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private int SwigDirectorMethodsubErase(bool erasing) {
-    return (int) base.subErase(erasing);
+    return (int) ((OdDbObject)this).subErase(erasing);
   }
 
   private void SwigDirectorMethodsubHandOverTo(IntPtr pNewObject) {
     try {
-      base.subHandOverTo(Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
+      ((OdDbObject)this).subHandOverTo(Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -500,7 +500,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_0(IntPtr otherId, bool swapXdata, bool swapExtDict) {
     try {
-      base.subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata, swapExtDict);
+      ((OdDbObject)this).subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata, swapExtDict);
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -514,7 +514,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_1(IntPtr otherId, bool swapXdata) {
     try {
-      base.subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata);
+      ((OdDbObject)this).subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata);
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -528,7 +528,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodsubSwapIdWith__SWIG_2(IntPtr otherId) {
     try {
-      base.subSwapIdWith(new OdDbObjectId(otherId, false));
+      ((OdDbObject)this).subSwapIdWith(new OdDbObjectId(otherId, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -544,7 +544,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
     try {
       // A zero pointer is passed on as null rather than wrapped, so an override sees a missing
       // audit record as null.
-      base.audit((pAuditInfo == IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
+      ((OdDbObject)this).audit((pAuditInfo == IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -557,12 +557,12 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private int SwigDirectorMethoddxfIn(IntPtr pFiler) {
-    return (int) base.dxfIn(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+    return (int) ((OdDbObject)this).dxfIn(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddxfOut(IntPtr pFiler) {
     try {
-      base.dxfOut(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+      ((OdDbObject)this).dxfOut(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -575,12 +575,12 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private int SwigDirectorMethoddwgInFields(IntPtr pFiler) {
-    return (int) base.dwgInFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
+    return (int) ((OdDbObject)this).dwgInFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddwgOutFields(IntPtr pFiler) {
     try {
-      base.dwgOutFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
+      ((OdDbObject)this).dwgOutFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -593,12 +593,12 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private int SwigDirectorMethoddxfInFields(IntPtr pFiler) {
-    return (int) base.dxfInFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+    return (int) ((OdDbObject)this).dxfInFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddxfOutFields(IntPtr pFiler) {
     try {
-      base.dxfOutFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+      ((OdDbObject)this).dxfOutFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -611,12 +611,12 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private int SwigDirectorMethoddxfInFields_R12(IntPtr pFiler) {
-    return (int) base.dxfInFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+    return (int) ((OdDbObject)this).dxfInFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
   }
 
   private void SwigDirectorMethoddxfOutFields_R12(IntPtr pFiler) {
     try {
-      base.dxfOutFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+      ((OdDbObject)this).dxfOutFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -629,7 +629,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private int SwigDirectorMethodmergeStyle() {
-    return (int) base.mergeStyle();
+    return (int) ((OdDbObject)this).mergeStyle();
   }
 
   /// <summary>
@@ -637,12 +637,12 @@ public class AECDbDispRepRailing : AECDbDispRep {
   /// callback.
   /// </summary>
   private IntPtr SwigDirectorMethodxData([global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPWStr)] string regappName) {
-    return OdResBuf.getCPtr(base.xData(regappName)).Handle;
+    return OdResBuf.getCPtr(((OdDbObject)this).xData(regappName)).Handle;
   }
 
   private void SwigDirectorMethodsetXData(IntPtr pRb) {
     try {
-      base.setXData(Helpers.GetRXObject<OdResBuf>(pRb, false, false));
+      ((OdDbObject)this).setXData(Helpers.GetRXObject<OdResBuf>(pRb, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -656,7 +656,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodapplyPartialUndo(IntPtr pUndoFiler, IntPtr pClassObj) {
     try {
-      base.applyPartialUndo(Helpers.GetRXObject<OdDbDwgFiler>(pUndoFiler, false, false), Helpers.GetRXObject<OdRxClass>(pClassObj, false, false));
+      ((OdDbObject)this).applyPartialUndo(Helpers.GetRXObject<OdDbDwgFiler>(pUndoFiler, false, false), Helpers.GetRXObject<OdRxClass>(pClassObj, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -670,7 +670,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodaddPersistentReactor(IntPtr objId) {
     try {
-      base.addPersistentReactor(new OdDbObjectId(objId, false));
+      ((OdDbObject)this).addPersistentReactor(new OdDbObjectId(objId, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -684,7 +684,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodremovePersistentReactor(IntPtr objId) {
     try {
-      base.removePersistentReactor(new OdDbObjectId(objId, false));
+      ((OdDbObject)this).removePersistentReactor(new OdDbObjectId(objId, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -698,7 +698,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodrecvPropagateModify(IntPtr pSubObj) {
     try {
-      base.recvPropagateModify(Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
+      ((OdDbObject)this).recvPropagateModify(Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -712,7 +712,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodxmitPropagateModify() {
     try {
-      base.xmitPropagateModify();
+      ((OdDbObject)this).xmitPropagateModify();
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -737,7 +737,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
     OdSwigDirectorHelper.director_UnpackData(idMap, out SWIGidMapPtrLocal, out SWIGidMapPtrLocalUpdate);
     OdDbIdMapping autoGen_idMap = Helpers.GetRXObject<OdDbIdMapping>(SWIGidMapPtrLocal, false, true);
     try {
-      base.appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), ref autoGen_idMap);
+      ((OdDbObject)this).appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), ref autoGen_idMap);
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -759,7 +759,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodcopied(IntPtr pObject, IntPtr pNewObject) {
     try {
-      base.copied(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
+      ((OdDbObject)this).copied(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -773,7 +773,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethoderased__SWIG_0(IntPtr pObject, bool erasing) {
     try {
-      base.erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false), erasing);
+      ((OdDbObject)this).erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false), erasing);
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -787,7 +787,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethoderased__SWIG_1(IntPtr pObject) {
     try {
-      base.erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -801,7 +801,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodgoodbye(IntPtr pObject) {
     try {
-      base.goodbye(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).goodbye(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -815,7 +815,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodopenedForModify(IntPtr pObject) {
     try {
-      base.openedForModify(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).openedForModify(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -829,7 +829,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodmodified(IntPtr pObject) {
     try {
-      base.modified(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).modified(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -843,7 +843,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodsubObjModified(IntPtr pObject, IntPtr pSubObj) {
     try {
-      base.subObjModified(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
+      ((OdDbObject)this).subObjModified(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -857,7 +857,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodmodifyUndone(IntPtr pObject) {
     try {
-      base.modifyUndone(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).modifyUndone(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -871,7 +871,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodmodifiedXData(IntPtr pObject) {
     try {
-      base.modifiedXData(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).modifiedXData(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -885,7 +885,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodunappended(IntPtr pObject) {
     try {
-      base.unappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).unappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -899,7 +899,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodreappended(IntPtr pObject) {
     try {
-      base.reappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).reappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -913,7 +913,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodobjectClosed(IntPtr objectId) {
     try {
-      base.objectClosed(new OdDbObjectId(objectId, false));
+      ((OdDbObject)this).objectClosed(new OdDbObjectId(objectId, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -927,7 +927,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodmodifiedGraphics(IntPtr pObject) {
     try {
-      base.modifiedGraphics(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+      ((OdDbObject)this).modifiedGraphics(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -941,7 +941,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
 
   private void SwigDirectorMethodcopyMeFrom(IntPtr pSource) {
     try {
-      base.copyMeFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
+      ((OdDbObject)this).copyMeFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -954,26 +954,26 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
-    return (int) base.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
+    return (int) ((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
-    return (int) base.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
+    return (int) ((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
     // The int version is cast to DwgVersion unchecked, like the format in the next overload.
-    return OdDbObject.getCPtr(base.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
-    return OdDbObject.getCPtr(base.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {
     try {
       // Same zero-to-null rule for the audit record as in audit.
-      base.composeForLoad((OdDb_SaveType)format, (DwgVersion)version, (pAuditInfo == IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
+      ((OdDbObject)this).composeForLoad((OdDb_SaveType)format, (DwgVersion)version, (pAuditInfo == IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
     } catch (OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -986,7 +986,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private IntPtr SwigDirectorMethoddrawable() {
-    return OdGiDrawable.getCPtr(base.drawable()).Handle;
+    return OdGiDrawable.getCPtr(((OdDbObject)this).drawable()).Handle;
   }
 
   /// <summary>
@@ -996,7 +996,7 @@ public class AECDbDispRepRailing : AECDbDispRep {
   private IntPtr SwigDirectorMethodsetField([global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField) {
     Func<IntPtr> mDelegate = () => { 
       try {
-      return OdDbObjectId.getCPtr(base.setField(fieldName, Helpers.GetRXObject<OdDbField>(pField, false, false))).Handle;
+      return OdDbObjectId.getCPtr(((OdDbObject)this).setField(fieldName, Helpers.GetRXObject<OdDbField>(pField, false, false))).Handle;
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
         throw e;
@@ -1014,13 +1014,13 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private int SwigDirectorMethodremoveField__SWIG_0(IntPtr fieldId) {
-    return (int) base.removeField(new OdDbObjectId(fieldId, true));
+    return (int) ((OdDbObject)this).removeField(new OdDbObjectId(fieldId, true));
   }
 
   private IntPtr SwigDirectorMethodremoveField__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.LPWStr)] string fieldName) {
     Func<IntPtr> mDelegate = () => { 
       try {
-      return OdDbObjectId.getCPtr(base.removeField(fieldName)).Handle;
+      return OdDbObjectId.getCPtr(((OdDbObject)this).removeField(fieldName)).Handle;
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
         throw e;
@@ -1038,18 +1038,18 @@ public class AECDbDispRepRailing : AECDbDispRep {
   }
 
   private IntPtr SwigDirectorMethodsaveAsClass(IntPtr pClass) {
-    return OdRxClass.getCPtr(base.saveAsClass(Helpers.GetRXObject<OdRxClass>(pClass, false, false))).Handle;
+    return OdRxClass.getCPtr(((OdDbObject)this).saveAsClass(Helpers.GetRXObject<OdRxClass>(pClass, false, false))).Handle;
   }
 
   /// <summary>
   /// The class-id pointer is handed through as a raw IntPtr and is never wrapped.
   /// </summary>
   private int SwigDirectorMethodsubGetClassID(IntPtr pClsid) {
-    return (int) base.subGetClassID(pClsid);
+    return (int) ((OdDbObject)this).subGetClassID(pClsid);
   }
 
   private ushort SwigDirectorMethodGetAECType() {
-    return base.GetAECType();
+    return ((AECDbObject)this).GetAECType();
   }
 
   /// <summary>

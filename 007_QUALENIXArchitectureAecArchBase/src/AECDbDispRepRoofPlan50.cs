@@ -498,12 +498,12 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   /// The enum result is returned to native code as its underlying int.
   /// </summary>
   private int SwigDirectorMethoddrawableType() {
-    return (int)base.drawableType();
+    return (int)((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).drawableType();
   }
 
   private static global::System.Type[] swigMethodTypes4 = new global::System.Type[] {  };
   private bool SwigDirectorMethodisPersistent() {
-    return base.isPersistent();
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).isPersistent();
   }
 
   private static global::System.Type[] swigMethodTypes5 = new global::System.Type[] {  };
@@ -513,7 +513,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
     try {
         // getCPtr turns a null id into a zero pointer, and that zero pointer is what native code
         // receives.
-        global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(base.id());
+        global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).id());
     return ret.Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
@@ -535,7 +535,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
     try {
       // A null pNode is passed to GetRXObject unchanged. Whatever that helper returns for a zero
       // pointer is what reaches setGsNode.
-      base.setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pNode, false));
+      ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).setGsNode(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGsCache>(pNode, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -549,24 +549,24 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes7 = new global::System.Type[] {  };
   private nint SwigDirectorMethodgsNode() {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGsCache.getCPtr(base.gsNode()).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGsCache.getCPtr(((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).gsNode()).Handle;
   }
 
   private static global::System.Type[] swigMethodTypes8 = new global::System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw) };
   private uint SwigDirectorMethodsubViewportDrawLogicalFlags(System.IntPtr vd) {
     // The returned value is an unsigned flag word that is passed through unchanged.
-    return base.subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, false));
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subViewportDrawLogicalFlags(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdGiViewportDraw>(vd, false));
   }
 
   private static global::System.Type[] swigMethodTypes9 = new global::System.Type[] {  };
   private uint SwigDirectorMethodsubRegenSupportFlags() {
-    return base.subRegenSupportFlags();
+    return ((QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable)this).subRegenSupportFlags();
   }
 
   private static global::System.Type[] swigMethodTypes10 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
   private void SwigDirectorMethodsetOwnerId(System.IntPtr ownerId) {
     try {
-      base.setOwnerId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(ownerId, true));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setOwnerId(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(ownerId, true));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -582,13 +582,13 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private int SwigDirectorMethodsubOpen(int mode) {
     // The mode is cast straight to OdDb_OpenMode. A C# enum cast performs no range check, so an
     // unnamed value reaches subOpen as is.
-    return (int)base.subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subOpen((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_OpenMode)mode);
   }
 
   private static global::System.Type[] swigMethodTypes12 = new global::System.Type[] {  };
   private void SwigDirectorMethodsubClose() {
     try {
-      base.subClose();
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subClose();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -602,13 +602,13 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes13 = new global::System.Type[] { typeof(bool) };
   private int SwigDirectorMethodsubErase(bool erasing) {
-    return (int)base.subErase(erasing);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subErase(erasing);
   }
 
   private static global::System.Type[] swigMethodTypes14 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodsubHandOverTo(System.IntPtr pNewObject) {
     try {
-      base.subHandOverTo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subHandOverTo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -625,7 +625,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
     try {
       // The OdDbObjectId wrapper is built around the incoming native pointer, and both swap flags
       // are forwarded unchanged.
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata, swapExtDict);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata, swapExtDict);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -640,7 +640,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes16 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool) };
   private void SwigDirectorMethodsubSwapIdWith__SWIG_1(System.IntPtr otherId, bool swapXdata) {
     try {
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false), swapXdata);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -655,7 +655,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes17 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
   private void SwigDirectorMethodsubSwapIdWith__SWIG_2(System.IntPtr otherId) {
     try {
-      base.subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subSwapIdWith(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(otherId, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -672,7 +672,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
     try {
       // A zero pointer becomes null instead of a wrapper around address zero, so subOpen-style
       // code that checks for null sees an absent audit info.
-      base.audit((pAuditInfo == global::System.IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).audit((pAuditInfo == global::System.IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -686,13 +686,13 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes19 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
   private int SwigDirectorMethoddxfIn(System.IntPtr pFiler) {
-    return (int)base.dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfIn(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
   }
 
   private static global::System.Type[] swigMethodTypes20 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
   private void SwigDirectorMethoddxfOut(System.IntPtr pFiler) {
     try {
-      base.dxfOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOut(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -706,13 +706,13 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes21 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler) };
   private int SwigDirectorMethoddwgInFields(System.IntPtr pFiler) {
-    return (int)base.dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dwgInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
   }
 
   private static global::System.Type[] swigMethodTypes22 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler) };
   private void SwigDirectorMethoddwgOutFields(System.IntPtr pFiler) {
     try {
-      base.dwgOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dwgOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pFiler, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -726,13 +726,13 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes23 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
   private int SwigDirectorMethoddxfInFields(System.IntPtr pFiler) {
-    return (int)base.dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfInFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
   }
 
   private static global::System.Type[] swigMethodTypes24 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
   private void SwigDirectorMethoddxfOutFields(System.IntPtr pFiler) {
     try {
-      base.dxfOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOutFields(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -746,13 +746,13 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes25 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
   private int SwigDirectorMethoddxfInFields_R12(System.IntPtr pFiler) {
-    return (int)base.dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfInFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
   }
 
   private static global::System.Type[] swigMethodTypes26 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler) };
   private void SwigDirectorMethoddxfOutFields_R12(System.IntPtr pFiler) {
     try {
-      base.dxfOutFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).dxfOutFields_R12(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDxfFiler>(pFiler, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -766,7 +766,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes27 = new global::System.Type[] {  };
   private int SwigDirectorMethodmergeStyle() {
-    return (int)base.mergeStyle();
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).mergeStyle();
   }
 
   private static global::System.Type[] swigMethodTypes28 = new global::System.Type[] { typeof(string) };
@@ -775,13 +775,13 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   /// result becomes zero.
   /// </summary>
   private nint SwigDirectorMethodxData([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string regappName) {
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf.getCPtr(base.xData(regappName)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).xData(regappName)).Handle;
   }
 
   private static global::System.Type[] swigMethodTypes29 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf) };
   private void SwigDirectorMethodsetXData(System.IntPtr pRb) {
     try {
-      base.setXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf>(pRb, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBuf>(pRb, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -797,7 +797,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private void SwigDirectorMethodapplyPartialUndo(System.IntPtr pUndoFiler, System.IntPtr pClassObj) {
     try {
       // Both arguments are wrapped independently, and either may be a zero pointer.
-      base.applyPartialUndo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pUndoFiler, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClassObj, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).applyPartialUndo(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbDwgFiler>(pUndoFiler, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClassObj, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -812,7 +812,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes31 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
   private void SwigDirectorMethodaddPersistentReactor(System.IntPtr objId) {
     try {
-      base.addPersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).addPersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -827,7 +827,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes32 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
   private void SwigDirectorMethodremovePersistentReactor(System.IntPtr objId) {
     try {
-      base.removePersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removePersistentReactor(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objId, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -842,7 +842,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes33 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodrecvPropagateModify(System.IntPtr pSubObj) {
     try {
-      base.recvPropagateModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).recvPropagateModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -857,7 +857,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes34 = new global::System.Type[] {  };
   private void SwigDirectorMethodxmitPropagateModify() {
     try {
-      base.xmitPropagateModify();
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).xmitPropagateModify();
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -883,7 +883,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(idMap, out swig_ptr, out swig_unpacked_values_ptr);
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping idMap_wrapped = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping>(swig_ptr, false, true);
     try {
-      base.appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false), ref idMap_wrapped);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).appendToOwner(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdPair(idPair, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pOwnerObject, false), ref idMap_wrapped);
       
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
@@ -911,7 +911,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes36 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodcopied(System.IntPtr pObject, System.IntPtr pNewObject) {
     try {
-      base.copied(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).copied(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pNewObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -926,7 +926,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes37 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(bool) };
   private void SwigDirectorMethoderased__SWIG_0(System.IntPtr pObject, bool erasing) {
     try {
-      base.erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), erasing);
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), erasing);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -941,7 +941,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes38 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethoderased__SWIG_1(System.IntPtr pObject) {
     try {
-      base.erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).erased(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -956,7 +956,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes39 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodgoodbye(System.IntPtr pObject) {
     try {
-      base.goodbye(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).goodbye(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -971,7 +971,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes40 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodopenedForModify(System.IntPtr pObject) {
     try {
-      base.openedForModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).openedForModify(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -986,7 +986,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes41 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodmodified(System.IntPtr pObject) {
     try {
-      base.modified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1001,7 +1001,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes42 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodsubObjModified(System.IntPtr pObject, System.IntPtr pSubObj) {
     try {
-      base.subObjModified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subObjModified(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false), QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pSubObj, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1016,7 +1016,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes43 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodmodifyUndone(System.IntPtr pObject) {
     try {
-      base.modifyUndone(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifyUndone(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1031,7 +1031,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes44 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodmodifiedXData(System.IntPtr pObject) {
     try {
-      base.modifiedXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifiedXData(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1046,7 +1046,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes45 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodunappended(System.IntPtr pObject) {
     try {
-      base.unappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).unappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1061,7 +1061,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes46 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodreappended(System.IntPtr pObject) {
     try {
-      base.reappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).reappended(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1076,7 +1076,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes47 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
   private void SwigDirectorMethodobjectClosed(System.IntPtr objectId) {
     try {
-      base.objectClosed(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objectId, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).objectClosed(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(objectId, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1091,7 +1091,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes48 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) };
   private void SwigDirectorMethodmodifiedGraphics(System.IntPtr pObject) {
     try {
-      base.modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).modifiedGraphics(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject>(pObject, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1106,7 +1106,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes49 = new global::System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   private void SwigDirectorMethodcopyMeFrom(System.IntPtr pSource) {
     try {
-      base.copyMeFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).copyMeFrom(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxObject>(pSource, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1120,26 +1120,26 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes50 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    // pMaintVer arrives by value, so the base call updates this method's local copy. The int
+    // pMaintVer arrives by value, so the override updates this method's local copy. The int
     // result is the enum value of the save version.
-    return (int)base.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
   }
 
   private static global::System.Type[] swigMethodTypes51 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler) };
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(System.IntPtr pFiler) {
-    return (int)base.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false));
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false));
   }
 
   private static global::System.Type[] swigMethodTypes52 = new global::System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
   private nint SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
-    // exchangeXData is a by-value parameter here, so changes made by the base call stay local to
+    // exchangeXData is a by-value parameter here, so changes made by the override stay local to
     // this method. Only the returned object pointer reaches native code, and null becomes zero.
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(base.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private static global::System.Type[] swigMethodTypes53 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
   private nint SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
-    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(base.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+    return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private static global::System.Type[] swigMethodTypes54 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo) };
@@ -1149,7 +1149,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   /// </summary>
   private void SwigDirectorMethodcomposeForLoad(int format, int version, System.IntPtr pAuditInfo) {
     try {
-      base.composeForLoad((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)version, (pAuditInfo == global::System.IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
+      ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).composeForLoad((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)version, (pAuditInfo == global::System.IntPtr.Zero) ? null : new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbAuditInfo(pAuditInfo, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       AecArchBase_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
@@ -1163,7 +1163,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes55 = new global::System.Type[] {  };
   private nint SwigDirectorMethoddrawable() {
-    return QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.getCPtr(base.drawable()).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdGiDrawable.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).drawable()).Handle;
   }
 
   private static global::System.Type[] swigMethodTypes56 = new global::System.Type[] { typeof(string), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField) };
@@ -1171,7 +1171,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
     try {
         // The returned object id is handed back to native code as a raw pointer taken from its
         // wrapper.
-        global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(base.setField(fieldName, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField>(pField, false)));
+        global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).setField(fieldName, QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbField>(pField, false)));
     return ret.Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
@@ -1190,8 +1190,8 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes57 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId) };
   private int SwigDirectorMethodremoveField__SWIG_0(System.IntPtr fieldId) {
-    // The int result is the OdResult code from the base call.
-    return (int)base.removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
+    // The int result is the OdResult code from the override.
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(fieldId, true));
   }
 
   private static global::System.Type[] swigMethodTypes58 = new global::System.Type[] { typeof(string) };
@@ -1201,7 +1201,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   /// </summary>
   private nint SwigDirectorMethodremoveField__SWIG_1([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName) {
     try {
-        global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(base.removeField(fieldName));
+        global::System.Runtime.InteropServices.HandleRef ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).removeField(fieldName));
     return ret.Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
@@ -1221,16 +1221,16 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   private static global::System.Type[] swigMethodTypes59 = new global::System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass) };
   private nint SwigDirectorMethodsaveAsClass(System.IntPtr pClass) {
     // The class descriptor is returned as a raw pointer, and a null descriptor becomes zero.
-    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(base.saveAsClass(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClass, false))).Handle;
+    return QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).saveAsClass(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Kernel.TD_RootIntegrated.OdRxClass>(pClass, false))).Handle;
   }
 
   private static global::System.Type[] swigMethodTypes60 = new global::System.Type[] { typeof(global::System.IntPtr) };
   /// <summary>
-  /// pClsid is a raw pointer passed straight through, with no wrapper, so the base call writes
+  /// pClsid is a raw pointer passed straight through, with no wrapper, so the override writes
   /// through the same address native code supplied.
   /// </summary>
   private int SwigDirectorMethodsubGetClassID(System.IntPtr pClsid) {
-    return (int)base.subGetClassID(pClsid);
+    return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).subGetClassID(pClsid);
   }
 
   private static global::System.Type[] swigMethodTypes61 = new global::System.Type[] {  };
@@ -1239,7 +1239,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   /// conversion.
   /// </summary>
   private ushort SwigDirectorMethodGetAECType() {
-    return base.GetAECType();
+    return ((QUALENIX.Architecture.AecBase.AECDbObject)this).GetAECType();
   }
 
 }

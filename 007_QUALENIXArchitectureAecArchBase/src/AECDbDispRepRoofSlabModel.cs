@@ -391,23 +391,23 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private int SwigDirectorMethoddrawableType() {
-      return (int)base.drawableType();
+      return (int)((OdGiDrawable)this).drawableType();
     }
 
     private bool SwigDirectorMethodisPersistent() {
-      return base.isPersistent();
+      return ((OdGiDrawable)this).isPersistent();
     }
 
     private IntPtr SwigDirectorMethodid() {
       // A callback that returns a value cannot let a catch fall through, so each catch reports to
       // native code and then rethrows; the lambda fits that into a single expression. If the
       // report helper returns normally, the original managed exception still propagates.
-      return (  new Func<IntPtr>(() => { try { HandleRef temp = OdDbStub.getCPtr(base.id()); return temp.Handle; } catch (OdEdEmptyInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdEdOtherInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdError e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (Exception e) { AecArchBase_Globals.throw_native_exception_string(e.ToString()); throw; }})).Invoke();
+      return (  new Func<IntPtr>(() => { try { HandleRef temp = OdDbStub.getCPtr(((OdGiDrawable)this).id()); return temp.Handle; } catch (OdEdEmptyInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdEdOtherInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdError e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (Exception e) { AecArchBase_Globals.throw_native_exception_string(e.ToString()); throw; }})).Invoke();
     }
     
     private void SwigDirectorMethodsetGsNode(IntPtr pNode) {
       try {
-        base.setGsNode(Helpers.GetRXObject<OdGsCache>(pNode, false, false));
+        ((OdGiDrawable)this).setGsNode(Helpers.GetRXObject<OdGsCache>(pNode, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -420,20 +420,20 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private IntPtr SwigDirectorMethodgsNode() {
-      return OdGsCache.getCPtr(base.gsNode()).Handle;
+      return OdGsCache.getCPtr(((OdGiDrawable)this).gsNode()).Handle;
     }
 
     private uint SwigDirectorMethodsubViewportDrawLogicalFlags(IntPtr vd) {
-      return base.subViewportDrawLogicalFlags(Helpers.GetRXObject<OdGiViewportDraw>(vd, false, false));
+      return ((OdGiDrawable)this).subViewportDrawLogicalFlags(Helpers.GetRXObject<OdGiViewportDraw>(vd, false, false));
     }
 
     private uint SwigDirectorMethodsubRegenSupportFlags() {
-      return base.subRegenSupportFlags();
+      return ((OdGiDrawable)this).subRegenSupportFlags();
     }
 
     private void SwigDirectorMethodsetOwnerId(IntPtr ownerId) {
       try {
-        base.setOwnerId(new OdDbObjectId(ownerId, true));
+        ((OdDbObject)this).setOwnerId(new OdDbObjectId(ownerId, true));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -448,12 +448,12 @@ namespace QUALENIX.Architecture.AecArchBase {
     private int SwigDirectorMethodsubOpen(int mode) {
       // The open mode arrives as int and the result leaves as int. Both casts assume the managed
       // enums keep the native numeric values.
-      return (int)base.subOpen((OdDb_OpenMode)mode);
+      return (int)((OdDbObject)this).subOpen((OdDb_OpenMode)mode);
     }
 
     private void SwigDirectorMethodsubClose() {
       try {
-        base.subClose();
+        ((OdDbObject)this).subClose();
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -466,12 +466,12 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private int SwigDirectorMethodsubErase(bool erasing) {
-      return (int)base.subErase(erasing);
+      return (int)((OdDbObject)this).subErase(erasing);
     }
 
     private void SwigDirectorMethodsubHandOverTo(IntPtr pNewObject) {
       try {
-        base.subHandOverTo(Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
+        ((OdDbObject)this).subHandOverTo(Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -485,7 +485,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodsubSwapIdWith__SWIG_0(IntPtr otherId, bool swapXdata, bool swapExtDict) {
       try {
-        base.subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata, swapExtDict);
+        ((OdDbObject)this).subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata, swapExtDict);
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -499,7 +499,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodsubSwapIdWith__SWIG_1(IntPtr otherId, bool swapXdata) {
       try {
-        base.subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata);
+        ((OdDbObject)this).subSwapIdWith(new OdDbObjectId(otherId, false), swapXdata);
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -513,7 +513,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodsubSwapIdWith__SWIG_2(IntPtr otherId) {
       try {
-        base.subSwapIdWith(new OdDbObjectId(otherId, false));
+        ((OdDbObject)this).subSwapIdWith(new OdDbObjectId(otherId, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -529,7 +529,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       try {
         // A zero pointer becomes null rather than a wrapper around address zero, so an override
         // can test the argument for null.
-        base.audit((pAuditInfo == IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
+        ((OdDbObject)this).audit((pAuditInfo == IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -542,12 +542,12 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private int SwigDirectorMethoddxfIn(IntPtr pFiler) {
-      return (int)base.dxfIn(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+      return (int)((OdDbObject)this).dxfIn(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
     }
 
     private void SwigDirectorMethoddxfOut(IntPtr pFiler) {
       try {
-        base.dxfOut(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+        ((OdDbObject)this).dxfOut(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -560,12 +560,12 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private int SwigDirectorMethoddwgInFields(IntPtr pFiler) {
-      return (int)base.dwgInFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
+      return (int)((OdDbObject)this).dwgInFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
     }
 
     private void SwigDirectorMethoddwgOutFields(IntPtr pFiler) {
       try {
-        base.dwgOutFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
+        ((OdDbObject)this).dwgOutFields(Helpers.GetRXObject<OdDbDwgFiler>(pFiler, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -578,12 +578,12 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private int SwigDirectorMethoddxfInFields(IntPtr pFiler) {
-      return (int)base.dxfInFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+      return (int)((OdDbObject)this).dxfInFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
     }
 
     private void SwigDirectorMethoddxfOutFields(IntPtr pFiler) {
       try {
-        base.dxfOutFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+        ((OdDbObject)this).dxfOutFields(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -596,12 +596,12 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private int SwigDirectorMethoddxfInFields_R12(IntPtr pFiler) {
-      return (int)base.dxfInFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+      return (int)((OdDbObject)this).dxfInFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
     }
 
     private void SwigDirectorMethoddxfOutFields_R12(IntPtr pFiler) {
       try {
-        base.dxfOutFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
+        ((OdDbObject)this).dxfOutFields_R12(Helpers.GetRXObject<OdDbDxfFiler>(pFiler, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -614,19 +614,19 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private int SwigDirectorMethodmergeStyle() {
-      return (int)base.mergeStyle();
+      return (int)((OdDbObject)this).mergeStyle();
     }
 
     /// <summary>
     /// regappName arrives as a UTF-16 string. This MarshalAs must match the one on delegate 28.
     /// </summary>
     private IntPtr SwigDirectorMethodxData( [MarshalAs(UnmanagedType.LPWStr)] string regappName) {
-      return OdResBuf.getCPtr(base.xData(regappName)).Handle;
+      return OdResBuf.getCPtr(((OdDbObject)this).xData(regappName)).Handle;
     }
 
     private void SwigDirectorMethodsetXData(IntPtr pRb) {
       try {
-        base.setXData(Helpers.GetRXObject<OdResBuf>(pRb, false, false));
+        ((OdDbObject)this).setXData(Helpers.GetRXObject<OdResBuf>(pRb, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -640,7 +640,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodapplyPartialUndo(IntPtr pUndoFiler, IntPtr pClassObj) {
       try {
-        base.applyPartialUndo(Helpers.GetRXObject<OdDbDwgFiler>(pUndoFiler, false, false), Helpers.GetRXObject<OdRxClass>(pClassObj, false, false));
+        ((OdDbObject)this).applyPartialUndo(Helpers.GetRXObject<OdDbDwgFiler>(pUndoFiler, false, false), Helpers.GetRXObject<OdRxClass>(pClassObj, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -654,7 +654,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodaddPersistentReactor(IntPtr objId) {
       try {
-        base.addPersistentReactor(new OdDbObjectId(objId, false));
+        ((OdDbObject)this).addPersistentReactor(new OdDbObjectId(objId, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -668,7 +668,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodremovePersistentReactor(IntPtr objId) {
       try {
-        base.removePersistentReactor(new OdDbObjectId(objId, false));
+        ((OdDbObject)this).removePersistentReactor(new OdDbObjectId(objId, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -682,7 +682,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodrecvPropagateModify(IntPtr pSubObj) {
       try {
-        base.recvPropagateModify(Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
+        ((OdDbObject)this).recvPropagateModify(Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -696,7 +696,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodxmitPropagateModify() {
       try {
-        base.xmitPropagateModify();
+        ((OdDbObject)this).xmitPropagateModify();
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -717,7 +717,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       // Wrapped so the override receives it by ref and can swap in a different mapping object.
       OdDbIdMapping temp = Helpers.GetRXObject<OdDbIdMapping>(rawRef, false, true);
       try {
-        base.appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), ref temp);
+        ((OdDbObject)this).appendToOwner(new OdDbIdPair(idPair, false), Helpers.GetRXObject<OdDbObject>(pOwnerObject, false, false), ref temp);
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -743,7 +743,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodcopied(IntPtr pObject, IntPtr pNewObject) {
       try {
-        base.copied(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
+        ((OdDbObject)this).copied(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pNewObject, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -757,7 +757,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethoderased__SWIG_0(IntPtr pObject, bool erasing) {
       try {
-        base.erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false), erasing);
+        ((OdDbObject)this).erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false), erasing);
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -771,7 +771,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethoderased__SWIG_1(IntPtr pObject) {
       try {
-        base.erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+        ((OdDbObject)this).erased(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -785,7 +785,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodgoodbye(IntPtr pObject) {
       try {
-        base.goodbye(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+        ((OdDbObject)this).goodbye(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -799,7 +799,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodopenedForModify(IntPtr pObject) {
       try {
-        base.openedForModify(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+        ((OdDbObject)this).openedForModify(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -813,7 +813,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodmodified(IntPtr pObject) {
       try {
-        base.modified(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+        ((OdDbObject)this).modified(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -827,7 +827,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodsubObjModified(IntPtr pObject, IntPtr pSubObj) {
       try {
-        base.subObjModified(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
+        ((OdDbObject)this).subObjModified(Helpers.GetRXObject<OdDbObject>(pObject, false, false), Helpers.GetRXObject<OdDbObject>(pSubObj, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -841,7 +841,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodmodifyUndone(IntPtr pObject) {
       try {
-        base.modifyUndone(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+        ((OdDbObject)this).modifyUndone(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -855,7 +855,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodmodifiedXData(IntPtr pObject) {
       try {
-        base.modifiedXData(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+        ((OdDbObject)this).modifiedXData(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -869,7 +869,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodunappended(IntPtr pObject) {
       try {
-        base.unappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+        ((OdDbObject)this).unappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -883,7 +883,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodreappended(IntPtr pObject) {
       try {
-        base.reappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+        ((OdDbObject)this).reappended(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -897,7 +897,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodobjectClosed(IntPtr objectId) {
       try {
-        base.objectClosed(new OdDbObjectId(objectId, false));
+        ((OdDbObject)this).objectClosed(new OdDbObjectId(objectId, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -911,7 +911,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodmodifiedGraphics(IntPtr pObject) {
       try {
-        base.modifiedGraphics(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
+        ((OdDbObject)this).modifiedGraphics(Helpers.GetRXObject<OdDbObject>(pObject, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -925,7 +925,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private void SwigDirectorMethodcopyMeFrom(IntPtr pSource) {
       try {
-        base.copyMeFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
+        ((OdDbObject)this).copyMeFrom(Helpers.GetRXObject<OdRxObject>(pSource, false, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -938,27 +938,27 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
-      return (int)base.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
+      return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(IntPtr pFiler) {
-      return (int)base.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
+      return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
     }
 
     private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
       // ver arrives as int and is cast to DwgVersion, so the managed and native values must agree.
-      return OdDbObject.getCPtr(base.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+      return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
     private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
       // format and ver arrive as ints and are cast to OdDb_SaveType and DwgVersion.
-      return OdDbObject.getCPtr(base.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
+      return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
     private void SwigDirectorMethodcomposeForLoad(int format, int version, IntPtr pAuditInfo) {
       try {
         // pAuditInfo may be zero and is then passed on as null, as in audit.
-        base.composeForLoad((OdDb_SaveType)format, (DwgVersion)version, (pAuditInfo == IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
+        ((OdDbObject)this).composeForLoad((OdDb_SaveType)format, (DwgVersion)version, (pAuditInfo == IntPtr.Zero) ? null : new OdDbAuditInfo(pAuditInfo, false));
       } catch (OdEdEmptyInput e) {
         AecArchBase_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -971,35 +971,35 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private IntPtr SwigDirectorMethoddrawable() {
-      return OdGiDrawable.getCPtr(base.drawable()).Handle;
+      return OdGiDrawable.getCPtr(((OdDbObject)this).drawable()).Handle;
     }
 
     private IntPtr SwigDirectorMethodsetField([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField) {
       // Same report-then-rethrow pattern as SwigDirectorMethodid, because a value must be returned
       // or an exception thrown on every path.
-      return (  new Func<IntPtr>(() => { try { HandleRef temp = OdDbObjectId.getCPtr(base.setField(fieldName, Helpers.GetRXObject<OdDbField>(pField, false, false))); return temp.Handle; } catch (OdEdEmptyInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdEdOtherInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdError e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (Exception e) { AecArchBase_Globals.throw_native_exception_string(e.ToString()); throw; }})).Invoke();
+      return (  new Func<IntPtr>(() => { try { HandleRef temp = OdDbObjectId.getCPtr(((OdDbObject)this).setField(fieldName, Helpers.GetRXObject<OdDbField>(pField, false, false))); return temp.Handle; } catch (OdEdEmptyInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdEdOtherInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdError e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (Exception e) { AecArchBase_Globals.throw_native_exception_string(e.ToString()); throw; }})).Invoke();
     }
 
     private int SwigDirectorMethodremoveField__SWIG_0(IntPtr fieldId) {
-      return (int)base.removeField(new OdDbObjectId(fieldId, true));
+      return (int)((OdDbObject)this).removeField(new OdDbObjectId(fieldId, true));
     }
 
     private IntPtr SwigDirectorMethodremoveField__SWIG_1([MarshalAs(UnmanagedType.LPWStr)] string fieldName) {
       // Same report-then-rethrow pattern as SwigDirectorMethodid.
-      return (  new Func<IntPtr>(() => { try { HandleRef temp = OdDbObjectId.getCPtr(base.removeField(fieldName)); return temp.Handle; } catch (OdEdEmptyInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdEdOtherInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdError e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (Exception e) { AecArchBase_Globals.throw_native_exception_string(e.ToString()); throw; }})).Invoke();
+      return (  new Func<IntPtr>(() => { try { HandleRef temp = OdDbObjectId.getCPtr(((OdDbObject)this).removeField(fieldName)); return temp.Handle; } catch (OdEdEmptyInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdEdOtherInput e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (OdError e) { AecArchBase_Globals.throw_native_OdError(e); throw; } catch (Exception e) { AecArchBase_Globals.throw_native_exception_string(e.ToString()); throw; }})).Invoke();
     }
 
     private IntPtr SwigDirectorMethodsaveAsClass(IntPtr pClass) {
-      return OdRxClass.getCPtr(base.saveAsClass(Helpers.GetRXObject<OdRxClass>(pClass, false, false))).Handle;
+      return OdRxClass.getCPtr(((OdDbObject)this).saveAsClass(Helpers.GetRXObject<OdRxClass>(pClass, false, false))).Handle;
     }
 
     private int SwigDirectorMethodsubGetClassID(IntPtr pClsid) {
       // The class-id pointer is passed through unwrapped.
-      return (int)base.subGetClassID(pClsid);
+      return (int)((OdDbObject)this).subGetClassID(pClsid);
     }
 
     private ushort SwigDirectorMethodGetAECType() {
-      return base.GetAECType();
+      return ((QUALENIX.Architecture.AecBase.AECDbObject)this).GetAECType();
     }
 
     /// <summary>

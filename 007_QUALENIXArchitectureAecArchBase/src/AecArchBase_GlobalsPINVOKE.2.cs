@@ -6594,6 +6594,9 @@ public partial class AecArchBase_GlobalsPINVOKE {
   [DllImport("AecArchBase_Net8_Win", EntryPoint="CSharp_AecArchBase_Globals_AECDbDispRepCurtainWallUnitPlan100_queryX")]
   public static extern IntPtr AECDbDispRepCurtainWallUnitPlan100_queryX(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("AecArchBase_Net8_Win", EntryPoint="CSharp_AecArchBase_Globals_new_AECDbDispRepCurtainWallUnitPlan100")]
+  public static extern IntPtr new_AECDbDispRepCurtainWallUnitPlan100();
+
   [DllImport("AecArchBase_Net8_Win", EntryPoint="CSharp_AecArchBase_Globals_AECDbDispRepCurtainWallUnitPlan100_GetAECTypeSwigExplicitAECDbDispRepCurtainWallUnitPlan100")]
   public static extern ushort AECDbDispRepCurtainWallUnitPlan100_GetAECTypeSwigExplicitAECDbDispRepCurtainWallUnitPlan100(HandleRef jarg1);
 

@@ -25,6 +25,8 @@ namespace Tests
     class Stair : AECDbStairStyle { public Exception Fail; public override void subClose() => throw Fail; }
     class Unit : AECDbDispRepCurtainWallUnitXSection { public OdRxClass Cls; public override OdRxClass isA() => Cls; }
     class Opening : AECDbDispPropsOpeningPlanCommon { public AECDispCompEnt Comp; public override AECDispCompEnt GetOpeningComp() => Comp; }
+    class RailingRep : AECDbDispRepRailing { public OdDb_OpenMode Mode; public override OdResult subOpen(OdDb_OpenMode mode) { Mode = mode; return (OdResult)7; } }
+    class EdgeStyle : AECDbSlabEdgeStyle { public OdDbFiler Filer; public override DwgVersion getObjectSaveVersion(OdDbFiler f, ref MaintReleaseVer v) { Filer = f; return (DwgVersion)27; } }
     class Anchor : AECDbAnchorRailingToStair { public bool Updated; public override OdResult Reposition(bool b) { Updated = b; return (OdResult)5; } }
 
     // Overrides that replace the id map they are handed, or answer a save version of their own.
@@ -149,6 +151,12 @@ namespace Tests
       segment.SetOverhang(0.4);
       Assert.Equal(0.5, edge.GetAngle());
       Assert.Equal(0.4, segment.GetOverhang());
+
+      // The filer the host hands the save-version callback reaches the override, wrapped.
+      using var saved = new EdgeStyle();
+      IntPtr filer = Host("OdDbFiler");
+      Assert.Equal(27, NativeHost.Callback<AECDbSlabEdgeStyle.SwigDelegateAECDbSlabEdgeStyle_50>(P(saved), 50)(filer, 0));
+      Assert.Equal(filer, P(saved.Filer));
     }
 
     [Fact]
@@ -190,6 +198,11 @@ namespace Tests
       Assert.Equal(AECDispCompEnt.getCPtr(comp).Handle, NativeHost.Callback<AECDbDispPropsOpeningPlanCommon.SwigDelegateAECDbDispPropsOpeningPlanCommon_63>(P(props), 63)());
       Assert.Equal(IntPtr.Zero, NativeHost.FxStub_GetCallback(P(props), 68));
       Assert.Null(props.GetHatchComp());
+
+      // A display rep's callback runs the subclass's override with the host's argument.
+      using var rep = new RailingRep();
+      Assert.Equal(7, NativeHost.Callback<AECDbDispRepRailing.SwigDelegateAECDbDispRepRailing_11>(P(rep), 11)(2));
+      Assert.Equal((OdDb_OpenMode)2, rep.Mode);
     }
 
     [Fact]
