@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.Reflection;
-using System.Runtime.Loader;
 using Xunit;
 
 namespace Tests
@@ -13,24 +10,6 @@ namespace Tests
 
   public class HelpersTests
   {
-    /// <summary>A second plug-in's load context, with its own copies of the kernel and the BIM part.</summary>
-    private sealed class SecondPlugin : AssemblyLoadContext
-    {
-      public SecondPlugin() : base("second plug-in", true) { }
-
-      protected override Assembly Load(AssemblyName name) =>
-        name.Name == "QUAVALIA" || name.Name == "QUALENIX.Kernel.TD_RootIntegrated" ? LoadFromAssemblyPath(Path.Combine(AppContext.BaseDirectory, name.Name + ".dll")) : null;
-    }
-
-    [Fact]
-    public void ACastInASecondPluginGivesTheRealClassOfItsOwnCopy()
-    {
-      QUAVALIA.CFxBIMEntity.cast(QUAVALIA.CFxBIMStairsEntity.createObject());
-      Assembly bim = new SecondPlugin().LoadFromAssemblyPath(Path.Combine(AppContext.BaseDirectory, "QUAVALIA.dll"));
-      object stairs = bim.GetType("QUAVALIA.CFxBIMStairsEntity").GetMethod("createObject").Invoke(null, null);
-      Assert.Equal(stairs.GetType(), bim.GetType("QUAVALIA.CFxBIMEntity").GetMethod("cast").Invoke(null, new[] { stairs }).GetType());
-    }
-
     [Fact]
     public void WrappersAreTheClassTheHostNamesWhenAskedOrUntyped()
     {

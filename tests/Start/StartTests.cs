@@ -74,6 +74,9 @@ namespace Tests
       Assert.True(output.IndexOf("Example: terminated") > last, output);
       int counted = output.IndexOf("Counted 1");
       Assert.True(counted > last && output.IndexOf("Counted on 2") > counted, output);
+      // The second plug-in's copy of the BIM part was loaded before the example's: the example's
+      // cast still gives its own wrapper of the real class.
+      Assert.Contains("BIM: entity CFxBIMStairsEntity", output);
       Assert.Contains("Unknown command: NOSUCH", output);
       // The failing command is said; nothing else fails.
       Assert.Equal("Error: TESTFAIL: System.InvalidOperationException: failed on purpose", Assert.Single(output.Split('\n'), line => line.StartsWith("Error:")));
