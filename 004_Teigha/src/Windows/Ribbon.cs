@@ -8,28 +8,14 @@ namespace Teigha.Windows
     string m_Text;
     object m_ToolTip;
 
-    public string Text
+    public void SetText(string text)
     {
-      get
-      {
-        return m_Text;
-      }
-      set
-      {
-        m_Text = value;
-      }
+      m_Text = text;
     }
 
-    public object ToolTip
+    public void SetTooltip(object toolTip)
     {
-      get
-      {
-        return m_ToolTip;
-      }
-      set
-      {
-        m_ToolTip = value;
-      }
+      m_ToolTip = toolTip;
     }
 
     public string GetText()
