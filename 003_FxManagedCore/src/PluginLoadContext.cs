@@ -62,9 +62,9 @@ internal class PluginLoadContext : AssemblyLoadContext
             var hostDepsFiles = Directory.GetFiles(hostDirectory, "*.deps.json");
             if (hostDepsFiles.Length > 0)
             {
-                // Prefers a deps file whose path contains one of these two names, otherwise takes
+                // Prefers a deps file whose file name contains one of these two names, otherwise takes
                 // the first one listed.
-                var hostDepsFile = hostDepsFiles.FirstOrDefault(f => f.Contains("FxManagedCore") || f.Contains("ArgonMGD")) ?? hostDepsFiles[0];
+                var hostDepsFile = hostDepsFiles.FirstOrDefault(f => Path.GetFileName(f).Contains("FxManagedCore") || Path.GetFileName(f).Contains("ArgonMGD")) ?? hostDepsFiles[0];
                 var hostAssemblyPath = hostDepsFile.Replace(".deps.json", ".dll");
                 if (File.Exists(hostAssemblyPath))
                 {
@@ -319,19 +319,19 @@ internal class PluginLoadContext : AssemblyLoadContext
 
     private static string GetRuntimeIdentifier()
     {
+        // The architecture part follows the current process, so a 32-bit or ARM64 process probes its own folder.
+        var arch = RuntimeInformation.ProcessArchitecture.ToString().ToLowerInvariant();
         if (RuntimeInformation.IsOSPlatform(OSPlatform.Windows))
         {
-            // Any non-X64 Windows architecture, ARM64 included, is treated as x86.
-            return RuntimeInformation.OSArchitecture == Architecture.X64 ? "win-x64" : "win-x86";
+            return "win-" + arch;
         }
         else if (RuntimeInformation.IsOSPlatform(OSPlatform.Linux))
         {
-            // Linux and macOS always return x64 identifiers whatever the actual architecture.
-            return "linux-x64";
+            return "linux-" + arch;
         }
         else if (RuntimeInformation.IsOSPlatform(OSPlatform.OSX))
         {
-            return "osx-x64";
+            return "osx-" + arch;
         }
 
         return "unknown";
