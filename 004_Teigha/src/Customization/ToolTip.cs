@@ -120,7 +120,7 @@ namespace Teigha.Customization
                 if (Module1.fms(false, false))
                     new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, SourceFile, 90, "Teigha::Customization::ToolTip::CommandName::set", new Logging.LogData(new object[] { value }));
                 // Throws when no parent is reachable through Parent.
-                Parent.Name = value;
+                m_Parent.Name = value;
             }
         }
 
@@ -170,7 +170,7 @@ namespace Teigha.Customization
             {
                 if (Module1.fms(false, false))
                     new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, SourceFile, 112, "Teigha::Customization::ToolTip::BasicContent::set", new Logging.LogData(new object[] { value }));
-                Parent.HelpString = value;
+                m_Parent.HelpString = value;
             }
         }
 
