@@ -126,6 +126,43 @@ namespace Teigha.DatabaseServices {
           ++index;
         }
         return false;
+      } catch (PlatformNotSupportedException) {
+        return AssemblyPathResolver.IsNetFrameworkAssemblyFromMetadata(assemblyPath);
+      } catch (Exception) {
+        return false;
+      }
+    }
+
+    // Same checks as above, read from the file's metadata tables without loading the assembly.
+    private static bool IsNetFrameworkAssemblyFromMetadata(string assemblyPath) {
+      try {
+        using (FileStream stream = File.OpenRead(assemblyPath))
+        using (System.Reflection.PortableExecutable.PEReader peReader = new System.Reflection.PortableExecutable.PEReader(stream)) {
+          System.Reflection.Metadata.MetadataReader reader = System.Reflection.Metadata.PEReaderExtensions.GetMetadataReader(peReader);
+          foreach (System.Reflection.Metadata.CustomAttributeHandle attrHandle in reader.GetAssemblyDefinition().GetCustomAttributes()) {
+            System.Reflection.Metadata.CustomAttribute attr = reader.GetCustomAttribute(attrHandle);
+            if (attr.Constructor.Kind != System.Reflection.Metadata.HandleKind.MemberReference)
+              continue;
+            System.Reflection.Metadata.MemberReference ctor = reader.GetMemberReference((System.Reflection.Metadata.MemberReferenceHandle) attr.Constructor);
+            if (ctor.Parent.Kind != System.Reflection.Metadata.HandleKind.TypeReference)
+              continue;
+            System.Reflection.Metadata.TypeReference attrType = reader.GetTypeReference((System.Reflection.Metadata.TypeReferenceHandle) ctor.Parent);
+            if (reader.GetString(attrType.Name) != "TargetFrameworkAttribute")
+              continue;
+            System.Reflection.Metadata.BlobReader blob = reader.GetBlobReader(attr.Value);
+            if (blob.Length > 2 && blob.ReadUInt16() == 1) {
+              string valueS = blob.ReadSerializedString();
+              if (valueS != (string) null && valueS.StartsWith(".NETFramework"))
+                return true;
+            }
+            break;
+          }
+          foreach (System.Reflection.Metadata.AssemblyReferenceHandle refHandle in reader.AssemblyReferences) {
+            if (reader.GetString(reader.GetAssemblyReference(refHandle).Name) == "mscorlib")
+              return true;
+          }
+        }
+        return false;
       } catch (Exception) {
         return false;
       }
