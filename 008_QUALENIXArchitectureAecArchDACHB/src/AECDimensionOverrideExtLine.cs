@@ -127,6 +127,7 @@ public class AECDimensionOverrideExtLine : AECDimensionOverride {
   /// </summary>
   public static AECDimensionOverrideExtLine CreateOffsetOverride(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d vOffset) {
     var ret = Kernel.TD_RootIntegrated.Helpers.GetRXObject<AECDimensionOverrideExtLine>(AecArchDACHBase_GlobalsPINVOKE.AECDimensionOverrideExtLine_CreateOffsetOverride((QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(vOffset)).Handle), true, true);
+    GC.KeepAlive(vOffset);
     if (AecArchDACHBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecArchDACHBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
