@@ -122,6 +122,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
   public static AECDimensionOverrideSegment CreateOffsetOverride(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d vOffset) {
     QUALENIX.Architecture.AecArchDACHBase.AECDimensionOverrideSegment ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Architecture.AecArchDACHBase.AECDimensionOverrideSegment>(AecArchDACHBase_GlobalsPINVOKE.AECDimensionOverrideSegment_CreateOffsetOverride(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(vOffset).Handle), true, true);
+    GC.KeepAlive(vOffset);
     if (AecArchDACHBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecArchDACHBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
