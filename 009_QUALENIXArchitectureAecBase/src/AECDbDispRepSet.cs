@@ -939,8 +939,6 @@ try {
   // the update function from the unpacked table.
   if (tmpIdMap != QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping.getCPtr(tmpIdMap_ref).Handle)
     QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_callUpdateFunction(tablePtr, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbIdMapping.getCPtr(tmpIdMap_ref).Handle);
-  // Releases the packed block unpacked by director_UnpackData above.
-  QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_freeData(idMap);
 } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
   QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(ex); 
 } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
@@ -949,7 +947,10 @@ try {
   QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_OdError(ex); 
 } catch (global::System.Exception ex) {
   QUALENIX.Architecture.AecBase.AecBase_Globals.throw_native_exception_string(ex.ToString()); 
-}  
+} finally {
+  // Releases the packed block unpacked by director_UnpackData above.
+  QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_freeData(idMap);
+}
   }
 
   private void SwigDirectorMethodcopied(global::System.IntPtr pObject, global::System.IntPtr pNewObject) {
