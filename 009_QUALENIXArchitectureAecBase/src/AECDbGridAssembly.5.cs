@@ -554,15 +554,15 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   }
 
   /// <summary>
-  /// The offset wrapper is created with ownership flag true, unlike the other geometry outputs
-  /// here, which are wrapped with false.
+  /// The offset wrapper is created with ownership flag false, like the other geometry outputs
+  /// here, so native keeps ownership of the vector.
   /// </summary>
   private bool SwigDirectorMethodGetArchGridAssemblyCellStartOffset(ushort iCellIndex, IntPtr offset) {
-    return GetArchGridAssemblyCellStartOffset(iCellIndex, new OdGeVector2d(offset, true));
+    return GetArchGridAssemblyCellStartOffset(iCellIndex, new OdGeVector2d(offset, false));
   }
 
   private bool SwigDirectorMethodGetArchGridAssemblyCellEndOffset(ushort iCellIndex, IntPtr offset) {
-    return GetArchGridAssemblyCellEndOffset(iCellIndex, new OdGeVector2d(offset, true));
+    return GetArchGridAssemblyCellEndOffset(iCellIndex, new OdGeVector2d(offset, false));
   }
 }
 }

@@ -27,6 +27,7 @@ namespace Tests
     class Cells : AECDbPolygon { public override uint GetLayoutCellCount() => 4; }
     class Mass : AECDbMassElem { public override ushort GetAECType() => 0x4d; }
     class Clip : AECDbClipVol { public override uint GetLayoutNodeIndex(uint iPos) => iPos + 1; }
+    class Offsets : AECDbGridAssembly { public override bool GetArchGridAssemblyCellStartOffset(ushort iCellIndex, OdGeVector2d offset) => iCellIndex == 2; }
 
     /// <summary>Replaces the copy it is asked for; fails to close.</summary>
     class Moved : AECDbGeo
@@ -76,6 +77,14 @@ namespace Tests
       using var grid = new AECDbGridAssembly();
       grid.SetWidth(3.0);
       Assert.Equal(3.0, grid.GetWidth());
+
+      // The vector the host asks a cell offset in stays the host's once the override has answered.
+      using var offsets = new Offsets();
+      IntPtr offset = Host("OdGeVector2d");
+      Assert.True(NativeHost.Callback<AECDbGridAssembly.SwigDelegateAECDbGridAssembly_189>(P(offsets), 189)(2, offset));
+      GC.Collect();
+      GC.WaitForPendingFinalizers();
+      Assert.Equal(1, NativeHost.FxStub_IsLive(offset));
     }
 
     [Fact]
