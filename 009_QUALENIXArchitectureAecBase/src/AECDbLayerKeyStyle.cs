@@ -337,6 +337,8 @@ return ret;
       // strName becomes the new text and strNewName stays as given.
       if (swig_buffer_strName != swig_buffer_orig_strName) strName = Marshal.PtrToStringUni(swig_buffer_strName);
       if (swig_buffer_strNewName != swig_buffer_orig_strNewName) strNewName = Marshal.PtrToStringUni(swig_buffer_strNewName);
+      Marshal.FreeCoTaskMem(swig_buffer_orig_strName);
+      Marshal.FreeCoTaskMem(swig_buffer_orig_strNewName);
     }
   }
 
