@@ -47,6 +47,7 @@ public class AecGeometry_Globals {
   /// </summary>
   public static FacetModeler_Contour2D AECGe_CreateOffsetContour(std_vector_double_std_allocator_double vOffset, FacetModeler_Contour2D cOriginal) {
     FacetModeler_Contour2D ret = new FacetModeler_Contour2D(AecGeometry_GlobalsPINVOKE.AECGe_CreateOffsetContour__SWIG_1(std_vector_double_std_allocator_double.getCPtr(vOffset).Handle, FacetModeler_Contour2D.getCPtr(cOriginal)), true);
+    global::System.GC.KeepAlive(vOffset);
     if (AecGeometry_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecGeometry_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
