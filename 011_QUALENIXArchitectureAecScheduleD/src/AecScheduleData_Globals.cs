@@ -225,9 +225,9 @@ public void SetVariables(std_vector_AECPropertyDefFormula_Variable_std_allocator
 /// Nothing on the managed side checks iIndex against GetVariableCount().
 /// </summary>
 public AECPropertyDefFormula.Variable /* AECPropertyDefFormula::Variable */ GetVariableByIndex(uint iIndex) {
-		// false marks the returned Variable as not owned. Disposing it or letting it finalize
-		// never deletes the native variable, so its lifetime rests with the native side.
-		AECPropertyDefFormula.Variable ret = new AECPropertyDefFormula.Variable(AecScheduleData_GlobalsPINVOKE.AECPropertyDefFormula_GetVariableByIndex(swigCPtr, iIndex), false);
+		// true marks the returned Variable copy as owned. Disposing it or letting it finalize
+		// deletes the native copy, so its lifetime rests with this wrapper.
+		AECPropertyDefFormula.Variable ret = new AECPropertyDefFormula.Variable(AecScheduleData_GlobalsPINVOKE.AECPropertyDefFormula_GetVariableByIndex(swigCPtr, iIndex), true);
 		if (AecScheduleData_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecScheduleData_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 		return ret;
 	}
