@@ -237,7 +237,7 @@ public class FacetModeler_Body : global::System.IDisposable {
     // A null string gives a zero pointer. In that case any non-zero pointer returned by native
     // code counts as a change and is read back.
     IntPtr pFirstErrorDetected_ = Marshal.StringToCoTaskMemUni(pFirstErrorDetected);
-    // The starting pointer is kept only for the comparison in the finally block.
+    // The starting pointer is kept for the comparison and the release in the finally block.
     IntPtr pFirstErrorDetectedInitial_ = pFirstErrorDetected_;
     // The read-back sits in finally so that the error text reaches the caller even when a pending
     // native error is rethrown.
@@ -245,7 +245,7 @@ public class FacetModeler_Body : global::System.IDisposable {
     bool ret = FacetModeler_GlobalsPINVOKE.FacetModeler_Body_checkInternalConsistence__SWIG_0(swigCPtr, ref pFirstErrorDetected_);
     if (FacetModeler_GlobalsPINVOKE.SWIGPendingException.Pending) throw FacetModeler_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
-    } finally { if (pFirstErrorDetected_ != pFirstErrorDetectedInitial_) { pFirstErrorDetected = Marshal.PtrToStringUni(pFirstErrorDetected_); } }
+    } finally { if (pFirstErrorDetected_ != pFirstErrorDetectedInitial_) { pFirstErrorDetected = Marshal.PtrToStringUni(pFirstErrorDetected_); } Marshal.FreeCoTaskMem(pFirstErrorDetectedInitial_); }
   }
 
   /// <summary>
