@@ -137,9 +137,10 @@ public class FacetModeler_Wrapper3D : global::System.IDisposable {
   }
 
   public void to3D(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d rSource2D, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d rDest3D) {
-    // Only the raw pointer of rSource2D is passed, so nothing here keeps that wrapper alive during
-    // the call; the caller must keep it referenced until this returns.
+    // Only the raw pointer of rSource2D is passed, so that wrapper is kept alive explicitly
+    // until the call returns.
     FacetModeler_GlobalsPINVOKE.FacetModeler_Wrapper3D_to3D__SWIG_1(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(rSource2D).Handle, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(rDest3D));
+    global::System.GC.KeepAlive(rSource2D);
     if (FacetModeler_GlobalsPINVOKE.SWIGPendingException.Pending) throw FacetModeler_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -154,9 +155,10 @@ public class FacetModeler_Wrapper3D : global::System.IDisposable {
   }
 
   public FacetModeler_Result to2D(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d rSource3D, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d rDest2D) {
-    // Only the raw pointer of rDest2D is passed, so the caller must keep that wrapper referenced
-    // until this returns.
+    // Only the raw pointer of rDest2D is passed, so that wrapper is kept alive explicitly
+    // until the call returns.
     int ret = FacetModeler_GlobalsPINVOKE.FacetModeler_Wrapper3D_to2D__SWIG_1(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(rSource3D), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(rDest2D).Handle);
+    global::System.GC.KeepAlive(rDest2D);
     if (FacetModeler_GlobalsPINVOKE.SWIGPendingException.Pending) throw FacetModeler_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (FacetModeler_Result)ret;
   }
