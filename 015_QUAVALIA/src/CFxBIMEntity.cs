@@ -143,8 +143,9 @@ public class CFxBIMEntity : OdDbObject {
   }
 
   public Object MaterialName(CFxBIMEntity pEntity) {
-    Object ret = Helpers.UnMarshalVariant(FxBIMGlobalsPINVOKE.CFxBIMEntity_MaterialName(swigCPtr, CFxBIMEntity.getCPtr(pEntity)));
-    QUALENIX.Kernel.TD_RootIntegrated.TD_RootIntegrated_Globals.DeleteVariant(FxBIMGlobalsPINVOKE.CFxBIMEntity_MaterialName(swigCPtr, CFxBIMEntity.getCPtr(pEntity)));
+    IntPtr variantPtr = FxBIMGlobalsPINVOKE.CFxBIMEntity_MaterialName(swigCPtr, CFxBIMEntity.getCPtr(pEntity));
+    Object ret = Helpers.UnMarshalVariant(variantPtr);
+    QUALENIX.Kernel.TD_RootIntegrated.TD_RootIntegrated_Globals.DeleteVariant(variantPtr);
     if (FxBIMGlobalsPINVOKE.SWIGPendingException.Pending) throw FxBIMGlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
