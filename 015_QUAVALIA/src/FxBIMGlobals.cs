@@ -580,6 +580,7 @@ public class FxBIMGlobals {
       // An unchanged pointer leaves path exactly as the caller passed it, even if the native side
       // edited the buffer in place.
       if (intPtr_path != oldPtr_path) { path = Marshal.PtrToStringUni(intPtr_path); }
+      Marshal.FreeCoTaskMem(oldPtr_path);
     }
   }
 
