@@ -354,6 +354,7 @@ namespace QUALENIX.Architecture.AecArchBase {
         if (ptrStrParamName != originalPtrStrParamName) {
           strParamName = Marshal.PtrToStringUni(ptrStrParamName);
         }
+        Marshal.FreeCoTaskMem(originalPtrStrParamName);
       }
     }
 
