@@ -253,6 +253,7 @@ public class CFxEditorReactor : QUALENIX.Drawings.TD_DbCoreIntegrated.OdEditorRe
     // matrix is passed as its raw handle, while the entity and action go through their HandleRef
     // wrappers. The override check uses the three-type array swigMethodTypes86.
     if (SwigDerivedClassHasMethod("gripEditCustomOp", swigMethodTypes86)) RALVENORGlobalsPINVOKE.CFxEditorReactor_gripEditCustomOpSwigExplicitCFxEditorReactor(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pEnt), SWIGTYPE_p_std__string.getCPtr(action), QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle); else RALVENORGlobalsPINVOKE.CFxEditorReactor_gripEditCustomOp(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pEnt), SWIGTYPE_p_std__string.getCPtr(action), QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

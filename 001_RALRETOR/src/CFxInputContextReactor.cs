@@ -349,6 +349,7 @@ public class CFxInputContextReactor : QUALENIX.Kernel.TD_RootIntegrated.OdRxObje
   /// </summary>
   public virtual void EndSSGet(int iResult, CFxUserIO arg1, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray ss) {
     if (SwigDerivedClassHasMethod("EndSSGet", swigMethodTypes38)) RALVENORGlobalsPINVOKE.CFxInputContextReactor_EndSSGetSwigExplicitCFxInputContextReactor(swigCPtr, iResult, CFxUserIO.getCPtr(arg1), QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray.getCPtr(ss).Handle); else RALVENORGlobalsPINVOKE.CFxInputContextReactor_EndSSGet(swigCPtr, iResult, CFxUserIO.getCPtr(arg1), QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray.getCPtr(ss).Handle);
+    global::System.GC.KeepAlive(ss);
     if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -363,6 +364,7 @@ public class CFxInputContextReactor : QUALENIX.Kernel.TD_RootIntegrated.OdRxObje
   /// </summary>
   public virtual void EndDragSequence(int iResult, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d pickPoint, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d vector, CFxUserIO arg3) {
     if (SwigDerivedClassHasMethod("EndDragSequence", swigMethodTypes40)) RALVENORGlobalsPINVOKE.CFxInputContextReactor_EndDragSequenceSwigExplicitCFxInputContextReactor(swigCPtr, iResult, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(pickPoint), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(vector).Handle, CFxUserIO.getCPtr(arg3)); else RALVENORGlobalsPINVOKE.CFxInputContextReactor_EndDragSequence(swigCPtr, iResult, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(pickPoint), QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(vector).Handle, CFxUserIO.getCPtr(arg3));
+    global::System.GC.KeepAlive(vector);
     if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

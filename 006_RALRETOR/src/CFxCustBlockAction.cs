@@ -153,18 +153,21 @@ if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_Cu
     // native entry point, so whatever applies when the flag is omitted is decided natively, not by
     // a C# default.
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockAction_Transform__SWIG_0(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle, bBlockRedefine);
+    global::System.GC.KeepAlive(matrix);
 if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override bool Transform(QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d matrix) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockAction_Transform__SWIG_1(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
 if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool TransformAllSelections(CFxDbCustBlockGraphEvaluationContext pContext, QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d matrix) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockAction_TransformAllSelections(swigCPtr, CFxDbCustBlockGraphEvaluationContext.getCPtr(pContext), QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
 if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -174,6 +177,7 @@ if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_Cu
   /// </summary>
   public virtual bool TransformSelection(CFxDbCustBlockGraphEvaluationContext pContext, uint iSelectionSetIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d matrix) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockAction_TransformSelection(swigCPtr, CFxDbCustBlockGraphEvaluationContext.getCPtr(pContext), iSelectionSetIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
 if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -256,11 +260,13 @@ if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_Cu
 
   public void SetEntities(uint iSelectionSet, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray aEntities, QUALENIX.Kernel.TD_RootIntegrated.OdArray_OdIntArray paIndices) {
     RALVENOR_CustomBlocksPINVOKE.CFxCustBlockAction_SetEntities__SWIG_0(swigCPtr, iSelectionSet, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray.getCPtr(aEntities).Handle, QUALENIX.Kernel.TD_RootIntegrated.OdArray_OdIntArray.getCPtr(paIndices));
+    global::System.GC.KeepAlive(aEntities);
 if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetEntities(uint iSelectionSet, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray aEntities) {
     RALVENOR_CustomBlocksPINVOKE.CFxCustBlockAction_SetEntities__SWIG_1(swigCPtr, iSelectionSet, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray.getCPtr(aEntities).Handle);
+    global::System.GC.KeepAlive(aEntities);
 if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -326,11 +332,13 @@ if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_Cu
   /// </summary>
   public void SetSelectionDefinition(uint iSelectionSetIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray pPoints, bool bPolygon) {
     RALVENOR_CustomBlocksPINVOKE.CFxCustBlockAction_SetSelectionDefinition__SWIG_0(swigCPtr, iSelectionSetIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(pPoints).Handle, bPolygon);
+    global::System.GC.KeepAlive(pPoints);
 if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetSelectionDefinition(uint iSelectionSetIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray pPoints) {
     RALVENOR_CustomBlocksPINVOKE.CFxCustBlockAction_SetSelectionDefinition__SWIG_1(swigCPtr, iSelectionSetIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(pPoints).Handle);
+    global::System.GC.KeepAlive(pPoints);
 if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -180,6 +180,7 @@ public class CFxCustBlockAlignmentParameter : CFxCustBlockParameter {
   /// </summary>
   public override bool Transform(OdGeMatrix3d matrix, bool bAfterBlockRedefine) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockAlignmentParameter_Transform__SWIG_0(swigCPtr, OdGeMatrix3d.getCPtr(matrix).Handle, bAfterBlockRedefine);
+    global::System.GC.KeepAlive(matrix);
   if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) 
       throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();                                    ;
     return ret;
@@ -187,6 +188,7 @@ public class CFxCustBlockAlignmentParameter : CFxCustBlockParameter {
 
   public override bool Transform(OdGeMatrix3d matrix) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockAlignmentParameter_Transform__SWIG_1(swigCPtr, OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
   if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) 
       throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();                                    ;
     return ret;

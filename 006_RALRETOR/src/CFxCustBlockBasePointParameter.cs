@@ -169,12 +169,14 @@ public class CFxCustBlockBasePointParameter : CFxCustBlockParameter {
     // The two overloads map to distinct native entry points, SWIG_0 and SWIG_1. Only the first
     // forwards bAfterBlockRedefine.
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockBasePointParameter_Transform__SWIG_0(swigCPtr, OdGeMatrix3d.getCPtr(matrix).Handle, bAfterBlockRedefine);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override bool Transform(OdGeMatrix3d matrix) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockBasePointParameter_Transform__SWIG_1(swigCPtr, OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

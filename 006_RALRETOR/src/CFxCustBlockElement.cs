@@ -145,24 +145,28 @@ public class CFxCustBlockElement : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject 
 
   public virtual bool Transform(QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d matrix, bool bBlockRedefine) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockElement_Transform__SWIG_0(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle, bBlockRedefine);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool Transform(QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d matrix) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockElement_Transform__SWIG_1(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool StretchPoints(QUALENIX.Kernel.TD_RootIntegrated.OdIntArray aIndices, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d vOffset, bool bBlockRedefine) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockElement_StretchPoints__SWIG_0(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdIntArray.getCPtr(aIndices).Handle, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(vOffset), bBlockRedefine);
+    global::System.GC.KeepAlive(aIndices);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool StretchPoints(QUALENIX.Kernel.TD_RootIntegrated.OdIntArray aIndices, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d vOffset) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockElement_StretchPoints__SWIG_1(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdIntArray.getCPtr(aIndices).Handle, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(vOffset));
+    global::System.GC.KeepAlive(aIndices);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -199,12 +199,14 @@ public class CFxCustBlockFlipParameter : CFxCustBlockParameter {
     // Only the raw handle is passed, so no HandleRef keeps the matrix wrapper reachable during the
     // call. The caller must hold a reference to the matrix until the call returns.
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockFlipParameter_Transform__SWIG_0(swigCPtr, OdGeMatrix3d.getCPtr(matrix).Handle, bAfterBlockRedefine);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override bool Transform(OdGeMatrix3d matrix) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockFlipParameter_Transform__SWIG_1(swigCPtr, OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -127,6 +127,7 @@ public class CFxCustBlockGrip : CFxCustBlockElement {
   public override bool Transform(OdGeMatrix3d matrix, bool bAfterBlockRedefine)
   {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockGrip_Transform__SWIG_0(swigCPtr, OdGeMatrix3d.getCPtr(matrix).Handle, bAfterBlockRedefine);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -134,6 +135,7 @@ public class CFxCustBlockGrip : CFxCustBlockElement {
   public override bool Transform(OdGeMatrix3d matrix)
   {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockGrip_Transform__SWIG_1(swigCPtr, OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

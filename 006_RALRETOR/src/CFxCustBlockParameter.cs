@@ -176,6 +176,7 @@ public class CFxCustBlockParameter : global::RALRETOR.CFxCustBlockElement {
     // matrix wrapper reachable. The caller's own reference must keep it alive until the call
     // returns.
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockParameter_Transform__SWIG_0(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle, bAfterBlockRedefine);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -187,6 +188,7 @@ public class CFxCustBlockParameter : global::RALRETOR.CFxCustBlockElement {
   public override bool Transform(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d matrix) {
     // Without bAfterBlockRedefine, the native overload supplies that flag itself.
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockParameter_Transform__SWIG_1(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -199,6 +201,7 @@ public class CFxCustBlockParameter : global::RALRETOR.CFxCustBlockElement {
     // As in Transform, aIndices goes across as a raw handle, so the caller must keep it referenced
     // during the call. vOffset is passed as a HandleRef.
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockParameter_StretchPoints__SWIG_0(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdIntArray.getCPtr(aIndices).Handle, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(vOffset), bAfterBlockRedefine);
+    global::System.GC.KeepAlive(aIndices);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -211,6 +214,7 @@ public class CFxCustBlockParameter : global::RALRETOR.CFxCustBlockElement {
     // Without bAfterBlockRedefine, the native overload supplies that flag itself. aIndices is
     // again passed as a raw handle.
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockParameter_StretchPoints__SWIG_1(swigCPtr, global::QUALENIX.Kernel.TD_RootIntegrated.OdIntArray.getCPtr(aIndices).Handle, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(vOffset));
+    global::System.GC.KeepAlive(aIndices);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -98,6 +98,7 @@ public class CFxCustBlockParameterValueInfo : global::System.IDisposable {
 
   public void SetList(QUALENIX.Kernel.TD_RootIntegrated.OdDoubleArray aValues, CFxCustBlockParameter pParameter) {
     RALVENOR_CustomBlocksPINVOKE.CFxCustBlockParameterValueInfo_SetList(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdDoubleArray.getCPtr(aValues).Handle, CFxCustBlockParameter.getCPtr(pParameter));
+    global::System.GC.KeepAlive(aValues);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -121,6 +122,7 @@ public class CFxCustBlockParameterValueInfo : global::System.IDisposable {
 
   public bool GetList(QUALENIX.Kernel.TD_RootIntegrated.OdDoubleArray adValues) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockParameterValueInfo_GetList(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdDoubleArray.getCPtr(adValues).Handle);
+    global::System.GC.KeepAlive(adValues);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

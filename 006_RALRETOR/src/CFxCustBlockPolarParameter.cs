@@ -141,12 +141,14 @@ if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_Cu
     // The matrix is passed as a raw pointer, not a HandleRef, so the caller has to keep the matrix
     // object reachable until the call returns.
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockPolarParameter_Transform__SWIG_0(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle, bAfterBlockRedefine);
+    global::System.GC.KeepAlive(matrix);
 if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override bool Transform(QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d matrix) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockPolarParameter_Transform__SWIG_1(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
 if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -232,6 +232,7 @@ public class CFxCustBlockRotationParameter : CFxCustBlockParameter {
   /// </summary>
   public override bool Transform(QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d matrix, bool bAfterBlockRedefine) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockRotationParameter_Transform__SWIG_0(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle, bAfterBlockRedefine);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -241,6 +242,7 @@ public class CFxCustBlockRotationParameter : CFxCustBlockParameter {
   /// </summary>
   public override bool Transform(QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d matrix) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxCustBlockRotationParameter_Transform__SWIG_1(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeMatrix3d.getCPtr(matrix).Handle);
+    global::System.GC.KeepAlive(matrix);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -200,6 +200,7 @@ public class CFxCustBlockVisibilityParameter : CFxCustBlockParameter {
   /// </summary>
   public void AddState(string sName, OdDbObjectIdArray hiddenEntityIds, OdArrayInt hiddenElements) {
     RALVENOR_CustomBlocksPINVOKE.CFxCustBlockVisibilityParameter_AddState(swigCPtr, sName, OdDbObjectIdArray.getCPtr(hiddenEntityIds).Handle, OdArrayInt.getCPtr(hiddenElements));
+    global::System.GC.KeepAlive(hiddenEntityIds);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -262,6 +263,7 @@ public class CFxCustBlockVisibilityParameter : CFxCustBlockParameter {
 
   public void SetDefinedHiddenEntities(uint iState, OdDbObjectIdArray aEntityIds) {
     RALVENOR_CustomBlocksPINVOKE.CFxCustBlockVisibilityParameter_SetDefinedHiddenEntities(swigCPtr, iState, OdDbObjectIdArray.getCPtr(aEntityIds).Handle);
+    global::System.GC.KeepAlive(aEntityIds);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -344,6 +346,7 @@ public class CFxCustBlockVisibilityParameter : CFxCustBlockParameter {
 
   public void SetAssociatedEntities(OdDbObjectIdArray aEntityIds) {
     RALVENOR_CustomBlocksPINVOKE.CFxCustBlockVisibilityParameter_SetAssociatedEntities(swigCPtr, OdDbObjectIdArray.getCPtr(aEntityIds).Handle);
+    global::System.GC.KeepAlive(aEntityIds);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
   }
 

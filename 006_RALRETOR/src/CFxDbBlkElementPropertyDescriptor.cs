@@ -176,6 +176,7 @@ if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_Cu
   public QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBufArray m_pAllowedValues {
     set {
       RALVENOR_CustomBlocksPINVOKE.CFxDbBlkElementPropertyDescriptor_m_pAllowedValues_set(swigCPtr, QUALENIX.Drawings.TD_DbCoreIntegrated.OdResBufArray.getCPtr(value).Handle);
+      global::System.GC.KeepAlive(value);
 if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {

@@ -177,6 +177,7 @@ public class CFxDbCustBlockStorage : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbO
 
   public bool GetAllBlockInstancesForMasterBlock(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId masterBlockId, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray aBlockInstanceIds) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxDbCustBlockStorage_GetAllBlockInstancesForMasterBlock(swigCPtr, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(masterBlockId), QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray.getCPtr(aBlockInstanceIds).Handle);
+    global::System.GC.KeepAlive(aBlockInstanceIds);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -305,6 +306,7 @@ public class CFxDbCustBlockStorage : QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbO
   /// </summary>
   public static bool UpdateBlockInstances(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId masterBlockId, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray paInstances, bool bToBeIgnored) {
     bool ret = RALVENOR_CustomBlocksPINVOKE.CFxDbCustBlockStorage_UpdateBlockInstances(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId.getCPtr(masterBlockId), QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray.getCPtr(paInstances).Handle, bToBeIgnored);
+    global::System.GC.KeepAlive(paInstances);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -71,6 +71,7 @@ public class CFxDbCustBlockTableRecord : IDisposable {
 
   public void GetAnonymousBlockIds(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray anonymousIds) {
     RALVENOR_CustomBlocksPINVOKE.CFxDbCustBlockTableRecord_GetAnonymousBlockIds(swigCPtr, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectIdArray.getCPtr(anonymousIds).Handle);
+    global::System.GC.KeepAlive(anonymousIds);
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -312,6 +312,7 @@ namespace QUALENIX.Architecture.AecArchBase {
     // Only the raw pointer of the offset is passed; the native side reads the vector during this
     // call.
     AecArchBase_GlobalsPINVOKE.AECDbStairWinderStyle_setInitialTurnPointOffset(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(offset).Handle);
+    global::System.GC.KeepAlive(offset);
     if (AecArchBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecArchBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -89,6 +89,7 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   /// </summary>
   public virtual bool GetArchGridAssemblyCellStartOffset(ushort iCellIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d offset) {
     bool ret = SwigDerivedClassHasMethod("GetArchGridAssemblyCellStartOffset", swigMethodTypes189) ? AecBase_GlobalsPINVOKE.AECDbGridAssembly_GetArchGridAssemblyCellStartOffsetSwigExplicitAECDbGridAssembly(swigCPtr, iCellIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(offset).Handle) : AecBase_GlobalsPINVOKE.AECDbGridAssembly_GetArchGridAssemblyCellStartOffset(swigCPtr, iCellIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(offset).Handle);
+    global::System.GC.KeepAlive(offset);
     if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -98,6 +99,7 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   /// </summary>
   public virtual bool GetArchGridAssemblyCellEndOffset(ushort iCellIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d offset) {
     bool ret = SwigDerivedClassHasMethod("GetArchGridAssemblyCellEndOffset", swigMethodTypes190) ? AecBase_GlobalsPINVOKE.AECDbGridAssembly_GetArchGridAssemblyCellEndOffsetSwigExplicitAECDbGridAssembly(swigCPtr, iCellIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(offset).Handle) : AecBase_GlobalsPINVOKE.AECDbGridAssembly_GetArchGridAssemblyCellEndOffset(swigCPtr, iCellIndex, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(offset).Handle);
+    global::System.GC.KeepAlive(offset);
     if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

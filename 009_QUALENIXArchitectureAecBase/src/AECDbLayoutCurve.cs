@@ -187,6 +187,7 @@ public partial class AECDbLayoutCurve : AECDbLayoutTool {
     // Results are written into the caller's vector through its raw handle; the caller must keep
     // aLocations alive for the whole call.
     AecBase_GlobalsPINVOKE.AECDbLayoutCurve_GetLocations(swigCPtr, QUALENIX.FacetModeler.FacetModeler.std_vector_double_std_allocator_double.getCPtr(aLocations).Handle);
+    global::System.GC.KeepAlive(aLocations);
     if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

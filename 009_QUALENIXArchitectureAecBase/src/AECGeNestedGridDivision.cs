@@ -169,6 +169,7 @@ public class AECGeNestedGridDivision : AECImpObj {
   /// </summary>
   public virtual void  GetCellsDims(double dGridDim, QUALENIX.FacetModeler.FacetModeler.std_vector_double_std_allocator_double aOffsets) {
         AecBase_GlobalsPINVOKE.AECGeNestedGridDivision_GetCellsDims(swigCPtr, dGridDim, QUALENIX.FacetModeler.FacetModeler.std_vector_double_std_allocator_double.getCPtr(aOffsets).Handle);
+        global::System.GC.KeepAlive(aOffsets);
     if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -148,6 +148,7 @@ public class AECGeNestedGridDivisionByBaseHeights : AECGeNestedGridDivision {
   /// </summary>
   public override void  GetCellsDims(double dGridDim, QUALENIX.FacetModeler.FacetModeler.std_vector_double_std_allocator_double aOffsets) {
         AecBase_GlobalsPINVOKE.AECGeNestedGridDivisionByBaseHeights_GetCellsDims(swigCPtr, dGridDim, QUALENIX.FacetModeler.FacetModeler.std_vector_double_std_allocator_double.getCPtr(aOffsets).Handle);
+        global::System.GC.KeepAlive(aOffsets);
     if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -87,6 +87,7 @@ public class AecBase_Globals {
   /// </summary>
   public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d Mul(AECECS matrix, global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d vector) {
     global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(AecBase_GlobalsPINVOKE.Mul__SWIG_11(AECECS.getCPtr(matrix), global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(vector).Handle), true);
+    global::System.GC.KeepAlive(vector);
     if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -346,6 +347,7 @@ public class AecBase_Globals {
 
   public static global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d AecUtils_to3d(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d v) {
     global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d ret = new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d(AecBase_GlobalsPINVOKE.AecUtils_to3d__SWIG_0(global::QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(v).Handle), true);
+    global::System.GC.KeepAlive(v);
     if (AecBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecBase_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

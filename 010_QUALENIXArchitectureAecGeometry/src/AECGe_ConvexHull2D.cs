@@ -52,6 +52,7 @@ public class AECGe_ConvexHull2D : IDisposable {
   /// </summary>
   public static QUALENIX.FacetModeler.FacetModeler.FacetModeler_Result Calculate(QUALENIX.FacetModeler.FacetModeler.std_vector_OdGePoint2d_std_allocator_OdGePoint2d aPts, QUALENIX.Kernel.TD_RootIntegrated.StdVectorOdUInt32 aConvexHull) {
     int ret = AecGeometry_GlobalsPINVOKE.AECGe_ConvexHull2D_Calculate(QUALENIX.FacetModeler.FacetModeler.std_vector_OdGePoint2d_std_allocator_OdGePoint2d.getCPtr(aPts).Handle, QUALENIX.Kernel.TD_RootIntegrated.StdVectorOdUInt32.getCPtr(aConvexHull));
+    global::System.GC.KeepAlive(aPts);
     if (AecGeometry_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecGeometry_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (QUALENIX.FacetModeler.FacetModeler.FacetModeler_Result)ret;
   }

@@ -218,6 +218,7 @@ public class AECGe_HLRStorage : global::System.IDisposable {
 
   public void AddFace(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray rFace) {
     AecGeometry_GlobalsPINVOKE.AECGe_HLRStorage_AddFace(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(rFace).Handle);
+    global::System.GC.KeepAlive(rFace);
     if (AecGeometry_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecGeometry_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -146,11 +146,13 @@ public class AECGe_MeshTools : IDisposable {
   /// </summary>
   public static void CreateExtrudeEx(QUALENIX.FacetModeler.FacetModeler.FacetModeler_Profile2D rBase, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray aPath, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d vNormal, AECGe_Mesh mResult, QUALENIX.FacetModeler.FacetModeler.FacetModeler_DeviationParams devDeviation) {
     AecGeometry_GlobalsPINVOKE.AECGe_MeshTools_CreateExtrudeEx__SWIG_2(QUALENIX.FacetModeler.FacetModeler.FacetModeler_Profile2D.getCPtr(rBase), QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(aPath).Handle, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(vNormal), AECGe_Mesh.getCPtr(mResult), QUALENIX.FacetModeler.FacetModeler.FacetModeler_DeviationParams.getCPtr(devDeviation));
+    global::System.GC.KeepAlive(aPath);
     if (AecGeometry_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecGeometry_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static void CreateExtrudeEx(QUALENIX.FacetModeler.FacetModeler.FacetModeler_Profile2D rBase, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray aPath, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d vNormal, AECGe_Mesh mResult) {
     AecGeometry_GlobalsPINVOKE.AECGe_MeshTools_CreateExtrudeEx__SWIG_3(QUALENIX.FacetModeler.FacetModeler.FacetModeler_Profile2D.getCPtr(rBase), QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(aPath).Handle, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(vNormal), AECGe_Mesh.getCPtr(mResult));
+    global::System.GC.KeepAlive(aPath);
     if (AecGeometry_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecGeometry_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

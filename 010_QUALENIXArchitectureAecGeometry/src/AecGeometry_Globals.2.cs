@@ -132,11 +132,13 @@ public class AECGe_HarvesterOverall : AECGe_Harvester {
 
   public virtual void textProc(OdGePoint3d position, OdGeVector3d u, OdGeVector3d v, string msg, bool raw, OdGiTextStyle pTextStyle, OdGeVector3d pExtrusion) {
     AecGeometry_GlobalsPINVOKE.AECGe_HarvesterOverall_textProc(swigCPtr, OdGePoint3d.getCPtr(position).Handle, OdGeVector3d.getCPtr(u), OdGeVector3d.getCPtr(v), msg, raw, OdGiTextStyle.getCPtr(pTextStyle), OdGeVector3d.getCPtr(pExtrusion));
+    global::System.GC.KeepAlive(position);
     if (AecGeometry_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecGeometry_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void shapeProc(OdGePoint3d position, OdGeVector3d direction, OdGeVector3d upVector, int shapeNumber, OdGiTextStyle pTextStyle, OdGeVector3d pExtrusion) {
     AecGeometry_GlobalsPINVOKE.AECGe_HarvesterOverall_shapeProc__SWIG_0(swigCPtr, OdGePoint3d.getCPtr(position).Handle, OdGeVector3d.getCPtr(direction), OdGeVector3d.getCPtr(upVector), shapeNumber, OdGiTextStyle.getCPtr(pTextStyle), OdGeVector3d.getCPtr(pExtrusion));
+    global::System.GC.KeepAlive(position);
     if (AecGeometry_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecGeometry_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -145,6 +147,7 @@ public class AECGe_HarvesterOverall : AECGe_Harvester {
   /// </summary>
   public virtual void shapeProc(OdGePoint3d position, OdGeVector3d direction, OdGeVector3d upVector, int shapeNumber, OdGiTextStyle pTextStyle) {
     AecGeometry_GlobalsPINVOKE.AECGe_HarvesterOverall_shapeProc__SWIG_1(swigCPtr, OdGePoint3d.getCPtr(position).Handle, OdGeVector3d.getCPtr(direction), OdGeVector3d.getCPtr(upVector), shapeNumber, OdGiTextStyle.getCPtr(pTextStyle));
+    global::System.GC.KeepAlive(position);
     if (AecGeometry_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecGeometry_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -509,12 +509,14 @@ public class FacetModeler_Body : global::System.IDisposable {
 
   public static FacetModeler_Body extrusion(FacetModeler_Profile2D rBase, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray rPath, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d vNormal, FacetModeler_DeviationParams devDeviation) {
     FacetModeler_Body ret = new FacetModeler_Body(FacetModeler_GlobalsPINVOKE.FacetModeler_Body_extrusion__SWIG_4(FacetModeler_Profile2D.getCPtr(rBase), QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(rPath).Handle, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(vNormal), FacetModeler_DeviationParams.getCPtr(devDeviation)), true);
+    global::System.GC.KeepAlive(rPath);
     if (FacetModeler_GlobalsPINVOKE.SWIGPendingException.Pending) throw FacetModeler_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static FacetModeler_Body extrusion(FacetModeler_Profile2D rBase, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray rPath, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d vNormal) {
     FacetModeler_Body ret = new FacetModeler_Body(FacetModeler_GlobalsPINVOKE.FacetModeler_Body_extrusion__SWIG_5(FacetModeler_Profile2D.getCPtr(rBase), QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3dArray.getCPtr(rPath).Handle, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector3d.getCPtr(vNormal)), true);
+    global::System.GC.KeepAlive(rPath);
     if (FacetModeler_GlobalsPINVOKE.SWIGPendingException.Pending) throw FacetModeler_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

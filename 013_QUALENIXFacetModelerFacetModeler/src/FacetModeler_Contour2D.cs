@@ -509,6 +509,7 @@ public class FacetModeler_Contour2D : IDisposable {
   /// </summary>
   public FacetModeler_Result appendVertices(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2dArray vecSource) {
     FacetModeler_Result ret = (FacetModeler_Result)FacetModeler_GlobalsPINVOKE.FacetModeler_Contour2D_appendVertices__SWIG_0(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint2dArray.getCPtr(vecSource).Handle);
+    global::System.GC.KeepAlive(vecSource);
     if (FacetModeler_GlobalsPINVOKE.SWIGPendingException.Pending) throw FacetModeler_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -589,12 +590,14 @@ public class FacetModeler_Contour2D : IDisposable {
   /// </summary>
   public FacetModeler_Result getTangent(double dParam, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d vTangent) {
     FacetModeler_Result ret = (FacetModeler_Result)FacetModeler_GlobalsPINVOKE.FacetModeler_Contour2D_getTangent(swigCPtr, dParam, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(vTangent).Handle);
+    global::System.GC.KeepAlive(vTangent);
     if (FacetModeler_GlobalsPINVOKE.SWIGPendingException.Pending) throw FacetModeler_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public FacetModeler_Result getTangentAtDist(double dDist, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d vTangent) {
     FacetModeler_Result ret = (FacetModeler_Result)FacetModeler_GlobalsPINVOKE.FacetModeler_Contour2D_getTangentAtDist(swigCPtr, dDist, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(vTangent).Handle);
+    global::System.GC.KeepAlive(vTangent);
     if (FacetModeler_GlobalsPINVOKE.SWIGPendingException.Pending) throw FacetModeler_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

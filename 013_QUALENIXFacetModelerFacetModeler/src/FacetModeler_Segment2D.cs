@@ -183,6 +183,7 @@ public class FacetModeler_Segment2D : IDisposable {
   /// </summary>
   public void getDir(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d vDir) {
     FacetModeler_GlobalsPINVOKE.FacetModeler_Segment2D_getDir(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(vDir).Handle);
+    global::System.GC.KeepAlive(vDir);
     if (FacetModeler_GlobalsPINVOKE.SWIGPendingException.Pending) throw FacetModeler_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -232,6 +233,7 @@ public class FacetModeler_Segment2D : IDisposable {
   /// </summary>
   public FacetModeler_Result getTangent(double dParam, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d vTangent) {
     int ret = FacetModeler_GlobalsPINVOKE.FacetModeler_Segment2D_getTangent(swigCPtr, dParam, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(vTangent).Handle);
+    global::System.GC.KeepAlive(vTangent);
     if (FacetModeler_GlobalsPINVOKE.SWIGPendingException.Pending) throw FacetModeler_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (FacetModeler_Result)ret;
   }
