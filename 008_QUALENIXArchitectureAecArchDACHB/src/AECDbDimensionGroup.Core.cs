@@ -8,8 +8,8 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 /// <summary>
 /// Core piece of the managed wrapper over a native AECDbDimensionGroup: the native pointer,
 /// disposal, the runtime class and the director connection. AECDbDimensionGroup.cs holds the API;
-/// the .2, .3 and .4 pieces hold the SwigDirectorMethod callbacks that SwigDirectorConnect hands to
-/// native code.
+/// the ObjectCallbacks, ObjectAndEntityCallbacks and EntityCurveAndAecCallbacks pieces hold the
+/// SwigDirectorMethod callbacks that SwigDirectorConnect hands to native code.
 /// </summary>
 public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGeo {
   private HandleRef swigCPtr;
