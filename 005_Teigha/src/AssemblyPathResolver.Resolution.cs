@@ -16,21 +16,21 @@ namespace Teigha {
     }
 
     public static Object GetCachedObject(Type t, [MarshalAs(UnmanagedType.U1)] bool throwIfNotCreated) {
-      Object @object = null;
+      Object instance = null;
       // A type is created at most once and then reused. Creation needs a public parameterless
       // constructor; when it fails nothing is cached, so a later call tries again.
-      if (!ObjectCache._cache.TryGetValue(t, out @object)) {
+      if (!ObjectCache._cache.TryGetValue(t, out instance)) {
         try {
-          @object = Activator.CreateInstance(t);
-          ObjectCache._cache.Add(t, @object);
+          instance = Activator.CreateInstance(t);
+          ObjectCache._cache.Add(t, instance);
         } catch (Exception) {
           if (throwIfNotCreated)
             throw;
           // With throwIfNotCreated false, a failed creation returns null instead of throwing.
-          @object = null;
+          instance = null;
         }
       }
-      return @object;
+      return instance;
     }
 
     public static void CacheApp(Teigha.Runtime.IExtensionApplication app) {
@@ -100,19 +100,19 @@ namespace Teigha.DatabaseServices {
       try {
         Assembly assembly = Assembly.ReflectionOnlyLoadFrom(assemblyPath);
         IList<CustomAttributeData> attributesData = assembly.GetCustomAttributesData();
-        CustomAttributeData attrData = (CustomAttributeData) null;
-        foreach (CustomAttributeData attrData1 in (IEnumerable<CustomAttributeData>) attributesData) {
+        CustomAttributeData frameworkAttrData = null;
+        foreach (CustomAttributeData candidateAttrData in attributesData) {
           // The attribute is matched by type name only, because reflection-only metadata does not
           // bind to runtime types.
-          if (attrData1.AttributeType.Name == "TargetFrameworkAttribute") {
-            attrData = attrData1;
+          if (candidateAttrData.AttributeType.Name == "TargetFrameworkAttribute") {
+            frameworkAttrData = candidateAttrData;
             break;
           }
         }
-        if (attrData != null && attrData.ConstructorArguments.Count > 0) {
-          CustomAttributeTypedArgument attrArg = attrData.ConstructorArguments[0];
-          string valueS = attrArg.Value as string;
-          if (valueS != (string) null && valueS.StartsWith(".NETFramework"))
+        if (frameworkAttrData != null && frameworkAttrData.ConstructorArguments.Count > 0) {
+          CustomAttributeTypedArgument attrArg = frameworkAttrData.ConstructorArguments[0];
+          string frameworkName = attrArg.Value as string;
+          if (frameworkName != null && frameworkName.StartsWith(".NETFramework"))
             return true;
         }
         AssemblyName[] referencedAssemblies = assembly.GetReferencedAssemblies();
@@ -151,8 +151,8 @@ namespace Teigha.DatabaseServices {
               continue;
             System.Reflection.Metadata.BlobReader blob = reader.GetBlobReader(attr.Value);
             if (blob.Length > 2 && blob.ReadUInt16() == 1) {
-              string valueS = blob.ReadSerializedString();
-              if (valueS != (string) null && valueS.StartsWith(".NETFramework"))
+              string frameworkName = blob.ReadSerializedString();
+              if (frameworkName != null && frameworkName.StartsWith(".NETFramework"))
                 return true;
             }
             break;
