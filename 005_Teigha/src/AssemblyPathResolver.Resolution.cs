@@ -180,15 +180,13 @@ namespace Teigha.DatabaseServices {
       while (index < referencedAssemblies.Length) {
         // Only assemblies that reference "TD_Mgd_Net8" are parsed for commands; the name is
         // recorded before parsing, so a parse that throws is not retried on a later load.
-        if (((IEnumerable<AssemblyName>) referencedAssemblies).ElementAt<AssemblyName>(index).FullName.Contains("TD_Mgd_Net8")) {
-          string name = loadedAssembly.FullName;
-          AssemblyPathResolver.m_ParsedAssemblies.Add(name);
+        if (referencedAssemblies.ElementAt<AssemblyName>(index).FullName.Contains("TD_Mgd_Net8")) {
+          AssemblyPathResolver.m_ParsedAssemblies.Add(loadedAssembly.FullName);
           try {
             AssemblyPathResolver.ParseAssemblyNetCore(loadedAssembly);
             break;
           } catch (Exception ex) {
-            string str = ex.ToString();
-            AssemblyPathResolver.m_Errors.Add(str);
+            AssemblyPathResolver.m_Errors.Add(ex.ToString());
             break;
           }
         }
