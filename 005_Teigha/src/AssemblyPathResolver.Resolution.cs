@@ -200,26 +200,26 @@ namespace Teigha.DatabaseServices {
       // Framework and platform names are never probed here; returning null lets the runtime's own
       // probing or failure stand for them.
       if (name.StartsWith("System.", StringComparison.OrdinalIgnoreCase) || name.StartsWith("Microsoft.", StringComparison.OrdinalIgnoreCase) || (name.Equals("System", StringComparison.OrdinalIgnoreCase) || name.Equals("netstandard", StringComparison.OrdinalIgnoreCase)) || name.Equals("mscorlib", StringComparison.OrdinalIgnoreCase))
-        return (Assembly) null;
+        return null;
       Assembly[] assemblies = AppDomain.CurrentDomain.GetAssemblies();
-      for (int index1 = 0; index1 < assemblies.Length; ++index1) {
-        Assembly assembly = assemblies[index1];
+      for (int index = 0; index < assemblies.Length; ++index) {
+        Assembly assembly = assemblies[index];
         string fullName = assembly.FullName;
-        if (fullName == (string) null)
+        if (fullName == null)
           continue;
-        int length = fullName.IndexOf(',');
-        string a;
-        if (length > 0)
-          a = fullName.Substring(0, length).Trim();
+        int commaIndex = fullName.IndexOf(',');
+        string simpleName;
+        if (commaIndex > 0)
+          simpleName = fullName.Substring(0, commaIndex).Trim();
         else
-          a = fullName;
+          simpleName = fullName;
         // Both the simple name and the full display name must match, so a loaded assembly with
         // another version or key is not handed back.
-        if (string.Equals(a, name, StringComparison.OrdinalIgnoreCase) && string.Equals(fullName, args.Name, StringComparison.OrdinalIgnoreCase))
+        if (string.Equals(simpleName, name, StringComparison.OrdinalIgnoreCase) && string.Equals(fullName, args.Name, StringComparison.OrdinalIgnoreCase))
           return assembly;
       }
       // The requesting assembly's own folder is tried before the registered search paths.
-      if (args.RequestingAssembly != (Assembly) null) {
+      if (args.RequestingAssembly != null) {
         string directoryName = Path.GetDirectoryName(args.RequestingAssembly.Location);
         if (!string.IsNullOrEmpty(directoryName)) {
           string assemblyFilename = Path.Combine(directoryName, name + ".dll");
@@ -239,8 +239,8 @@ namespace Teigha.DatabaseServices {
         // Satellite lookups also try a culture subfolder, for example "de\\Name.dll", but only for
         // .dll files.
         if (!string.IsNullOrEmpty(assemblyName.CultureName)) {
-          string str = assemblyName.CultureName + "\\" + name;
-          path = Path.Combine(current, str + ".dll");
+          string satelliteName = assemblyName.CultureName + "\\" + name;
+          path = Path.Combine(current, satelliteName + ".dll");
           if (File.Exists(path)) {
             return Assembly.LoadFrom(path);
           }
@@ -249,10 +249,9 @@ namespace Teigha.DatabaseServices {
       // Missing ".resources" satellites are normal and are not counted as errors; any other failed
       // request is recorded once, since the set drops duplicates.
       if (!name.EndsWith(".resources", StringComparison.CurrentCulture)) {
-        string str = args.Name;
-        AssemblyPathResolver.m_UnResolvedAssemblies.Add(str);
+        AssemblyPathResolver.m_UnResolvedAssemblies.Add(args.Name);
       }
-      return (Assembly) null;
+      return null;
     }
 
     public static void AddSearchPath(string folder) {
