@@ -44,8 +44,8 @@ namespace Teigha {
         app.Terminate();
       ObjectCache._apps.Clear();
       // The working database is cleared before the current host services object is released.
-      Teigha.DatabaseServices.HostApplicationServices.WorkingDatabase = (Teigha.DatabaseServices.Database) null;
-      Teigha.DatabaseServices.HostApplicationServices.Current = (Teigha.DatabaseServices.HostApplicationServices) null;
+      Teigha.DatabaseServices.HostApplicationServices.WorkingDatabase = null;
+      Teigha.DatabaseServices.HostApplicationServices.Current = null;
     }
   }
 }
@@ -265,13 +265,13 @@ namespace Teigha.DatabaseServices {
       // An empty list is reported as null, so callers must handle null rather than an empty list.
       if (AssemblyPathResolver.m_cmdList != null && AssemblyPathResolver.m_cmdList.Count > 0)
         return AssemblyPathResolver.m_cmdList;
-      return (List<string>) null;
+      return null;
     }
 
     public static List<string> GetLispFunctionList() {
       if (AssemblyPathResolver.m_lispList != null && AssemblyPathResolver.m_lispList.Count > 0)
         return AssemblyPathResolver.m_lispList;
-      return (List<string>) null;
+      return null;
     }
   }
 }

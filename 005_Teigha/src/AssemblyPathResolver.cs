@@ -24,7 +24,7 @@ namespace Teigha.DatabaseServices {
         }
       }
       foreach (Type type in types) {
-        if (type == (Type) null)
+        if (type == null)
           continue;
         foreach (MethodInfo method in type.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.DeclaredOnly)) {
           IList<CustomAttributeData> attributesData;
