@@ -595,10 +595,10 @@ internal partial class Module1
             Teigha.Internal.Windows.ToolTip toolTip = new Teigha.Internal.Windows.ToolTip();
             // The new ToolTip's Content is expected to already be a RibbonToolTip. The cast throws
             // if it is not.
-            Teigha.Windows.RibbonToolTip content = (Teigha.Windows.RibbonToolTip)((System.Windows.Controls.ContentControl)toolTip).Content;
+            Teigha.Windows.RibbonToolTip content = (Teigha.Windows.RibbonToolTip)toolTip.Content;
             content.Title = control.GetText();
             content.Content = control.GetTooltip();
-            ((System.Windows.Controls.ContentControl)toolTip).Content = content;
+            toolTip.Content = content;
             return toolTip;
         }
         return null;
@@ -608,7 +608,7 @@ internal partial class Module1
     {
         // This reads the new tooltip's inner content as text. It throws if that content is null,
         // and also if tipOld is null.
-        string text = ((Teigha.Windows.RibbonToolTip)((System.Windows.Controls.ContentControl)tipNew).Content).Content.ToString();
+        string text = ((Teigha.Windows.RibbonToolTip)tipNew.Content).Content.ToString();
         // Text that already appears inside the old tooltip is not added again. Otherwise the new
         // text replaces the old text rather than being appended to it.
         if (!tipOld.Contains(text))
