@@ -17,8 +17,7 @@ namespace Teigha.Windows
     /// </summary>
     internal unsafe virtual QWidget* GetWnd()   // QWidget
     {
-      void* pWnd = UnmanagedObject.ToPointer();
-      return (QWidget*)pWnd;
+      return (QWidget*)UnmanagedObject.ToPointer();
     }
 
     internal Window() {} // Window
@@ -34,12 +33,10 @@ namespace Teigha.Windows
     /// </summary>
     private unsafe System.Windows.Vector GetDeviceIndependentScale()
     {
-      QWidget* hWnd = GetWnd();
-      if (hWnd != null) 
+      QWidget* wnd = GetWnd();
+      if (wnd != null) 
       {
-        IntPtr intPtr = new IntPtr(hWnd->winId());
-        System.Windows.Vector vector = GetDeviceIndependentScale(intPtr);
-        return vector;
+        return GetDeviceIndependentScale(new IntPtr(wnd->winId()));
       }
       else
       {
@@ -74,8 +71,7 @@ namespace Teigha.Windows
     {
       get 
       { 
-        IntPtr wnd = new IntPtr(GetWnd()->winId()); 
-        return wnd;
+        return new IntPtr(GetWnd()->winId());
       }
     } // Handle
 
@@ -160,8 +156,7 @@ namespace Teigha.Windows
       [return: MarshalAs(UnmanagedType.U1)]
       get 
       {
-        bool visible = OdWindowsAPI.isVisible(GetWnd());
-        return visible;
+        return OdWindowsAPI.isVisible(GetWnd());
       }
     } // Visible
 
