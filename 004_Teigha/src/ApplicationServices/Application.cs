@@ -116,8 +116,7 @@ namespace Teigha.ApplicationServices
         // window on top of the host.
         if (hOwner.ToPointer() == null)
         {
-          IntPtr p = new System.IntPtr(Module1.ToHwnd(GetMainFrame()));
-          hOwner = p;
+          hOwner = new System.IntPtr(Module1.ToHwnd(GetMainFrame()));
         }
 
         // Owner is set before Show so the window opens already owned and stays above and minimizes
@@ -404,8 +403,8 @@ namespace Teigha.ApplicationServices
             Module1.EnableWindow(hostHwnd, 0);
             // The last index is the most recently added dialog, matching the order
             // HideModalWindows reverses.
-            int n = m_modalWindows.Count - 1;
-            m_modalWindows[n].Focus();
+            int lastIndex = m_modalWindows.Count - 1;
+            m_modalWindows[lastIndex].Focus();
           }
         }
       }
