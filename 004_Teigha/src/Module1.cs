@@ -201,7 +201,7 @@ internal unsafe partial class Module1
     internal static unsafe void dhr(iz* self)
     {
         // Forwards to fjs through the database reactor view of the same object.
-        fjs((CFxDatabaseReactor*)(iz*)self);
+        fjs((CFxDatabaseReactor*)self);
         return;
     }
     internal static unsafe void djg(hk* self)
@@ -575,7 +575,7 @@ internal unsafe partial class Module1
         // Swaps the two stored native pointers. No reference count is changed, so ownership of
         // each object moves with the swap.
         OdRxObject* previous = (OdRxObject*)*(nuint*)self;
-        *(nuint*)self = (nuint)(*(nuint*)pObject);
+        *(nuint*)self = *(nuint*)pObject;
         *(nuint*)pObject = (nuint)previous;
         return self;
     }
@@ -583,7 +583,7 @@ internal unsafe partial class Module1
     {
         // True when the slot holds no pointer at all. Otherwise the answer comes from dex on the
         // pointed-to object.
-        return ((nuint)(*(nuint*)self) == 0) || dex((bl*)(*(nuint*)self));
+        return (*(nuint*)self == 0) || dex((bl*)(*(nuint*)self));
     }
 
     internal static unsafe lb* dmr(kd* self)
@@ -600,7 +600,7 @@ internal unsafe partial class Module1
     {
         // True for an empty slot, or when fhr, read with memory order value 0, returns more than
         // 1.
-        return ((nuint)(*(nuint*)self) == 0) || (fhr((bl*)(*(nuint*)self), (std.memory_order)0) > 1);
+        return (*(nuint*)self == 0) || (fhr((bl*)(*(nuint*)self), (std.memory_order)0) > 1);
     }
     /// <summary>
     /// Each of these helpers logs a public API return value and then passes it back unchanged, so a
