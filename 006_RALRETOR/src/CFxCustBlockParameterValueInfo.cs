@@ -86,8 +86,8 @@ public class CFxCustBlockParameterValueInfo : global::System.IDisposable {
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetMaximum(out double pdMaximum, CFxCustBlockParameter pParameter) {
-    RALVENOR_CustomBlocksPINVOKE.CFxCustBlockParameterValueInfo_SetMaximum(swigCPtr, out pdMaximum, CFxCustBlockParameter.getCPtr(pParameter));
+  public void SetMaximum(double dMaximum, CFxCustBlockParameter pParameter) {
+    RALVENOR_CustomBlocksPINVOKE.CFxCustBlockParameterValueInfo_SetMaximum(swigCPtr, dMaximum, CFxCustBlockParameter.getCPtr(pParameter));
     if (RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Pending) throw RALVENOR_CustomBlocksPINVOKE.SWIGPendingException.Retrieve();
   }
 

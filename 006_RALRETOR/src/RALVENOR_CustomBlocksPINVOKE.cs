@@ -1647,7 +1647,7 @@ public partial class RALVENOR_CustomBlocksPINVOKE {
   public static extern void CFxCustBlockParameterValueInfo_SetMinimum(HandleRef jarg1, double jarg2, HandleRef jarg3);
 
   [DllImport("RALVENOR_CustomBlocks_Net8_Win", EntryPoint="CSharp_RALVENOR_CustomBlocks_CFxCustBlockParameterValueInfo_SetMaximum")]
-  public static extern void CFxCustBlockParameterValueInfo_SetMaximum(HandleRef jarg1, out double jarg2, HandleRef jarg3);
+  public static extern void CFxCustBlockParameterValueInfo_SetMaximum(HandleRef jarg1, double jarg2, HandleRef jarg3);
 
   [DllImport("RALVENOR_CustomBlocks_Net8_Win", EntryPoint="CSharp_RALVENOR_CustomBlocks_CFxCustBlockParameterValueInfo_SetIncrement")]
   public static extern void CFxCustBlockParameterValueInfo_SetIncrement(HandleRef jarg1, double jarg2, HandleRef jarg3);

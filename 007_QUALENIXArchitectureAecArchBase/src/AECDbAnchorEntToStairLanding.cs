@@ -1030,7 +1030,7 @@ public class AECDbAnchorEntToStairLanding : QUALENIX.Architecture.AecBase.AECDbA
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1038,13 +1038,13 @@ public class AECDbAnchorEntToStairLanding : QUALENIX.Architecture.AecBase.AECDbA
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // ver arrives as int and is cast to DwgVersion. The object the override returns goes back as
     // its raw native pointer; a null result becomes a zero pointer through getCPtr.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // This overload also carries the save format, cast from int to OdDb_SaveType. Its type array
     // is swigMethodTypes53.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1211,10 +1211,10 @@ public class AECDbAnchorEntToStairLanding : QUALENIX.Architecture.AecBase.AECDbA
   public delegate void SwigDelegateAECDbAnchorEntToStairLanding_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbAnchorEntToStairLanding_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbAnchorEntToStairLanding_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbAnchorEntToStairLanding_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbAnchorEntToStairLanding_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbAnchorEntToStairLanding_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbAnchorEntToStairLanding_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbAnchorEntToStairLanding_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbAnchorEntToStairLanding_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbAnchorEntToStairLanding_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbAnchorEntToStairLanding_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbAnchorEntToStairLanding_55();
   public delegate IntPtr SwigDelegateAECDbAnchorEntToStairLanding_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -344,16 +344,16 @@ public class AECDbAnchorOpeningBaseToWall : AECDbAnchorEntToWall {
   public delegate void SwigDelegateAECDbAnchorOpeningBaseToWall_49(IntPtr pSource);
   SwigDelegateAECDbAnchorOpeningBaseToWall_49 swigDelegate49;
 
-  public delegate int SwigDelegateAECDbAnchorOpeningBaseToWall_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbAnchorOpeningBaseToWall_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   SwigDelegateAECDbAnchorOpeningBaseToWall_50 swigDelegate50;
 
   public delegate int SwigDelegateAECDbAnchorOpeningBaseToWall_51(IntPtr pFiler);
   SwigDelegateAECDbAnchorOpeningBaseToWall_51 swigDelegate51;
 
-  public delegate IntPtr SwigDelegateAECDbAnchorOpeningBaseToWall_52(int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbAnchorOpeningBaseToWall_52(int ver, IntPtr replaceId, ref bool exchangeXData);
   SwigDelegateAECDbAnchorOpeningBaseToWall_52 swigDelegate52;
 
-  public delegate IntPtr SwigDelegateAECDbAnchorOpeningBaseToWall_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbAnchorOpeningBaseToWall_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   SwigDelegateAECDbAnchorOpeningBaseToWall_53 swigDelegate53;
 
   public delegate void SwigDelegateAECDbAnchorOpeningBaseToWall_54(int format, int version, IntPtr pAuditInfo);
@@ -1210,7 +1210,7 @@ public class AECDbAnchorOpeningBaseToWall : AECDbAnchorEntToWall {
   /// find no method with this signature.
   /// </summary>
   private static Type[] swigMethodTypes50 = new Type[]{ typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // The maintenance version is handed to the override by ref, and the save version returns as
     // int.
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1226,7 +1226,7 @@ public class AECDbAnchorOpeningBaseToWall : AECDbAnchorEntToWall {
   /// position.
   /// </summary>
   private static Type[] swigMethodTypes52 = new Type[]{ typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version crosses as int and is cast to DwgVersion. The replacement object goes back as
     // its raw handle, and a null result yields a zero handle.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1237,7 +1237,7 @@ public class AECDbAnchorOpeningBaseToWall : AECDbAnchorEntToWall {
   /// adds the save format.
   /// </summary>
   private static Type[] swigMethodTypes53 = new Type[]{ typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

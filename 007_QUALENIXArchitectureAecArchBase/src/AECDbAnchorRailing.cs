@@ -1025,7 +1025,7 @@ public class AECDbAnchorRailing : QUALENIX.Architecture.AecBase.AECDbAnchorToRef
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1037,11 +1037,11 @@ public class AECDbAnchorRailing : QUALENIX.Architecture.AecBase.AECDbAnchorToRef
   /// The version arrives as an int and is cast to DwgVersion. The returned object travels back as
   /// its raw pointer.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1193,10 +1193,10 @@ public class AECDbAnchorRailing : QUALENIX.Architecture.AecBase.AECDbAnchorToRef
   public delegate void SwigDelegateAECDbAnchorRailing_47(global::System.IntPtr objectId);
   public delegate void SwigDelegateAECDbAnchorRailing_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbAnchorRailing_49(global::System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbAnchorRailing_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbAnchorRailing_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbAnchorRailing_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbAnchorRailing_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbAnchorRailing_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbAnchorRailing_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbAnchorRailing_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbAnchorRailing_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbAnchorRailing_55();
   public delegate global::System.IntPtr SwigDelegateAECDbAnchorRailing_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

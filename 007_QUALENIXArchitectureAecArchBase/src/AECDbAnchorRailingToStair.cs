@@ -596,10 +596,10 @@ namespace QUALENIX.Architecture.AecArchBase {
   public delegate void SwigDelegateAECDbAnchorRailingToStair_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbAnchorRailingToStair_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbAnchorRailingToStair_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbAnchorRailingToStair_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbAnchorRailingToStair_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbAnchorRailingToStair_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbAnchorRailingToStair_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbAnchorRailingToStair_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbAnchorRailingToStair_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbAnchorRailingToStair_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbAnchorRailingToStair_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbAnchorRailingToStair_55();
   public delegate IntPtr SwigDelegateAECDbAnchorRailingToStair_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1193,7 +1193,7 @@ namespace QUALENIX.Architecture.AecArchBase {
         }
       }
 
-      private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+      private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
         // Unlike the other handlers, this filer is wrapped with the two-argument GetRXObject
         // overload.
         return (int) getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), ref pMaintVer);
@@ -1203,13 +1203,13 @@ namespace QUALENIX.Architecture.AecArchBase {
         return (int) getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
       }
 
-      private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+      private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
         // The version int is cast to DwgVersion unchecked. exchangeXData is handed to the override
         // by ref.
         return OdDbObject.getCPtr(decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
       }
 
-      private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+      private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
         // Both format and version are plain enum casts of the incoming ints. The result handle is
         // whatever object the override returns.
         return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

@@ -892,7 +892,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       catch (Exception e) { AecArchBase_Globals.throw_native_exception_string(e.ToString()); }
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
       return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
@@ -900,12 +900,12 @@ namespace QUALENIX.Architecture.AecArchBase {
       return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       // The int from native code is cast to DwgVersion without a range check.
       return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
@@ -1090,10 +1090,10 @@ namespace QUALENIX.Architecture.AecArchBase {
     public delegate void SwigDelegateAECDbCleanupGroupDef_47(IntPtr objectId);
     public delegate void SwigDelegateAECDbCleanupGroupDef_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbCleanupGroupDef_49(IntPtr pSource);
-    public delegate int SwigDelegateAECDbCleanupGroupDef_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbCleanupGroupDef_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbCleanupGroupDef_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateAECDbCleanupGroupDef_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateAECDbCleanupGroupDef_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbCleanupGroupDef_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbCleanupGroupDef_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbCleanupGroupDef_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateAECDbCleanupGroupDef_55();
     public delegate IntPtr SwigDelegateAECDbCleanupGroupDef_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

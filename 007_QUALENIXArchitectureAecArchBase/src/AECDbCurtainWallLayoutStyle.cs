@@ -1009,7 +1009,7 @@ public class AECDbCurtainWallLayoutStyle : AECDbGridAssemblyStyle {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // pMaintVer arrives by value and is handed to the override by ref.
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
@@ -1018,13 +1018,13 @@ public class AECDbCurtainWallLayoutStyle : AECDbGridAssemblyStyle {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // Version arrives as int and is cast to DwgVersion. exchangeXData is passed by ref to the
     // override.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // Format and version cross as int and are cast to OdDb_SaveType and DwgVersion before the
     // override is called.
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1311,10 +1311,10 @@ public class AECDbCurtainWallLayoutStyle : AECDbGridAssemblyStyle {
   public delegate void SwigDelegateAECDbCurtainWallLayoutStyle_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbCurtainWallLayoutStyle_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbCurtainWallLayoutStyle_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbCurtainWallLayoutStyle_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbCurtainWallLayoutStyle_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbCurtainWallLayoutStyle_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbCurtainWallLayoutStyle_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbCurtainWallLayoutStyle_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbCurtainWallLayoutStyle_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbCurtainWallLayoutStyle_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbCurtainWallLayoutStyle_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbCurtainWallLayoutStyle_55();
   public delegate IntPtr SwigDelegateAECDbCurtainWallLayoutStyle_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

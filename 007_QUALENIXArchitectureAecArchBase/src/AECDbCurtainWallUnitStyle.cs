@@ -1115,7 +1115,7 @@ public class AECDbCurtainWallUnitStyle : QUALENIX.Architecture.AecBase.AECDbGrid
   /// The override takes pMaintVer by ref. This is why swigMethodTypes50 lists MaintReleaseVer as a
   /// by-ref type.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1127,14 +1127,14 @@ public class AECDbCurtainWallUnitStyle : QUALENIX.Architecture.AecBase.AECDbGrid
   /// ver is cast to DwgVersion, and replaceId is wrapped with false as the second argument.
   /// exchangeXData is passed by ref to the override, matching the by-ref type in swigMethodTypes52.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
   /// Like the overload in slot 52, with an added save format that is cast to OdDb_SaveType.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1362,10 +1362,10 @@ public class AECDbCurtainWallUnitStyle : QUALENIX.Architecture.AecBase.AECDbGrid
   public delegate void SwigDelegateAECDbCurtainWallUnitStyle_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbCurtainWallUnitStyle_49(global::System.IntPtr pSource);
   public delegate global::System.IntPtr SwigDelegateAECDbCurtainWallUnitStyle_5();
-  public delegate int SwigDelegateAECDbCurtainWallUnitStyle_50(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbCurtainWallUnitStyle_50(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbCurtainWallUnitStyle_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbCurtainWallUnitStyle_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbCurtainWallUnitStyle_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbCurtainWallUnitStyle_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbCurtainWallUnitStyle_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbCurtainWallUnitStyle_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbCurtainWallUnitStyle_55();
   public delegate global::System.IntPtr SwigDelegateAECDbCurtainWallUnitStyle_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

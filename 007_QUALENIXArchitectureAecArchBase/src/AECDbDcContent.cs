@@ -1041,7 +1041,7 @@ namespace QUALENIX.Architecture.AecArchBase
       }
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
       return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
@@ -1049,13 +1049,13 @@ namespace QUALENIX.Architecture.AecArchBase
       return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       // ver arrives as an int and is cast to DwgVersion. The replacement object goes back to
       // native code as its handle.
       return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
@@ -1260,10 +1260,10 @@ namespace QUALENIX.Architecture.AecArchBase
     public delegate void SwigDelegateAECDbDcContent_47(IntPtr objectId);
     public delegate void SwigDelegateAECDbDcContent_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbDcContent_49(IntPtr pSource);
-    public delegate int SwigDelegateAECDbDcContent_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDcContent_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDcContent_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateAECDbDcContent_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateAECDbDcContent_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDcContent_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDcContent_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDcContent_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateAECDbDcContent_55();
     public delegate IntPtr SwigDelegateAECDbDcContent_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1242,7 +1242,7 @@ public class AECDbDispPropsDoorThresholdPlan : QUALENIX.Architecture.AecBase.AEC
   /// The filer pointer is wrapped for the call, and the maintenance version is passed to the
   /// override by ref.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int) ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1250,13 +1250,13 @@ public class AECDbDispPropsDoorThresholdPlan : QUALENIX.Architecture.AecBase.AEC
     return (int) ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // The version arrives as an int cast to DwgVersion. The native caller receives only the raw
     // pointer of whatever replacement object the override returns.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // Format and version are cast from int to OdDb_SaveType and DwgVersion, so both enums must
     // match the native values.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1429,10 +1429,10 @@ public class AECDbDispPropsDoorThresholdPlan : QUALENIX.Architecture.AecBase.AEC
   public delegate void SwigDelegateAECDbDispPropsDoorThresholdPlan_47(global::System.IntPtr objectId);
   public delegate void SwigDelegateAECDbDispPropsDoorThresholdPlan_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsDoorThresholdPlan_49(global::System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispPropsDoorThresholdPlan_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsDoorThresholdPlan_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsDoorThresholdPlan_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispPropsDoorThresholdPlan_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispPropsDoorThresholdPlan_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispPropsDoorThresholdPlan_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispPropsDoorThresholdPlan_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsDoorThresholdPlan_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbDispPropsDoorThresholdPlan_55();
   public delegate global::System.IntPtr SwigDelegateAECDbDispPropsDoorThresholdPlan_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, global::System.IntPtr pField);

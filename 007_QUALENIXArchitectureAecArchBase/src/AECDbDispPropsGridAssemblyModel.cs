@@ -1156,7 +1156,7 @@ public class AECDbDispPropsGridAssemblyModel : global::QUALENIX.Architecture.Aec
   /// pMaintVer arrives by value through the delegate and is handed to the managed method by ref to
   /// match its signature.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1167,11 +1167,11 @@ public class AECDbDispPropsGridAssemblyModel : global::QUALENIX.Architecture.Aec
   /// <summary>
   /// The replacement object is returned to native code as a raw handle taken from its wrapper.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1411,10 +1411,10 @@ public class AECDbDispPropsGridAssemblyModel : global::QUALENIX.Architecture.Aec
   public delegate void SwigDelegateAECDbDispPropsGridAssemblyModel_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsGridAssemblyModel_49(IntPtr pSource);
   public delegate IntPtr SwigDelegateAECDbDispPropsGridAssemblyModel_5();
-  public delegate int SwigDelegateAECDbDispPropsGridAssemblyModel_50(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsGridAssemblyModel_50(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsGridAssemblyModel_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsGridAssemblyModel_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsGridAssemblyModel_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsGridAssemblyModel_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsGridAssemblyModel_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsGridAssemblyModel_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsGridAssemblyModel_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsGridAssemblyModel_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -358,10 +358,10 @@ namespace QUALENIX.Architecture.AecArchBase
   /// The maintenance version arrives by value. The director method passes it to the override by
   /// ref.
   /// </summary>
-  public delegate int SwigDelegateAECDbDispPropsOpeningBase_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsOpeningBase_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsOpeningBase_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningBase_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningBase_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningBase_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningBase_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsOpeningBase_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsOpeningBase_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsOpeningBase_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1186,7 +1186,7 @@ namespace QUALENIX.Architecture.AecArchBase
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The filer pointer is wrapped without taking ownership of the native filer.
     return (int)((this as OdDbObject).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer));
   }
@@ -1195,13 +1195,13 @@ namespace QUALENIX.Architecture.AecArchBase
     return (int)((this as OdDbObject).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false)));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version arrives as int and is cast to DwgVersion. The returned object is converted back
     // to a native handle.
     return OdDbObject.getCPtr((this as OdDbObject).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr((this as OdDbObject).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -1062,7 +1062,7 @@ public class AECDbDispPropsOpeningPlanCommon : QUALENIX.Architecture.AecArchBase
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // Passes the native filer wrapped as OdDbFiler, and passes the maintenance version by ref to
     // the override. The result is cast to int for delegate 50.
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler), ref pMaintVer);
@@ -1072,13 +1072,13 @@ public class AECDbDispPropsOpeningPlanCommon : QUALENIX.Architecture.AecArchBase
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler));
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // ver arrives as an int and is cast to DwgVersion. The replacement object the override returns
     // goes back as a raw pointer, or zero when it returns null.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // format and ver both arrive as ints and are cast to their enums in the same order as delegate
     // 53 declares them.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1350,10 +1350,10 @@ public class AECDbDispPropsOpeningPlanCommon : QUALENIX.Architecture.AecArchBase
   public delegate void SwigDelegateAECDbDispPropsOpeningPlanCommon_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsOpeningPlanCommon_49(global::System.IntPtr pSource);
   public delegate System.IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommon_5();
-  public delegate int SwigDelegateAECDbDispPropsOpeningPlanCommon_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsOpeningPlanCommon_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsOpeningPlanCommon_51(global::System.IntPtr pFiler);
-  public delegate System.IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommon_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate System.IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommon_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommon_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommon_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsOpeningPlanCommon_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate System.IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommon_55();
   public delegate System.IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommon_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

@@ -341,10 +341,10 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   /// MaintReleaseVer crosses by value here, even though the managed method it feeds takes it by
   /// ref.
   /// </summary>
-  public delegate int SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1334,7 +1334,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int) ((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1342,13 +1342,13 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
     return (int) ((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // ver and format are plain ints from native code. They are cast to DwgVersion and
     // OdDb_SaveType without validation.
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -1100,7 +1100,7 @@ public class AECDbDispPropsOpeningSillPlan : QUALENIX.Architecture.AecBase.AECDb
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // ref matches the override's signature as declared in swigMethodTypes50.
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
@@ -1109,13 +1109,13 @@ public class AECDbDispPropsOpeningSillPlan : QUALENIX.Architecture.AecBase.AECDb
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // ver arrives as int and is cast to DwgVersion. exchangeXData is passed by ref to match the
     // override's signature.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1275,10 +1275,10 @@ public class AECDbDispPropsOpeningSillPlan : QUALENIX.Architecture.AecBase.AECDb
   public delegate void SwigDelegateAECDbDispPropsOpeningSillPlan_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispPropsOpeningSillPlan_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsOpeningSillPlan_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispPropsOpeningSillPlan_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsOpeningSillPlan_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsOpeningSillPlan_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningSillPlan_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningSillPlan_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningSillPlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsOpeningSillPlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsOpeningSillPlan_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsOpeningSillPlan_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsOpeningSillPlan_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

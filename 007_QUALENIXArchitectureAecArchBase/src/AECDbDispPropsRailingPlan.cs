@@ -1261,7 +1261,7 @@ public class AECDbDispPropsRailingPlan : AECDbDispProps {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // This passes the local pMaintVer to the override by reference, matching the by-ref signature
     // that swigMethodTypes50 registers.
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1271,12 +1271,12 @@ public class AECDbDispPropsRailingPlan : AECDbDispProps {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // ver is cast straight to DwgVersion, and the returned object goes back as its raw handle.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // format and ver are cast straight to OdDb_SaveType and DwgVersion, in the same order as the
     // native parameters.
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1441,10 +1441,10 @@ public class AECDbDispPropsRailingPlan : AECDbDispProps {
   public delegate void SwigDelegateAECDbDispPropsRailingPlan_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispPropsRailingPlan_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsRailingPlan_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispPropsRailingPlan_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsRailingPlan_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsRailingPlan_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsRailingPlan_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan_56([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

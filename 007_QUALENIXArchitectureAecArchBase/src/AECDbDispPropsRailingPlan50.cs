@@ -989,7 +989,7 @@ public class AECDbDispPropsRailingPlan50 : AECDbDispPropsRailingPlanCommon {
   /// pMaintVer is a by-value copy in this frame. The override receives it by reference, as its
   /// signature requires.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1001,11 +1001,11 @@ public class AECDbDispPropsRailingPlan50 : AECDbDispPropsRailingPlanCommon {
   /// ver is an int cast to DwgVersion. replaceId is wrapped without ownership, and only the handle
   /// of the returned object is passed back.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1166,10 +1166,10 @@ public class AECDbDispPropsRailingPlan50 : AECDbDispPropsRailingPlanCommon {
   public delegate void SwigDelegateAECDbDispPropsRailingPlan50_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispPropsRailingPlan50_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsRailingPlan50_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispPropsRailingPlan50_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsRailingPlan50_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsRailingPlan50_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan50_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan50_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan50_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan50_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsRailingPlan50_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan50_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlan50_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

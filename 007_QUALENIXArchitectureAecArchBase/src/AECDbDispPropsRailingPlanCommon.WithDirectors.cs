@@ -305,10 +305,10 @@ public class AECDbDispPropsRailingPlanCommon : AECDbDispPropsRailingPlan {
   public delegate void SwigDelegateAECDbDispPropsRailingPlanCommon_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispPropsRailingPlanCommon_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsRailingPlanCommon_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispPropsRailingPlanCommon_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsRailingPlanCommon_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsRailingPlanCommon_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlanCommon_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlanCommon_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlanCommon_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlanCommon_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsRailingPlanCommon_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlanCommon_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsRailingPlanCommon_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1151,7 +1151,7 @@ public class AECDbDispPropsRailingPlanCommon : AECDbDispPropsRailingPlan {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The filer pointer is wrapped without ownership, and the int result is the override's enum
     // value cast down.
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1161,13 +1161,13 @@ public class AECDbDispPropsRailingPlanCommon : AECDbDispPropsRailingPlan {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The replacement object's handle is returned without ownership being given to the native
     // caller. The wrapper returned by the override still holds it.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // format and ver arrive as ints and are cast to OdDb_SaveType and DwgVersion. These enums must
     // keep the native numbering, or the override sees a different save format or version than the
     // caller passed.

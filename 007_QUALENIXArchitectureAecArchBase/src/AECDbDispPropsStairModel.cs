@@ -1215,7 +1215,7 @@ namespace QUALENIX.Architecture.AecArchBase
     /// The managed override has a ref MaintReleaseVer parameter, matched by the by-reference type
     /// in swigMethodTypes50.
     /// </summary>
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
       return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
@@ -1227,7 +1227,7 @@ namespace QUALENIX.Architecture.AecArchBase
     /// exchangeXData is passed to the override by ref, matching the by-reference bool in
     /// swigMethodTypes52.
     /// </summary>
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
@@ -1235,7 +1235,7 @@ namespace QUALENIX.Architecture.AecArchBase
     /// The format and version arrive as ints and are cast to OdDb_SaveType and DwgVersion without a
     /// range check.
     /// </summary>
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
@@ -1489,10 +1489,10 @@ namespace QUALENIX.Architecture.AecArchBase
     /// <summary>
     /// MaintReleaseVer is passed by value here, while the managed override takes it by ref.
     /// </summary>
-    public delegate int SwigDelegateAECDbDispPropsStairModel_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDispPropsStairModel_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispPropsStairModel_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateAECDbDispPropsStairModel_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateAECDbDispPropsStairModel_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispPropsStairModel_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispPropsStairModel_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDispPropsStairModel_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateAECDbDispPropsStairModel_55();
     public delegate IntPtr SwigDelegateAECDbDispPropsStairModel_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

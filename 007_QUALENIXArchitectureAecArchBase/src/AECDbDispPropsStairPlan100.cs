@@ -1100,7 +1100,7 @@ public class AECDbDispPropsStairPlan100 : AECDbDispPropsStairPlanCommon {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1108,13 +1108,13 @@ public class AECDbDispPropsStairPlan100 : AECDbDispPropsStairPlanCommon {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version arrives as int and is cast to DwgVersion unchecked. The returned object goes
     // back as its raw pointer.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1283,10 +1283,10 @@ public class AECDbDispPropsStairPlan100 : AECDbDispPropsStairPlanCommon {
   public delegate void SwigDelegateAECDbDispPropsStairPlan100_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispPropsStairPlan100_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsStairPlan100_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispPropsStairPlan100_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsStairPlan100_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsStairPlan100_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsStairPlan100_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsStairPlan100_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsStairPlan100_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsStairPlan100_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsStairPlan100_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsStairPlan100_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsStairPlan100_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1021,7 +1021,7 @@ namespace QUALENIX.Architecture.AecArchBase
             catch (Exception ex) { AecArchBase_Globals.throw_native_exception_string(ex.ToString()); }
         }
 
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer)
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer)
         {
             return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
         }
@@ -1031,12 +1031,12 @@ namespace QUALENIX.Architecture.AecArchBase
             return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
         }
 
-        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData)
+        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData)
         {
             return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
 
-        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData)
+        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData)
         {
             return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
@@ -1181,10 +1181,10 @@ namespace QUALENIX.Architecture.AecArchBase
         public delegate void SwigDelegateAECDbDispPropsStairPlanCommon_47(IntPtr objectId);
         public delegate void SwigDelegateAECDbDispPropsStairPlanCommon_48(IntPtr pObject);
         public delegate void SwigDelegateAECDbDispPropsStairPlanCommon_49(IntPtr pSource);
-        public delegate int SwigDelegateAECDbDispPropsStairPlanCommon_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+        public delegate int SwigDelegateAECDbDispPropsStairPlanCommon_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateAECDbDispPropsStairPlanCommon_51(IntPtr pFiler);
-        public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanCommon_52(int ver, IntPtr replaceId, bool exchangeXData);
-        public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanCommon_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+        public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanCommon_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+        public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanCommon_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
         public delegate void SwigDelegateAECDbDispPropsStairPlanCommon_54(int format, int version, IntPtr pAuditInfo);
         public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanCommon_55();
         public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanCommon_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1208,7 +1208,7 @@ public class AECDbDispPropsStairPlanOverlapping : AECDbDispPropsStairPlan {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // The result of the override is cast to int before it returns to native code.
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
@@ -1217,11 +1217,11 @@ public class AECDbDispPropsStairPlanOverlapping : AECDbDispPropsStairPlan {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // format and ver arrive as raw ints and are cast to their enums without a range check, so a
     // value outside the defined members reaches the override unchanged.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1479,10 +1479,10 @@ public class AECDbDispPropsStairPlanOverlapping : AECDbDispPropsStairPlan {
   public delegate void SwigDelegateAECDbDispPropsStairPlanOverlapping_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispPropsStairPlanOverlapping_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsStairPlanOverlapping_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispPropsStairPlanOverlapping_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsStairPlanOverlapping_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsStairPlanOverlapping_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanOverlapping_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanOverlapping_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanOverlapping_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanOverlapping_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsStairPlanOverlapping_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanOverlapping_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsStairPlanOverlapping_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

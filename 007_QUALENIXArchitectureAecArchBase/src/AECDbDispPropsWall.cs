@@ -1140,7 +1140,7 @@ public class AECDbDispPropsWall : QUALENIX.Architecture.AecBase.AECDbDispProps {
     }
 }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       // The filer wrapper lives only for this call and is disposed once the override returns.
       using (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler tmpFiler = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false)) {
     // The override takes pMaintVer by ref, which is why swigMethodTypes50 holds a by-ref type.
@@ -1151,14 +1151,14 @@ public class AECDbDispPropsWall : QUALENIX.Architecture.AecBase.AECDbDispProps {
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler tmpFiler = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false);
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(tmpFiler);
 }
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     using (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId tmpReplaceId = new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false)) {
     // ver crosses as an int and is cast to DwgVersion. The handle of the returned object is read
     // before the id wrapper is disposed.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, tmpReplaceId, ref exchangeXData)).Handle;
   }
   }
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     using (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId tmpReplaceId = new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false)) {
     // format and ver arrive as ints and are cast to OdDb_SaveType and DwgVersion, in that order,
     // matching the delegate's parameter order.
@@ -1325,10 +1325,10 @@ public class AECDbDispPropsWall : QUALENIX.Architecture.AecBase.AECDbDispProps {
   public delegate void SwigDelegateAECDbDispPropsWall_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispPropsWall_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsWall_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispPropsWall_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsWall_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsWall_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsWall_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsWall_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsWall_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsWall_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsWall_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsWall_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsWall_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

@@ -1706,7 +1706,7 @@ public class AECDbDispPropsWallSchem : AECDbDispProps
 		}
 	}
 
-	private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer)
+	private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer)
 	{
 		// The maintenance version reaches the override by ref. The value it returns is cast back
 		// to int.
@@ -1718,14 +1718,14 @@ public class AECDbDispPropsWallSchem : AECDbDispProps
 		return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, retainExisting: false));
 	}
 
-	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData)
+	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData)
 	{
 		// The native int codes are converted to DwgVersion and, in the other overload, also to
 		// OdDb_SaveType. The resulting object goes back as a raw handle.
 		return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, cMemoryOwn: false), ref exchangeXData)).Handle;
 	}
 
-	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData)
+	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData)
 	{
 		return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, cMemoryOwn: false), ref exchangeXData)).Handle;
 	}
@@ -1994,10 +1994,10 @@ public class AECDbDispPropsWallSchem : AECDbDispProps
 	public delegate void SwigDelegateAECDbDispPropsWallSchem_47(IntPtr objectId);
 	public delegate void SwigDelegateAECDbDispPropsWallSchem_48(IntPtr pObject);
 	public delegate void SwigDelegateAECDbDispPropsWallSchem_49(IntPtr pSource);
-	public delegate int SwigDelegateAECDbDispPropsWallSchem_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+	public delegate int SwigDelegateAECDbDispPropsWallSchem_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
 	public delegate int SwigDelegateAECDbDispPropsWallSchem_51(IntPtr pFiler);
-	public delegate IntPtr SwigDelegateAECDbDispPropsWallSchem_52(int ver, IntPtr replaceId, bool exchangeXData);
-	public delegate IntPtr SwigDelegateAECDbDispPropsWallSchem_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+	public delegate IntPtr SwigDelegateAECDbDispPropsWallSchem_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+	public delegate IntPtr SwigDelegateAECDbDispPropsWallSchem_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
 	public delegate void SwigDelegateAECDbDispPropsWallSchem_54(int format, int version, IntPtr pAuditInfo);
 	public delegate IntPtr SwigDelegateAECDbDispPropsWallSchem_55();
 	public delegate IntPtr SwigDelegateAECDbDispPropsWallSchem_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1277,7 +1277,7 @@ namespace QUALENIX.Architecture {
       /// Slots 50 and 51 are two overloads with the same name. They are told apart only by
       /// swigMethodTypes50 and 51, so each array has to keep its exact shape.
       /// </summary>
-      private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+      private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
         return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(
           QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler),
           ref pMaintVer);
@@ -1293,7 +1293,7 @@ namespace QUALENIX.Architecture {
       /// outside the named members reach the override unchanged.
       /// </summary>
       private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver,
-        global::System.IntPtr replaceId, bool exchangeXData) {
+        global::System.IntPtr replaceId, ref bool exchangeXData) {
         return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave(
         (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver,
         new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false),
@@ -1301,7 +1301,7 @@ namespace QUALENIX.Architecture {
       }
 
       private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver,
-        global::System.IntPtr replaceId, bool exchangeXData) {
+        global::System.IntPtr replaceId, ref bool exchangeXData) {
         return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave(
         (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format,
         (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver,
@@ -1686,10 +1686,10 @@ namespace QUALENIX.Architecture {
       public delegate void SwigDelegateAECDbDispPropsWindowAssemblySillPlan_48(global::System.IntPtr pObject);
       public delegate void SwigDelegateAECDbDispPropsWindowAssemblySillPlan_49(global::System.IntPtr pSource);
       public delegate global::System.IntPtr SwigDelegateAECDbDispPropsWindowAssemblySillPlan_5();
-      public delegate int SwigDelegateAECDbDispPropsWindowAssemblySillPlan_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+      public delegate int SwigDelegateAECDbDispPropsWindowAssemblySillPlan_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
       public delegate int SwigDelegateAECDbDispPropsWindowAssemblySillPlan_51(global::System.IntPtr pFiler);
-      public delegate global::System.IntPtr SwigDelegateAECDbDispPropsWindowAssemblySillPlan_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-      public delegate global::System.IntPtr SwigDelegateAECDbDispPropsWindowAssemblySillPlan_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+      public delegate global::System.IntPtr SwigDelegateAECDbDispPropsWindowAssemblySillPlan_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+      public delegate global::System.IntPtr SwigDelegateAECDbDispPropsWindowAssemblySillPlan_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
       public delegate void SwigDelegateAECDbDispPropsWindowAssemblySillPlan_54(int format, int version, global::System.IntPtr pAuditInfo);
       public delegate global::System.IntPtr SwigDelegateAECDbDispPropsWindowAssemblySillPlan_55();
       public delegate global::System.IntPtr SwigDelegateAECDbDispPropsWindowAssemblySillPlan_56([global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

@@ -439,10 +439,10 @@ namespace QUALENIX.Architecture.AecArchBase {
     public delegate void SwigDelegateAECDbDispRepBdgElevLinePlan_47(IntPtr objectId);
     public delegate void SwigDelegateAECDbDispRepBdgElevLinePlan_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbDispRepBdgElevLinePlan_49(IntPtr pSource);
-    public delegate int SwigDelegateAECDbDispRepBdgElevLinePlan_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDispRepBdgElevLinePlan_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepBdgElevLinePlan_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateAECDbDispRepBdgElevLinePlan_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateAECDbDispRepBdgElevLinePlan_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepBdgElevLinePlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepBdgElevLinePlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDispRepBdgElevLinePlan_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateAECDbDispRepBdgElevLinePlan_55();
     public delegate IntPtr SwigDelegateAECDbDispRepBdgElevLinePlan_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -924,7 +924,7 @@ namespace QUALENIX.Architecture.AecArchBase {
     /// <summary>
     /// The maintenance version arrives by value and is passed to the override by ref.
     /// </summary>
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       int ret = (int)((OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
       return ret;
     }
@@ -938,11 +938,11 @@ namespace QUALENIX.Architecture.AecArchBase {
     /// The save version arrives as an int and is cast to DwgVersion. The returned object is handed
     /// back to native code as a raw pointer.
     /// </summary>
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 

@@ -455,10 +455,10 @@ namespace QUALENIX.Architecture.AecArchBase {
 		public delegate void SwigDelegateAECDbDispRepBdgElevLinePlan100_47(IntPtr objectId);
 		public delegate void SwigDelegateAECDbDispRepBdgElevLinePlan100_48(IntPtr pObject);
 		public delegate void SwigDelegateAECDbDispRepBdgElevLinePlan100_49(IntPtr pSource);
-		public delegate int SwigDelegateAECDbDispRepBdgElevLinePlan100_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+		public delegate int SwigDelegateAECDbDispRepBdgElevLinePlan100_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
 		public delegate int SwigDelegateAECDbDispRepBdgElevLinePlan100_51(IntPtr pFiler);
-		public delegate IntPtr SwigDelegateAECDbDispRepBdgElevLinePlan100_52(int ver, IntPtr replaceId, bool exchangeXData);
-		public delegate IntPtr SwigDelegateAECDbDispRepBdgElevLinePlan100_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+		public delegate IntPtr SwigDelegateAECDbDispRepBdgElevLinePlan100_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+		public delegate IntPtr SwigDelegateAECDbDispRepBdgElevLinePlan100_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
 		public delegate void SwigDelegateAECDbDispRepBdgElevLinePlan100_54(int format, int version, IntPtr pAuditInfo);
 		public delegate IntPtr SwigDelegateAECDbDispRepBdgElevLinePlan100_55();
 		/// <summary>
@@ -1314,7 +1314,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 			}
 		}
 
-		private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+		private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
 			return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
 		}
 
@@ -1322,13 +1322,13 @@ namespace QUALENIX.Architecture.AecArchBase {
 			return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
 		}
 
-		private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+		private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
 			// The version int is cast to DwgVersion unchecked. The returned object's native handle
 			// is what native code receives.
 			return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 		}
 
-		private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+		private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
 			// This overload adds a save-format int in front of the version. Both are cast straight
 			// to their enums.
 			return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

@@ -999,7 +999,7 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString());
 }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1007,7 +1007,7 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString());
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     bool ArgexchangeXData = exchangeXData;
     // The override receives ver as a DwgVersion and the id as an OdDbObjectId built from the raw
     // value. The replacement object it returns goes back as its raw native pointer.
@@ -1016,7 +1016,7 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString());
 return ret;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     bool ArgexchangeXData = exchangeXData;
     // Same as the overload above, with format also cast to OdDb_SaveType. The casts do no range
     // checking.
@@ -1248,10 +1248,10 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString()); throw e;
   public delegate void SwigDelegateAECDbDispRepBdgSectionLineModel_47(global::System.IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepBdgSectionLineModel_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepBdgSectionLineModel_49(global::System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepBdgSectionLineModel_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepBdgSectionLineModel_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepBdgSectionLineModel_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepBdgSectionLineModel_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepBdgSectionLineModel_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepBdgSectionLineModel_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepBdgSectionLineModel_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepBdgSectionLineModel_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepBdgSectionLineModel_55();
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepBdgSectionLineModel_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, global::System.IntPtr pField);

@@ -877,7 +877,7 @@ public class AECDbDispRepBdgSectionLinePlan100 : AECDbDispRepBdgSectionLinePlan 
   /// pMaintVer arrives by value and is passed by ref to the override. The integer returned is the
   /// DwgVersion of the override cast to int.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) this).getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
   }
 
@@ -889,14 +889,14 @@ public class AECDbDispRepBdgSectionLinePlan100 : AECDbDispRepBdgSectionLinePlan 
   /// The save version arrives as an int and is cast to DwgVersion without any check. The
   /// replacement object is returned as a raw pointer.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
   /// This is the overload with a save format. Both enums are cast from int without validation.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject) this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1047,10 +1047,10 @@ public class AECDbDispRepBdgSectionLinePlan100 : AECDbDispRepBdgSectionLinePlan 
   /// <summary>
   /// MaintReleaseVer is passed by value on the native side and by ref to the override.
   /// </summary>
-  public delegate int SwigDelegateAECDbDispRepBdgSectionLinePlan100_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepBdgSectionLinePlan100_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepBdgSectionLinePlan100_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionLinePlan100_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionLinePlan100_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionLinePlan100_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionLinePlan100_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepBdgSectionLinePlan100_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionLinePlan100_55();
   public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionLinePlan100_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

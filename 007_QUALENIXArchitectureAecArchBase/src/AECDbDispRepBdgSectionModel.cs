@@ -1117,7 +1117,7 @@ public class AECDbDispRepBdgSectionModel : QUALENIX.Architecture.AecBase.AECDbDi
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)(getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer));
   }
 
@@ -1130,11 +1130,11 @@ public class AECDbDispRepBdgSectionModel : QUALENIX.Architecture.AecBase.AECDbDi
   /// override's returned object goes back as a raw pointer, and a null result maps to zero if its
   /// getCPtr maps null to zero as this class's own getCPtr does.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1377,10 +1377,10 @@ public class AECDbDispRepBdgSectionModel : QUALENIX.Architecture.AecBase.AECDbDi
   public delegate void SwigDelegateAECDbDispRepBdgSectionModel_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepBdgSectionModel_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepBdgSectionModel_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepBdgSectionModel_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepBdgSectionModel_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepBdgSectionModel_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionModel_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionModel_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionModel_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionModel_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepBdgSectionModel_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionModel_55();
   public delegate IntPtr SwigDelegateAECDbDispRepBdgSectionModel_56([MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

@@ -215,10 +215,10 @@ public class AECDbDispRepCeilingGrid : AECDbDispRepLayoutGrid2d {
     /// MaintReleaseVer crosses by value in this signature, although the managed override takes it
     /// by ref.
     /// </summary>
-    public delegate int SwigDelegateAECDbDispRepCeilingGrid_50(IntPtr pFiler, Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDispRepCeilingGrid_50(IntPtr pFiler, ref Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepCeilingGrid_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateAECDbDispRepCeilingGrid_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateAECDbDispRepCeilingGrid_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepCeilingGrid_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepCeilingGrid_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDispRepCeilingGrid_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateAECDbDispRepCeilingGrid_55();
     public delegate IntPtr SwigDelegateAECDbDispRepCeilingGrid_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1040,7 +1040,7 @@ public class AECDbDispRepCeilingGrid : AECDbDispRepLayoutGrid2d {
       }
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)((Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(Kernel.TD_RootIntegrated.Helpers.GetRXObject<Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
@@ -1052,11 +1052,11 @@ public class AECDbDispRepCeilingGrid : AECDbDispRepLayoutGrid2d {
     /// The int arguments are cast straight to DwgVersion. A C# enum cast accepts any int, so a
     /// value with no named member reaches the override as it is.
     /// </summary>
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       return Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((Kernel.TD_RootIntegrated.DwgVersion)ver, new Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       // As with the other overload, format and ver are cast to their enums without checks before
       // the override sees them.
       return Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (Kernel.TD_RootIntegrated.DwgVersion)ver, new Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

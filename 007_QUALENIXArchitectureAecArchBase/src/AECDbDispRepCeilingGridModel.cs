@@ -978,7 +978,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       }
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       // The filer pointer is wrapped for the duration of the call, and the version enum is
       // returned as an int.
       return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -988,13 +988,13 @@ namespace QUALENIX.Architecture.AecArchBase {
       return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
     }
 
-    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
       // ver is cast to DwgVersion, and replaceId is wrapped in an OdDbObjectId. The object the
       // override returns is sent back as its raw native pointer.
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
-    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
       // Same as the overload that takes only a version, with an extra save format cast to
       // OdDb_SaveType.
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1224,10 +1224,10 @@ namespace QUALENIX.Architecture.AecArchBase {
     /// <summary>
     /// MaintReleaseVer is passed by value here, even though the managed method takes it by ref.
     /// </summary>
-    public delegate int SwigDelegateAECDbDispRepCeilingGridModel_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDispRepCeilingGridModel_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepCeilingGridModel_51(global::System.IntPtr pFiler);
-    public delegate global::System.IntPtr SwigDelegateAECDbDispRepCeilingGridModel_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-    public delegate global::System.IntPtr SwigDelegateAECDbDispRepCeilingGridModel_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateAECDbDispRepCeilingGridModel_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateAECDbDispRepCeilingGridModel_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDispRepCeilingGridModel_54(int format, int version, global::System.IntPtr pAuditInfo);
     public delegate global::System.IntPtr SwigDelegateAECDbDispRepCeilingGridModel_55();
     public delegate global::System.IntPtr SwigDelegateAECDbDispRepCeilingGridModel_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

@@ -756,7 +756,7 @@ public class AECDbDispRepCeilingGridRcp : AECDbDispRepCeilingGrid {
     } catch (Exception ex) { AecArchBase_Globals.throw_native_exception_string(ex.ToString()); }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -764,14 +764,14 @@ public class AECDbDispRepCeilingGridRcp : AECDbDispRepCeilingGrid {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // ver arrives as an int and is cast to DwgVersion. exchangeXData is passed by reference to
     // match the managed decomposeForSave signature. The returned object goes back as a raw
     // pointer.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // Same as the overload above, with the save format first cast to OdDb_SaveType.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
@@ -885,13 +885,13 @@ public class AECDbDispRepCeilingGridRcp : AECDbDispRepCeilingGrid {
   public delegate void SwigDelegateAECDbDispRepCeilingGridRcp_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepCeilingGridRcp_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepCeilingGridRcp_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepCeilingGridRcp_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepCeilingGridRcp_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepCeilingGridRcp_51(IntPtr pFiler);
   /// <summary>
   /// The enum parameters cross as plain ints; the inline notes name the enum each int carries.
   /// </summary>
-  public delegate IntPtr SwigDelegateAECDbDispRepCeilingGridRcp_52(/*DwgVersion*/int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepCeilingGridRcp_53(/*OdDb::SaveType*/int format, /*DwgVersion*/int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCeilingGridRcp_52(/*DwgVersion*/int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCeilingGridRcp_53(/*OdDb::SaveType*/int format, /*DwgVersion*/int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepCeilingGridRcp_54(/*OdDb::SaveType*/int format, /*DwgVersion*/int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepCeilingGridRcp_55();
   public delegate IntPtr SwigDelegateAECDbDispRepCeilingGridRcp_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1131,7 +1131,7 @@ public class AECDbDispRepCurtainWallLayout : AECDbDispRepGridAssembly {
   /// The native filer pointer is wrapped before the call, and pMaintVer is passed by ref to match
   /// the by-ref entry in swigMethodTypes50. The result enum is returned as an int.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1144,11 +1144,11 @@ public class AECDbDispRepCurtainWallLayout : AECDbDispRepGridAssembly {
   /// match the by-ref bool in swigMethodTypes52. The two decomposeForSave overloads differ only by
   /// the leading save format.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1322,10 +1322,10 @@ public class AECDbDispRepCurtainWallLayout : AECDbDispRepGridAssembly {
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayout_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayout_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayout_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepCurtainWallLayout_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepCurtainWallLayout_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepCurtainWallLayout_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayout_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayout_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayout_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayout_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayout_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayout_55();
   public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayout_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

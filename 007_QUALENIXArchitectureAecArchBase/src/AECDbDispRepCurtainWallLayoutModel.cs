@@ -910,7 +910,7 @@ public class AECDbDispRepCurtainWallLayoutModel : AECDbDispRepCurtainWallLayout 
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The maintenance version is passed to the override by ref.
     return (int)(this as OdDbObject).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
@@ -919,13 +919,13 @@ public class AECDbDispRepCurtainWallLayoutModel : AECDbDispRepCurtainWallLayout 
     return (int)(this as OdDbObject).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version arrives as an int and is converted to DwgVersion. exchangeXData is passed to the
     // override by ref.
     return OdDbObject.getCPtr((this as OdDbObject).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // Same as the other decomposeForSave callback, with the save format added first.
     return OdDbObject.getCPtr((this as OdDbObject).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
@@ -1065,10 +1065,10 @@ public class AECDbDispRepCurtainWallLayoutModel : AECDbDispRepCurtainWallLayout 
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutModel_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutModel_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutModel_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutModel_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutModel_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutModel_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutModel_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutModel_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutModel_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutModel_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutModel_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutModel_55();
   public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutModel_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1237,7 +1237,7 @@ throw ex;
     /// value goes back to native code, so any change the override makes to pMaintVer stays in this
     /// frame.
     /// </summary>
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       // Attention. If changing the method signature also change the call that sets this delegate.
       int ret = (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject< QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer));
       return ret;
@@ -1256,7 +1256,7 @@ throw ex;
     /// ver is the native enum value passed as an int and cast to DwgVersion without a range check.
     /// exchangeXData goes to the override by ref, but only the returned object pointer goes back.
     /// </summary>
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       // Attention. If changing the method signature also change the call that sets this delegate.
       QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject ret = ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(ret).Handle;
@@ -1265,7 +1265,7 @@ throw ex;
     /// <summary>
     /// format and ver are cast to their enums with no range check. Any int becomes an enum value.
     /// </summary>
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       // Attention. If changing the method signature also change the call that sets this delegate.
       QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject ret = ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(ret).Handle;
@@ -1457,10 +1457,10 @@ throw ex;
     public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_47(IntPtr objectId);
     public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_49(IntPtr pSource);
-    public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutPlan100_55();
     /// <summary>

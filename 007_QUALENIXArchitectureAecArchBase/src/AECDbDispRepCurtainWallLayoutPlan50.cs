@@ -377,10 +377,10 @@ public class AECDbDispRepCurtainWallLayoutPlan50 : AECDbDispRepCurtainWallLayout
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_55();
   public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutPlan50_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1214,7 +1214,7 @@ public class AECDbDispRepCurtainWallLayoutPlan50 : AECDbDispRepCurtainWallLayout
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1222,13 +1222,13 @@ public class AECDbDispRepCurtainWallLayoutPlan50 : AECDbDispRepCurtainWallLayout
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version arrives as int and is cast to DwgVersion; the returned object is handed back as
     // a raw handle.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -1014,7 +1014,7 @@ namespace QUALENIX.Architecture.AecArchBase {
   /// getObjectSaveVersion has two overloads, slots 50 and 51. The maintenance version goes to the
   /// override by ref so the call matches the overload recorded in swigMethodTypes50.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1029,7 +1029,7 @@ namespace QUALENIX.Architecture.AecArchBase {
   /// decomposeForSave has two overloads. This one, slot 52, has no save-format argument.
   /// exchangeXData is passed by ref to match the by-ref entry in swigMethodTypes52.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1037,7 +1037,7 @@ namespace QUALENIX.Architecture.AecArchBase {
   /// This is the decomposeForSave overload with a save format, slot 53. The format is cast to
   /// OdDb_SaveType by numeric value.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1191,10 +1191,10 @@ namespace QUALENIX.Architecture.AecArchBase {
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutXSection_47(global::System.IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutXSection_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutXSection_49(global::System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutXSection_50(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutXSection_50(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutXSection_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutXSection_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutXSection_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutXSection_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutXSection_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutXSection_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutXSection_55();
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallLayoutXSection_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

@@ -207,10 +207,10 @@ public class AECDbDispRepCurtainWallUnit : AECDbDispRepGridAssembly {
   public delegate void SwigDelegateAECDbDispRepCurtainWallUnit_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepCurtainWallUnit_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepCurtainWallUnit_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepCurtainWallUnit_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepCurtainWallUnit_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepCurtainWallUnit_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnit_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnit_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnit_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnit_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepCurtainWallUnit_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnit_55();
   public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnit_56([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);
@@ -1041,7 +1041,7 @@ public class AECDbDispRepCurtainWallUnit : AECDbDispRepGridAssembly {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // ref is needed here so the call matches the override signature in swigMethodTypes50.
     return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
@@ -1050,13 +1050,13 @@ public class AECDbDispRepCurtainWallUnit : AECDbDispRepGridAssembly {
     return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // ver is cast to DwgVersion unchecked. The handle of the object the override returns goes back
     // to native code.
     return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(this.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

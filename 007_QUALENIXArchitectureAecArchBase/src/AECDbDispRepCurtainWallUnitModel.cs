@@ -1138,7 +1138,7 @@ public class AECDbDispRepCurtainWallUnitModel : AECDbDispRepCurtainWallUnit {
   /// The native side passes the maintenance version as a plain value, and the override's ref
   /// parameter is bound to this local copy.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1150,7 +1150,7 @@ public class AECDbDispRepCurtainWallUnitModel : AECDbDispRepCurtainWallUnit {
   /// The save version arrives as an int and is cast to DwgVersion. exchangeXData is passed by ref
   /// to the override, starting from the value native code supplied.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1158,7 +1158,7 @@ public class AECDbDispRepCurtainWallUnitModel : AECDbDispRepCurtainWallUnit {
   /// The save format and version arrive as ints and are cast to OdDb_SaveType and DwgVersion, in
   /// that order.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1393,10 +1393,10 @@ public class AECDbDispRepCurtainWallUnitModel : AECDbDispRepCurtainWallUnit {
     public delegate void SwigDelegateAECDbDispRepCurtainWallUnitModel_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbDispRepCurtainWallUnitModel_49(IntPtr pSource);
     public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitModel_5();
-    public delegate int SwigDelegateAECDbDispRepCurtainWallUnitModel_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDispRepCurtainWallUnitModel_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepCurtainWallUnitModel_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitModel_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitModel_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitModel_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitModel_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDispRepCurtainWallUnitModel_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitModel_55();
     public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitModel_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -54,10 +54,10 @@ public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan_47 (global::Sys
 public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan_48 (global::System.IntPtr pObject);
 public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan_49 (global::System.IntPtr pSource);
 public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan_5 ();
-public delegate int SwigDelegateAECDbDispRepCurtainWallUnitPlan_50 (global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+public delegate int SwigDelegateAECDbDispRepCurtainWallUnitPlan_50 (global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 public delegate int SwigDelegateAECDbDispRepCurtainWallUnitPlan_51 (global::System.IntPtr pFiler);
-public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan_52 (int ver, global::System.IntPtr replaceId, bool exchangeXData);
-public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan_53 (int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan_52 (int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan_53 (int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
 public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan_54 (int format, int version, global::System.IntPtr pAuditInfo);
 public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan_55 ();
 public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan_56 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, global::System.IntPtr pField);
@@ -1124,7 +1124,7 @@ public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(glob
   /// MaintReleaseVer parameter.
   /// </summary>
   private static global::System.Type[] swigMethodTypes50 = new global::System.Type[] { typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1139,12 +1139,12 @@ public override global::QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(glob
   /// OdDb_SaveType.
   /// </summary>
   private static global::System.Type[] swigMethodTypes52 = new global::System.Type[] { typeof(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private static global::System.Type[] swigMethodTypes53 = new global::System.Type[] { typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -921,7 +921,7 @@ public class AECDbDispRepCurtainWallUnitPlan100 : AECDbDispRepCurtainWallUnitPla
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -929,7 +929,7 @@ public class AECDbDispRepCurtainWallUnitPlan100 : AECDbDispRepCurtainWallUnitPla
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -937,7 +937,7 @@ public class AECDbDispRepCurtainWallUnitPlan100 : AECDbDispRepCurtainWallUnitPla
   /// format and ver are cast to OdDb_SaveType and DwgVersion without range checks. The override's
   /// result goes back as a raw pointer.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1084,10 +1084,10 @@ public class AECDbDispRepCurtainWallUnitPlan100 : AECDbDispRepCurtainWallUnitPla
   public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan100_47(global::System.IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan100_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan100_49(global::System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepCurtainWallUnitPlan100_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepCurtainWallUnitPlan100_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepCurtainWallUnitPlan100_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan100_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan100_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan100_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan100_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan100_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan100_55();
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan100_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

@@ -990,7 +990,7 @@ namespace QUALENIX.Architecture.AecArchBase {
             }
         }
     
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
             return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
         }
     
@@ -998,13 +998,13 @@ namespace QUALENIX.Architecture.AecArchBase {
             return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
         }
     
-        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
             // ver crosses as an int and is cast to DwgVersion. replaceId is wrapped as an id
             // before the override sees it.
             return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
     
-        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData) {
             // Same as the overload above, with the save format cast from its int first.
             return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
@@ -1247,10 +1247,10 @@ namespace QUALENIX.Architecture.AecArchBase {
       public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan50_47(System.IntPtr objectId);
       public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan50_48(System.IntPtr pObject);
       public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan50_49(System.IntPtr pSource);
-      public delegate int SwigDelegateAECDbDispRepCurtainWallUnitPlan50_50(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+      public delegate int SwigDelegateAECDbDispRepCurtainWallUnitPlan50_50(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
       public delegate int SwigDelegateAECDbDispRepCurtainWallUnitPlan50_51(System.IntPtr pFiler);
-      public delegate System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan50_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-      public delegate System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan50_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+      public delegate System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan50_52(int ver, System.IntPtr replaceId, ref bool exchangeXData);
+      public delegate System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan50_53(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData);
       public delegate void SwigDelegateAECDbDispRepCurtainWallUnitPlan50_54(int format, int version, System.IntPtr pAuditInfo);
       public delegate System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan50_55();
       public delegate System.IntPtr SwigDelegateAECDbDispRepCurtainWallUnitPlan50_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, System.IntPtr pField);

@@ -1217,7 +1217,7 @@ public class AECDbDispRepCurtainWallUnitXSection : AECDbDispRepCurtainWallUnit {
   /// <summary>
   /// pMaintVer arrives by value. The override receives a reference to this local parameter.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)this).getObjectSaveVersion(TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1230,14 +1230,14 @@ public class AECDbDispRepCurtainWallUnitXSection : AECDbDispRepCurtainWallUnit {
   /// is a by-value parameter, passed to the override by ref. A null result becomes a null pointer
   /// through getCPtr.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
   /// Same as the overload above, with the save format also converted by plain cast.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1498,10 +1498,10 @@ public class AECDbDispRepCurtainWallUnitXSection : AECDbDispRepCurtainWallUnit {
   /// <summary>
   /// MaintReleaseVer crosses by value in this signature.
   /// </summary>
-  public delegate int SwigDelegateAECDbDispRepCurtainWallUnitXSection_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepCurtainWallUnitXSection_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepCurtainWallUnitXSection_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitXSection_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitXSection_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitXSection_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitXSection_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepCurtainWallUnitXSection_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitXSection_55();
   public delegate IntPtr SwigDelegateAECDbDispRepCurtainWallUnitXSection_56([global::System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

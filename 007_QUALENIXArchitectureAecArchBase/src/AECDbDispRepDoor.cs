@@ -208,10 +208,10 @@ if (AecArchBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecArchBase_G
   public delegate void SwigDelegateAECDbDispRepDoor_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepDoor_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepDoor_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepDoor_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepDoor_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepDoor_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepDoor_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepDoor_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepDoor_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepDoor_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepDoor_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepDoor_55();
   public delegate IntPtr SwigDelegateAECDbDispRepDoor_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1029,7 +1029,7 @@ if (AecArchBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecArchBase_G
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // Unlike most callbacks, the filer is wrapped with two arguments instead of three. The
     // maintenance version is handed to the override by ref.
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), ref pMaintVer);
@@ -1039,13 +1039,13 @@ if (AecArchBase_GlobalsPINVOKE.SWIGPendingException.Pending) throw AecArchBase_G
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The integer version from native code is cast to DwgVersion without validation. The object
     // the override returns is handed back by its handle, and a null result becomes a zero handle.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -979,7 +979,7 @@ public class AECDbDispRepDoorNominal : AECDbDispRepDoorPlan {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // The filer is wrapped and the maintenance version is passed by ref to the managed method.
     int ret = (int)(this as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     return ret;
@@ -990,14 +990,14 @@ public class AECDbDispRepDoorNominal : AECDbDispRepDoorPlan {
     return ret;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version arrives as an int and is cast to DwgVersion without a range check. The
     // replacement object's pointer is returned to native code.
     IntPtr ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr((this as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     return ret;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // Both the save type and the version are cast from int without validation, and the overload
     // with the format argument is called.
     IntPtr ret = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr((this as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1269,7 +1269,7 @@ public class AECDbDispRepDoorNominal : AECDbDispRepDoorPlan {
   public delegate void SwigDelegateAECDbDispRepDoorNominal_49(IntPtr pSource);
   private static global::System.Type[] swigMethodTypes49 = new global::System.Type[]{ typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   // Callback for method getObjectSaveVersion__SWIG_0
-  public delegate int SwigDelegateAECDbDispRepDoorNominal_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepDoorNominal_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   /// <summary>
   /// The maintenance version is matched as a by-ref parameter, because the managed override
   /// declares it with ref.
@@ -1279,13 +1279,13 @@ public class AECDbDispRepDoorNominal : AECDbDispRepDoorPlan {
   public delegate int SwigDelegateAECDbDispRepDoorNominal_51(IntPtr pFiler);
   private static global::System.Type[] swigMethodTypes51 = new global::System.Type[]{ typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler) };
   // Callback for method decomposeForSave__SWIG_0
-  public delegate IntPtr SwigDelegateAECDbDispRepDoorNominal_52(int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepDoorNominal_52(int ver, IntPtr replaceId, ref bool exchangeXData);
   /// <summary>
   /// exchangeXData is matched as ref bool, because the managed override declares it by reference.
   /// </summary>
   private static global::System.Type[] swigMethodTypes52 = new global::System.Type[]{ typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
   // Callback for method decomposeForSave__SWIG_1
-  public delegate IntPtr SwigDelegateAECDbDispRepDoorNominal_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepDoorNominal_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   private static global::System.Type[] swigMethodTypes53 = new global::System.Type[]{ typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
   // Callback for method composeForLoad
   public delegate void SwigDelegateAECDbDispRepDoorNominal_54(int format, int version, IntPtr pAuditInfo);

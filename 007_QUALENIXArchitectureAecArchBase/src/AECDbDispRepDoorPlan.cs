@@ -1090,7 +1090,7 @@ public class AECDbDispRepDoorPlan : AECDbDispRepDoor {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int) ((OdDbObject) this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1098,13 +1098,13 @@ public class AECDbDispRepDoorPlan : AECDbDispRepDoor {
     return (int) ((OdDbObject) this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // Version and format arrive as ints and are cast to the managed enums before the override
     // runs. The returned object goes back as its raw handle.
     return OdDbObject.getCPtr(((OdDbObject) this).decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject) this).decomposeForSave((OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1321,10 +1321,10 @@ public class AECDbDispRepDoorPlan : AECDbDispRepDoor {
   public delegate void SwigDelegateAECDbDispRepDoorPlan_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepDoorPlan_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepDoorPlan_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepDoorPlan_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepDoorPlan_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepDoorPlan_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepDoorPlan_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan_55();
   public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan_56([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

@@ -966,7 +966,7 @@ public class AECDbDispRepDoorPlan50 : AECDbDispRepDoorPlan {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -974,13 +974,13 @@ public class AECDbDispRepDoorPlan50 : AECDbDispRepDoorPlan {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version arrives as int and is cast to DwgVersion. The returned object goes back as a raw
     // pointer.
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The format and version arrive as ints and are cast to their enums before the override is
     // called.
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1260,10 +1260,10 @@ public class AECDbDispRepDoorPlan50 : AECDbDispRepDoorPlan {
   public delegate void SwigDelegateAECDbDispRepDoorPlan50_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepDoorPlan50_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepDoorPlan50_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepDoorPlan50_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepDoorPlan50_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepDoorPlan50_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan50_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan50_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan50_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan50_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepDoorPlan50_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan50_55();
   public delegate IntPtr SwigDelegateAECDbDispRepDoorPlan50_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

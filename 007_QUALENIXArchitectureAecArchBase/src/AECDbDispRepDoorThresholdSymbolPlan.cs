@@ -821,7 +821,7 @@ public class AECDbDispRepDoorThresholdSymbolPlan : AECDbDispRepOpeningBase {
     catch (Exception e) { AecArchBase_Globals.throw_native_exception_string(e.ToString()); }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -829,12 +829,12 @@ public class AECDbDispRepDoorThresholdSymbolPlan : AECDbDispRepOpeningBase {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version int is cast to DwgVersion without a range check.
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -953,10 +953,10 @@ public class AECDbDispRepDoorThresholdSymbolPlan : AECDbDispRepOpeningBase {
   public delegate void SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_55();
   public delegate IntPtr SwigDelegateAECDbDispRepDoorThresholdSymbolPlan_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1016,7 +1016,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       }
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
@@ -1028,14 +1028,14 @@ namespace QUALENIX.Architecture.AecArchBase {
     /// ver arrives as int and is cast to DwgVersion. The object returned by the override goes back
     /// as its raw native pointer.
     /// </summary>
-    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
     /// <summary>
     /// Like the overload above, with the save format also cast from int to OdDb_SaveType.
     /// </summary>
-    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
@@ -1191,10 +1191,10 @@ namespace QUALENIX.Architecture.AecArchBase {
     public delegate void SwigDelegateAECDbDispRepDoorXSection_47(global::System.IntPtr objectId);
     public delegate void SwigDelegateAECDbDispRepDoorXSection_48(global::System.IntPtr pObject);
     public delegate void SwigDelegateAECDbDispRepDoorXSection_49(global::System.IntPtr pSource);
-    public delegate int SwigDelegateAECDbDispRepDoorXSection_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDispRepDoorXSection_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepDoorXSection_51(global::System.IntPtr pFiler);
-    public delegate global::System.IntPtr SwigDelegateAECDbDispRepDoorXSection_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-    public delegate global::System.IntPtr SwigDelegateAECDbDispRepDoorXSection_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateAECDbDispRepDoorXSection_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateAECDbDispRepDoorXSection_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDispRepDoorXSection_54(int format, int version, global::System.IntPtr pAuditInfo);
     public delegate global::System.IntPtr SwigDelegateAECDbDispRepDoorXSection_55();
     public delegate global::System.IntPtr SwigDelegateAECDbDispRepDoorXSection_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

@@ -1068,7 +1068,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 	  /// <summary>
 	  /// The filer is wrapped, and the save version goes back to native code as int.
 	  /// </summary>
-	  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+	  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
 		int result=(int)((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
 		return result;
 	  }
@@ -1082,14 +1082,14 @@ namespace QUALENIX.Architecture.AecArchBase {
 	  /// The native version number is cast to DwgVersion without a check. The returned object goes
 	  /// back as a raw pointer.
 	  /// </summary>
-	  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+	  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
 		return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 	  }
 
 	  /// <summary>
 	  /// Like the overload above, this also casts the save format to OdDb_SaveType without a check.
 	  /// </summary>
-	  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+	  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
 		return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 	  }
 
@@ -1349,10 +1349,10 @@ namespace QUALENIX.Architecture.AecArchBase {
 	  public delegate void SwigDelegateAECDbDispRepOpeningBase_47(global::System.IntPtr objectId);
 	  public delegate void SwigDelegateAECDbDispRepOpeningBase_48(global::System.IntPtr pObject);
 	  public delegate void SwigDelegateAECDbDispRepOpeningBase_49(global::System.IntPtr pSource);
-	  public delegate int SwigDelegateAECDbDispRepOpeningBase_50(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+	  public delegate int SwigDelegateAECDbDispRepOpeningBase_50(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 	  public delegate int SwigDelegateAECDbDispRepOpeningBase_51(global::System.IntPtr pFiler);
-	  public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningBase_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-	  public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningBase_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+	  public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningBase_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+	  public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningBase_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
 	  public delegate void SwigDelegateAECDbDispRepOpeningBase_54(int format, int version, global::System.IntPtr pAuditInfo);
 	  public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningBase_55();
 	  /// <summary>

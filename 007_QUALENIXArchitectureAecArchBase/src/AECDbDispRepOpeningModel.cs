@@ -970,7 +970,7 @@ public class AECDbDispRepOpeningModel : AECDbDispRepOpening {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -978,11 +978,11 @@ public class AECDbDispRepOpeningModel : AECDbDispRepOpening {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1169,10 +1169,10 @@ public class AECDbDispRepOpeningModel : AECDbDispRepOpening {
   public delegate void SwigDelegateAECDbDispRepOpeningModel_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepOpeningModel_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepOpeningModel_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepOpeningModel_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepOpeningModel_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepOpeningModel_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepOpeningModel_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepOpeningModel_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepOpeningModel_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepOpeningModel_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepOpeningModel_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepOpeningModel_55();
   public delegate IntPtr SwigDelegateAECDbDispRepOpeningModel_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -911,7 +911,7 @@ public class AECDbDispRepOpeningPlan100 : QUALENIX.Architecture.AecArchBase.AECD
   /// The overload with a MaintReleaseVer parameter. It is kept apart from the single-argument
   /// overload by swigMethodTypes50, which lists that parameter as ref.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -926,7 +926,7 @@ public class AECDbDispRepOpeningPlan100 : QUALENIX.Architecture.AecArchBase.AECD
   /// The DwgVersion arrives as an int and is cast back. The raw pointer of the object the override
   /// returns goes to native code.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -934,7 +934,7 @@ public class AECDbDispRepOpeningPlan100 : QUALENIX.Architecture.AecArchBase.AECD
   /// Same as the overload above, with the save type added as an int first. swigMethodTypes53 tells
   /// the two apart.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1208,10 +1208,10 @@ public class AECDbDispRepOpeningPlan100 : QUALENIX.Architecture.AecArchBase.AECD
   public new delegate void SwigDelegateAECDbDispRepOpeningPlan100_47(IntPtr objectId);
   public new delegate void SwigDelegateAECDbDispRepOpeningPlan100_48(IntPtr pObject);
   public new delegate void SwigDelegateAECDbDispRepOpeningPlan100_49(IntPtr pSource);
-  public new delegate int SwigDelegateAECDbDispRepOpeningPlan100_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public new delegate int SwigDelegateAECDbDispRepOpeningPlan100_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public new delegate int SwigDelegateAECDbDispRepOpeningPlan100_51(IntPtr pFiler);
-  public new delegate IntPtr SwigDelegateAECDbDispRepOpeningPlan100_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public new delegate IntPtr SwigDelegateAECDbDispRepOpeningPlan100_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public new delegate IntPtr SwigDelegateAECDbDispRepOpeningPlan100_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public new delegate IntPtr SwigDelegateAECDbDispRepOpeningPlan100_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public new delegate void SwigDelegateAECDbDispRepOpeningPlan100_54(int format, int version, IntPtr pAuditInfo);
   public new delegate IntPtr SwigDelegateAECDbDispRepOpeningPlan100_55();
   /// <summary>

@@ -972,7 +972,7 @@ public class AECDbDispRepOpeningPlan50 : AECDbDispRepOpeningPlanCommonHatched {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -980,11 +980,11 @@ public class AECDbDispRepOpeningPlan50 : AECDbDispRepOpeningPlanCommonHatched {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1205,10 +1205,10 @@ public class AECDbDispRepOpeningPlan50 : AECDbDispRepOpeningPlanCommonHatched {
   public delegate void SwigDelegateAECDbDispRepOpeningPlan50_47(System.IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepOpeningPlan50_48(System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepOpeningPlan50_49(System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepOpeningPlan50_50(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepOpeningPlan50_50(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepOpeningPlan50_51(System.IntPtr pFiler);
-  public delegate System.IntPtr SwigDelegateAECDbDispRepOpeningPlan50_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-  public delegate System.IntPtr SwigDelegateAECDbDispRepOpeningPlan50_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispRepOpeningPlan50_52(int ver, System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispRepOpeningPlan50_53(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepOpeningPlan50_54(int format, int version, System.IntPtr pAuditInfo);
   public delegate System.IntPtr SwigDelegateAECDbDispRepOpeningPlan50_55();
   public delegate System.IntPtr SwigDelegateAECDbDispRepOpeningPlan50_56([global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, System.IntPtr pField);

@@ -69,10 +69,10 @@ public class AECDbDispRepOpeningPlanCommon : AECDbDispRepOpening {
   public delegate void SwigDelegateAECDbDispRepOpeningPlanCommon_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepOpeningPlanCommon_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepOpeningPlanCommon_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepOpeningPlanCommon_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepOpeningPlanCommon_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepOpeningPlanCommon_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepOpeningPlanCommon_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepOpeningPlanCommon_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepOpeningPlanCommon_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepOpeningPlanCommon_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepOpeningPlanCommon_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepOpeningPlanCommon_55();
   public delegate IntPtr SwigDelegateAECDbDispRepOpeningPlanCommon_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1053,7 +1053,7 @@ public class AECDbDispRepOpeningPlanCommon : AECDbDispRepOpening {
   /// Overload taking a MaintReleaseVer, matched through the by-ref entry in swigMethodTypes50. The
   /// version enum returned by the override goes back to native code as int.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1066,7 +1066,7 @@ public class AECDbDispRepOpeningPlanCommon : AECDbDispRepOpening {
   /// and that object's native pointer is returned. exchangeXData is passed by ref to match the
   /// override's signature.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1074,7 +1074,7 @@ public class AECDbDispRepOpeningPlanCommon : AECDbDispRepOpening {
   /// Same as the other decomposeForSave overload, with an additional save type that arrives as int
   /// and is cast back to OdDb_SaveType.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -942,7 +942,7 @@ return OdDbStub.getCPtr(((OdGiDrawable)this).id()).Handle;
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -950,13 +950,13 @@ return OdDbStub.getCPtr(((OdGiDrawable)this).id()).Handle;
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // ver is cast to DwgVersion unchanged, and the returned object goes back as its native
     // pointer.
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // format and ver are cast to OdDb_SaveType and DwgVersion unchanged, in that order.
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
@@ -1179,10 +1179,10 @@ return OdDbObjectId.getCPtr(((OdDbObject)this).removeField(fieldName)).Handle;
   /// MaintReleaseVer is passed by value in the delegate, unlike the by-ref entry in
   /// swigMethodTypes50.
   /// </summary>
-  public delegate int SwigDelegateAECDbDispRepOpeningPlanCommonHatched_50(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepOpeningPlanCommonHatched_50(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepOpeningPlanCommonHatched_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanCommonHatched_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanCommonHatched_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanCommonHatched_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanCommonHatched_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepOpeningPlanCommonHatched_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanCommonHatched_55();
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanCommonHatched_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, global::System.IntPtr pField);

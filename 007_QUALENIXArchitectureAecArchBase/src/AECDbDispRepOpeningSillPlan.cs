@@ -997,7 +997,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       /// The filer pointer is wrapped through the two-argument form of GetRXObject, and the
       /// maintenance version is handed to the override by ref.
       /// </summary>
-      private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+      private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
         return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
       }
 
@@ -1009,11 +1009,11 @@ namespace QUALENIX.Architecture.AecArchBase {
       /// The version int is cast to DwgVersion unchecked. The replacement object returned by the
       /// override goes back as its raw handle.
       /// </summary>
-      private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+      private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
         return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
       }
 
-      private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+      private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
         return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
       }
 
@@ -1223,13 +1223,13 @@ namespace QUALENIX.Architecture.AecArchBase {
       /// <summary>
       /// MaintReleaseVer crosses here as a value, unlike the pointers in the other signatures.
       /// </summary>
-      public delegate int SwigDelegateAECDbDispRepOpeningSillPlan_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+      public delegate int SwigDelegateAECDbDispRepOpeningSillPlan_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
       public delegate int SwigDelegateAECDbDispRepOpeningSillPlan_51(IntPtr pFiler);
       /// <summary>
       /// ver is the DwgVersion value as an int, and exchangeXData arrives as a plain bool.
       /// </summary>
-      public delegate IntPtr SwigDelegateAECDbDispRepOpeningSillPlan_52(int ver, IntPtr replaceId, bool exchangeXData);
-      public delegate IntPtr SwigDelegateAECDbDispRepOpeningSillPlan_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+      public delegate IntPtr SwigDelegateAECDbDispRepOpeningSillPlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+      public delegate IntPtr SwigDelegateAECDbDispRepOpeningSillPlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
       public delegate void SwigDelegateAECDbDispRepOpeningSillPlan_54(int format, int version, IntPtr pAuditInfo);
       public delegate IntPtr SwigDelegateAECDbDispRepOpeningSillPlan_55();
       public delegate IntPtr SwigDelegateAECDbDispRepOpeningSillPlan_56([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

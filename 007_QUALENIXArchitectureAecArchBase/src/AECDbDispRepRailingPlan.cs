@@ -965,7 +965,7 @@ public class AECDbDispRepRailingPlan : AECDbDispRepRailing {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -973,11 +973,11 @@ public class AECDbDispRepRailingPlan : AECDbDispRepRailing {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The save type and version arrive as ints and are cast to the managed enums. Their numeric
     // values must agree with the native definitions.
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1118,10 +1118,10 @@ public class AECDbDispRepRailingPlan : AECDbDispRepRailing {
   public delegate void SwigDelegateAECDbDispRepRailingPlan_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepRailingPlan_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepRailingPlan_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepRailingPlan_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepRailingPlan_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepRailingPlan_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepRailingPlan_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepRailingPlan_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepRailingPlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepRailingPlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepRailingPlan_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepRailingPlan_55();
   public delegate IntPtr SwigDelegateAECDbDispRepRailingPlan_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1040,7 +1040,7 @@ public class AECDbDispRepRoofPlan : AECDbDispRepRoof {
   /// <summary>
   /// pMaintVer is received by value and passed to the managed overload by ref.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)(this)).getObjectSaveVersion((OdDbFiler)((Helpers.GetRXObject<OdDbFiler>(pFiler, false))), ref pMaintVer);
   }
 
@@ -1052,7 +1052,7 @@ public class AECDbDispRepRoofPlan : AECDbDispRepRoof {
   /// ver arrives as an int and is cast to DwgVersion. exchangeXData is taken by value from native
   /// code and handed to the managed method by ref.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)(this)).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1060,7 +1060,7 @@ public class AECDbDispRepRoofPlan : AECDbDispRepRoof {
   /// This overload adds the save format ahead of the version. Both are ints cast to OdDb_SaveType
   /// and DwgVersion.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)(this)).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1337,7 +1337,7 @@ public class AECDbDispRepRoofPlan : AECDbDispRepRoof {
   /// while the delegate receives it by value.
   /// </summary>
   private static Type[] swigMethodTypes50 = new Type[] { typeof(OdDbFiler), typeof(global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
-  public delegate int SwigDelegateAECDbDispRepRoofPlan_50(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepRoofPlan_50(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 
   private static Type[] swigMethodTypes51 = new Type[] { typeof(OdDbFiler) };
   public delegate int SwigDelegateAECDbDispRepRoofPlan_51(IntPtr pFiler);
@@ -1347,10 +1347,10 @@ public class AECDbDispRepRoofPlan : AECDbDispRepRoof {
   /// type.
   /// </summary>
   private static Type[] swigMethodTypes52 = new Type[] { typeof(DwgVersion), typeof(OdDbObjectId), typeof(bool).MakeByRefType() };
-  public delegate IntPtr SwigDelegateAECDbDispRepRoofPlan_52(int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepRoofPlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
 
   private static Type[] swigMethodTypes53 = new Type[] { typeof(OdDb_SaveType), typeof(DwgVersion), typeof(OdDbObjectId), typeof(bool).MakeByRefType() };
-  public delegate IntPtr SwigDelegateAECDbDispRepRoofPlan_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepRoofPlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
 
   private static Type[] swigMethodTypes54 = new Type[] { typeof(OdDb_SaveType), typeof(DwgVersion), typeof(OdDbAuditInfo) };
   public delegate void SwigDelegateAECDbDispRepRoofPlan_54(int format, int version, IntPtr pAuditInfo);

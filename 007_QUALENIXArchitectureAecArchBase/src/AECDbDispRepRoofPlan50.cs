@@ -369,10 +369,10 @@ public delegate void SwigDelegateAECDbDispRepRoofPlan50_49(global::System.IntPtr
 /// The MaintReleaseVer value is passed by value, so the callback receives a copy of the caller's
 /// value.
 /// </summary>
-public delegate int SwigDelegateAECDbDispRepRoofPlan50_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+public delegate int SwigDelegateAECDbDispRepRoofPlan50_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 public delegate int SwigDelegateAECDbDispRepRoofPlan50_51(global::System.IntPtr pFiler);
-public delegate global::System.IntPtr SwigDelegateAECDbDispRepRoofPlan50_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-public delegate global::System.IntPtr SwigDelegateAECDbDispRepRoofPlan50_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+public delegate global::System.IntPtr SwigDelegateAECDbDispRepRoofPlan50_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+public delegate global::System.IntPtr SwigDelegateAECDbDispRepRoofPlan50_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
 public delegate void SwigDelegateAECDbDispRepRoofPlan50_54(int format, int version, global::System.IntPtr pAuditInfo);
 public delegate global::System.IntPtr SwigDelegateAECDbDispRepRoofPlan50_55();
 public delegate global::System.IntPtr SwigDelegateAECDbDispRepRoofPlan50_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);
@@ -1119,7 +1119,7 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   }
 
   private static global::System.Type[] swigMethodTypes50 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // pMaintVer arrives by value, so the override updates this method's local copy. The int
     // result is the enum value of the save version.
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
@@ -1131,14 +1131,14 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
   }
 
   private static global::System.Type[] swigMethodTypes52 = new global::System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
-  private nint SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private nint SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
     // exchangeXData is a by-value parameter here, so changes made by the override stay local to
     // this method. Only the returned object pointer reaches native code, and null becomes zero.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   private static global::System.Type[] swigMethodTypes53 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
-  private nint SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private nint SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -274,10 +274,10 @@ public class AECDbDispRepRoofPlanRcp : AECDbDispRepRoofPlan {
   public delegate void SwigDelegateAECDbDispRepRoofPlanRcp_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepRoofPlanRcp_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepRoofPlanRcp_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepRoofPlanRcp_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepRoofPlanRcp_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepRoofPlanRcp_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepRoofPlanRcp_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepRoofPlanRcp_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepRoofPlanRcp_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepRoofPlanRcp_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepRoofPlanRcp_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepRoofPlanRcp_55();
   public delegate IntPtr SwigDelegateAECDbDispRepRoofPlanRcp_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1056,7 +1056,7 @@ public class AECDbDispRepRoofPlanRcp : AECDbDispRepRoofPlan {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // The maintenance version is passed to the override by ref only because the overridden
     // signature declares it so; the value it started with is the one the native side supplied.
     int behaviourMarshalIn_ = (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1068,14 +1068,14 @@ public class AECDbDispRepRoofPlanRcp : AECDbDispRepRoofPlan {
     return behaviourMarshalIn_;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version int is cast to DwgVersion unchecked. The returned object's native handle goes
     // back to native code; a null result yields whatever handle getCPtr gives for null.
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject behaviourMarshalIn_ = decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(behaviourMarshalIn_).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject behaviourMarshalIn_ = decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(behaviourMarshalIn_).Handle;
   }

@@ -3142,7 +3142,7 @@ AecArchBase_Globals
   private int
  SwigDirectorMethodgetObjectSaveVersion__SWIG_0
 (nint
- pFiler, global::QUALENIX.
+ pFiler, ref global::QUALENIX.
 Kernel
 .
 TD_RootIntegrated
@@ -3205,7 +3205,7 @@ OdDbFiler>(pFiler, false
  SwigDirectorMethoddecomposeForSave__SWIG_0
 (int
  ver, nint
- replaceId, bool
+ replaceId, ref bool
  exchangeXData) {
     // ver is cast from int to DwgVersion. The returned object goes back to native code as its raw
     // handle, so a null result becomes a zero pointer.
@@ -3242,7 +3242,7 @@ OdDbObjectId
 (int
  format, int
  ver, nint
- replaceId, bool
+ replaceId, ref bool
  exchangeXData) {
     return global::QUALENIX.
 Drawings
@@ -3685,10 +3685,10 @@ AECDbObject)this).GetAECType();
   public delegate void SwigDelegateAECDbDispRepRoofRcp_47(nint objectId);
   public delegate void SwigDelegateAECDbDispRepRoofRcp_48(nint pObject);
   public delegate void SwigDelegateAECDbDispRepRoofRcp_49(nint pSource);
-  public delegate int SwigDelegateAECDbDispRepRoofRcp_50(nint pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepRoofRcp_50(nint pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepRoofRcp_51(nint pFiler);
-  public delegate nint SwigDelegateAECDbDispRepRoofRcp_52(int ver, nint replaceId, bool exchangeXData);
-  public delegate nint SwigDelegateAECDbDispRepRoofRcp_53(int format, int ver, nint replaceId, bool exchangeXData);
+  public delegate nint SwigDelegateAECDbDispRepRoofRcp_52(int ver, nint replaceId, ref bool exchangeXData);
+  public delegate nint SwigDelegateAECDbDispRepRoofRcp_53(int format, int ver, nint replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepRoofRcp_54(int format, int version, nint pAuditInfo);
   public delegate nint SwigDelegateAECDbDispRepRoofRcp_55();
   public delegate nint SwigDelegateAECDbDispRepRoofRcp_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, nint pField);

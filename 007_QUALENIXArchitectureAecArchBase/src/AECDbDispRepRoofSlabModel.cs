@@ -937,7 +937,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       }
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
       return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
@@ -945,12 +945,12 @@ namespace QUALENIX.Architecture.AecArchBase {
       return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       // ver arrives as int and is cast to DwgVersion, so the managed and native values must agree.
       return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       // format and ver arrive as ints and are cast to OdDb_SaveType and DwgVersion.
       return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
@@ -1127,10 +1127,10 @@ namespace QUALENIX.Architecture.AecArchBase {
     public delegate void SwigDelegateAECDbDispRepRoofSlabModel_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbDispRepRoofSlabModel_49(IntPtr pSource);
     public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabModel_5();
-    public delegate int SwigDelegateAECDbDispRepRoofSlabModel_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDispRepRoofSlabModel_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepRoofSlabModel_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabModel_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabModel_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabModel_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabModel_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDispRepRoofSlabModel_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabModel_55();
     public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabModel_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1005,18 +1005,18 @@ namespace QUALENIX.Architecture.AecArchBase {
                 AecArchBase_Globals.throw_native_exception_string(e.ToString());
             }
         }
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(nint pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(nint pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
             return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
         }
         private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(nint pFiler) {
             return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false));
         }
-        private nint SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, nint replaceId, bool exchangeXData) {
+        private nint SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, nint replaceId, ref bool exchangeXData) {
             // ver arrives as int and is cast to DwgVersion without any check, since C# enum casts
             // accept any integer. The native and managed enum values must stay in step.
             return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
-        private nint SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, nint replaceId, bool exchangeXData) {
+        private nint SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, nint replaceId, ref bool exchangeXData) {
             return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
         /// <summary>
@@ -1312,10 +1312,10 @@ namespace QUALENIX.Architecture.AecArchBase {
         /// MaintReleaseVer crosses as a value here, while the managed getObjectSaveVersion takes it
         /// with ref.
         /// </summary>
-        public delegate int SwigDelegateAECDbDispRepRoofSlabPlan_50(nint pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+        public delegate int SwigDelegateAECDbDispRepRoofSlabPlan_50(nint pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateAECDbDispRepRoofSlabPlan_51(nint pFiler);
-        public delegate nint SwigDelegateAECDbDispRepRoofSlabPlan_52(int ver, nint replaceId, bool exchangeXData);
-        public delegate nint SwigDelegateAECDbDispRepRoofSlabPlan_53(int format, int ver, nint replaceId, bool exchangeXData);
+        public delegate nint SwigDelegateAECDbDispRepRoofSlabPlan_52(int ver, nint replaceId, ref bool exchangeXData);
+        public delegate nint SwigDelegateAECDbDispRepRoofSlabPlan_53(int format, int ver, nint replaceId, ref bool exchangeXData);
         public delegate void SwigDelegateAECDbDispRepRoofSlabPlan_54(int format, int version, nint pAuditInfo);
         public delegate nint SwigDelegateAECDbDispRepRoofSlabPlan_55();
         public delegate nint SwigDelegateAECDbDispRepRoofSlabPlan_56([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, nint pField);

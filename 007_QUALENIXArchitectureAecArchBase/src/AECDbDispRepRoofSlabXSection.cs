@@ -206,10 +206,10 @@ public class AECDbDispRepRoofSlabXSection : AECDbDispRepRoofSlab {
   public delegate void SwigDelegateAECDbDispRepRoofSlabXSection_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepRoofSlabXSection_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepRoofSlabXSection_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepRoofSlabXSection_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepRoofSlabXSection_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepRoofSlabXSection_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabXSection_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabXSection_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabXSection_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabXSection_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepRoofSlabXSection_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabXSection_55();
   public delegate IntPtr SwigDelegateAECDbDispRepRoofSlabXSection_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1047,7 +1047,7 @@ public class AECDbDispRepRoofSlabXSection : AECDbDispRepRoofSlab {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     int ret = (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
     return ret;
   }
@@ -1057,12 +1057,12 @@ public class AECDbDispRepRoofSlabXSection : AECDbDispRepRoofSlab {
     return ret;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     IntPtr ret = OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     return ret;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     IntPtr ret = OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     return ret;
   }

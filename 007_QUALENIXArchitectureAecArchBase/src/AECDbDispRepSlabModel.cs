@@ -141,10 +141,10 @@ public class AECDbDispRepSlabModel : AECDbDispRepSlab {
   public delegate void SwigDelegateAECDbDispRepSlabModel_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepSlabModel_49(IntPtr pSource);
   public delegate IntPtr SwigDelegateAECDbDispRepSlabModel_5();
-  public delegate int SwigDelegateAECDbDispRepSlabModel_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepSlabModel_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepSlabModel_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepSlabModel_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepSlabModel_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepSlabModel_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepSlabModel_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepSlabModel_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepSlabModel_55();
   public delegate IntPtr SwigDelegateAECDbDispRepSlabModel_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -876,7 +876,7 @@ public class AECDbDispRepSlabModel : AECDbDispRepSlab {
 } catch (Exception ex) { AecArchBase_Globals.throw_native_exception_string(ex.ToString()); }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -884,13 +884,13 @@ public class AECDbDispRepSlabModel : AECDbDispRepSlab {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // Enum casts from int do not validate the value. A version number outside the named members
     // passes through unchanged.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -1011,7 +1011,7 @@ public class AECDbDispRepSlabPlan: AECDbDispRepSlab {
   /// <summary>
   /// The maintenance version comes in by value and is handed to the override by ref.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1023,11 +1023,11 @@ public class AECDbDispRepSlabPlan: AECDbDispRepSlab {
   /// exchangeXData is passed to the override by ref. The returned object goes back as a bare
   /// pointer, with no ownership change on the managed side.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1263,14 +1263,14 @@ public class AECDbDispRepSlabPlan: AECDbDispRepSlab {
   /// MaintReleaseVer crosses by value here, so this signature has no path for passing a changed
   /// value back to the caller.
   /// </summary>
-  public delegate int SwigDelegateAECDbDispRepSlabPlan_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepSlabPlan_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepSlabPlan_51(IntPtr pFiler);
   /// <summary>
   /// exchangeXData is a plain bool on this boundary, so the native side only sees the value passed
   /// in.
   /// </summary>
-  public delegate IntPtr SwigDelegateAECDbDispRepSlabPlan_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepSlabPlan_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepSlabPlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepSlabPlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepSlabPlan_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepSlabPlan_55();
   public delegate IntPtr SwigDelegateAECDbDispRepSlabPlan_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -982,7 +982,7 @@ public class AECDbDispRepSlabPlan100 : AECDbDispRepSlabPlan {
         }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -994,11 +994,11 @@ public class AECDbDispRepSlabPlan100 : AECDbDispRepSlabPlan {
   /// ver arrives as an int and is cast to DwgVersion without a range check. The returned object
   /// goes back as its raw handle.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1225,10 +1225,10 @@ public class AECDbDispRepSlabPlan100 : AECDbDispRepSlabPlan {
   public delegate void SwigDelegateAECDbDispRepSlabPlan100_48(System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepSlabPlan100_49(System.IntPtr pSource);
   public delegate System.IntPtr SwigDelegateAECDbDispRepSlabPlan100_5();
-  public delegate int SwigDelegateAECDbDispRepSlabPlan100_50(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepSlabPlan100_50(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepSlabPlan100_51(System.IntPtr pFiler);
-  public delegate System.IntPtr SwigDelegateAECDbDispRepSlabPlan100_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-  public delegate System.IntPtr SwigDelegateAECDbDispRepSlabPlan100_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispRepSlabPlan100_52(int ver, System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispRepSlabPlan100_53(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepSlabPlan100_54(int format, int version, System.IntPtr pAuditInfo);
   public delegate System.IntPtr SwigDelegateAECDbDispRepSlabPlan100_55();
   public delegate System.IntPtr SwigDelegateAECDbDispRepSlabPlan100_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, System.IntPtr pField);

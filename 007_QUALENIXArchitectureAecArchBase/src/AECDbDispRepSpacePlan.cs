@@ -140,10 +140,10 @@ namespace QUALENIX.Architecture.AecArchBase {
         /// <summary>
         /// MaintReleaseVer is passed by value here, although the managed override takes it by ref.
         /// </summary>
-        public delegate int SwigDelegateAECDbDispRepSpacePlan_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+        public delegate int SwigDelegateAECDbDispRepSpacePlan_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateAECDbDispRepSpacePlan_51(IntPtr pFiler);
-        public delegate IntPtr SwigDelegateAECDbDispRepSpacePlan_52(int ver, IntPtr replaceId, bool exchangeXData);
-        public delegate IntPtr SwigDelegateAECDbDispRepSpacePlan_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+        public delegate IntPtr SwigDelegateAECDbDispRepSpacePlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+        public delegate IntPtr SwigDelegateAECDbDispRepSpacePlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
         public delegate void SwigDelegateAECDbDispRepSpacePlan_54(int format, int version, IntPtr pAuditInfo);
         public delegate IntPtr SwigDelegateAECDbDispRepSpacePlan_55();
         public delegate IntPtr SwigDelegateAECDbDispRepSpacePlan_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1400,7 +1400,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       }
     }
         
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       // The filer wrapper is disposed once getObjectSaveVersion returns. An override must not keep
       // it after the call.
       using (var pFiler_ = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false  )) { return (int)getObjectSaveVersion(pFiler_, ref pMaintVer); } 
@@ -1411,14 +1411,14 @@ namespace QUALENIX.Architecture.AecArchBase {
       return (int)getObjectSaveVersion(pFiler_);
     }
         
-        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       // The id wrapper is disposed when the override returns. The int is cast to DwgVersion, so
       // the numbering of the two enums must stay aligned.
       using (var replaceId_ = new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false))
             return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, replaceId_, ref exchangeXData)).Handle;
     }
         
-        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       // Same as the overload above, with the save format also cast from int. The parameter order
       // (format, version) matches swigMethodTypes53.
       using (var replaceId_ = new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false))

@@ -994,7 +994,7 @@ public class AECDbDispRepSpacePlan50 : AECDbDispRepSpacePlan {
       AecArchBase_Globals.throw_native_exception_string(e.ToString());
   }
 }
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // pMaintVer is handed to the override by ref. The int result is the version the override
     // returns.
     return (int)((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
@@ -1004,13 +1004,13 @@ public class AECDbDispRepSpacePlan50 : AECDbDispRepSpacePlan {
     return (int)((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // ver is cast to DwgVersion without a range check. The replacement object's handle goes back
     // to native code.
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // format and ver are cast to their enums without a range check. The object handle returned by
     // the override goes back to native code.
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1253,10 +1253,10 @@ public delegate void SwigDelegateAECDbDispRepSpacePlan50_49(IntPtr pSource);
 /// <summary>
 /// MaintReleaseVer crosses this delegate by value.
 /// </summary>
-public delegate int SwigDelegateAECDbDispRepSpacePlan50_50(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+public delegate int SwigDelegateAECDbDispRepSpacePlan50_50(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 public delegate int SwigDelegateAECDbDispRepSpacePlan50_51(IntPtr pFiler);
-public delegate IntPtr SwigDelegateAECDbDispRepSpacePlan50_52(int ver, IntPtr replaceId, bool exchangeXData);
-public delegate IntPtr SwigDelegateAECDbDispRepSpacePlan50_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+public delegate IntPtr SwigDelegateAECDbDispRepSpacePlan50_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+public delegate IntPtr SwigDelegateAECDbDispRepSpacePlan50_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
 public delegate void SwigDelegateAECDbDispRepSpacePlan50_54(int format, int version, IntPtr pAuditInfo);
 public delegate IntPtr SwigDelegateAECDbDispRepSpacePlan50_55();
 /// <summary>

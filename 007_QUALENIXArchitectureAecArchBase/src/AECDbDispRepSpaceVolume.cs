@@ -915,7 +915,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       }
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
@@ -923,13 +923,13 @@ namespace QUALENIX.Architecture.AecArchBase {
       return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       // ver is cast to DwgVersion without a range check, and the replacement object goes back as a
       // raw pointer.
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
@@ -1073,10 +1073,10 @@ namespace QUALENIX.Architecture.AecArchBase {
     public delegate void SwigDelegateAECDbDispRepSpaceVolume_47(IntPtr objectId);
     public delegate void SwigDelegateAECDbDispRepSpaceVolume_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbDispRepSpaceVolume_49(IntPtr pSource);
-    public delegate int SwigDelegateAECDbDispRepSpaceVolume_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDispRepSpaceVolume_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepSpaceVolume_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateAECDbDispRepSpaceVolume_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateAECDbDispRepSpaceVolume_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepSpaceVolume_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbDispRepSpaceVolume_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDispRepSpaceVolume_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateAECDbDispRepSpaceVolume_55();
     public delegate IntPtr SwigDelegateAECDbDispRepSpaceVolume_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -970,7 +970,7 @@ public class AECDbDispRepStair : QUALENIX.Architecture.AecBase.AECDbDispRep {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -978,7 +978,7 @@ public class AECDbDispRepStair : QUALENIX.Architecture.AecBase.AECDbDispRep {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -986,7 +986,7 @@ public class AECDbDispRepStair : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// Format and version arrive as ints and are cast to their enums unchecked. The returned object
   /// crosses back as its raw handle.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1122,10 +1122,10 @@ public class AECDbDispRepStair : QUALENIX.Architecture.AecBase.AECDbDispRep {
   public delegate void SwigDelegateAECDbDispRepStair_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepStair_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepStair_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepStair_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepStair_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepStair_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepStair_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepStair_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepStair_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepStair_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepStair_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepStair_55();
   public delegate IntPtr SwigDelegateAECDbDispRepStair_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -699,7 +699,7 @@ public class AECDbDispRepStairPlan100 : AECDbDispRepStairPlanCommon {
 		}
 	}
 
-	private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+	private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
 		return (int) ((OdDbObject) this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
 	}
 
@@ -711,14 +711,14 @@ public class AECDbDispRepStairPlan100 : AECDbDispRepStairPlanCommon {
 	/// ver is cast to DwgVersion and the replacement id is borrowed. The returned object crosses
 	/// the boundary as its raw native pointer.
 	/// </summary>
-	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
 		return OdDbObject.getCPtr(((OdDbObject) this).decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 	}
 
 	/// <summary>
 	/// Same as the three-argument form, with the save format cast to OdDb_SaveType first.
 	/// </summary>
-	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
 		return OdDbObject.getCPtr(((OdDbObject) this).decomposeForSave((OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 	}
 
@@ -932,10 +932,10 @@ public class AECDbDispRepStairPlan100 : AECDbDispRepStairPlanCommon {
 	public delegate void SwigDelegateAECDbDispRepStairPlan100_47(IntPtr objectId);
 	public delegate void SwigDelegateAECDbDispRepStairPlan100_48(IntPtr pObject);
 	public delegate void SwigDelegateAECDbDispRepStairPlan100_49(IntPtr pSource);
-	public delegate int SwigDelegateAECDbDispRepStairPlan100_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+	public delegate int SwigDelegateAECDbDispRepStairPlan100_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
 	public delegate int SwigDelegateAECDbDispRepStairPlan100_51(IntPtr pFiler);
-	public delegate IntPtr SwigDelegateAECDbDispRepStairPlan100_52(int ver, IntPtr replaceId, bool exchangeXData);
-	public delegate IntPtr SwigDelegateAECDbDispRepStairPlan100_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+	public delegate IntPtr SwigDelegateAECDbDispRepStairPlan100_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+	public delegate IntPtr SwigDelegateAECDbDispRepStairPlan100_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
 	public delegate void SwigDelegateAECDbDispRepStairPlan100_54(int format, int version, IntPtr pAuditInfo);
 	public delegate IntPtr SwigDelegateAECDbDispRepStairPlan100_55();
 	public delegate IntPtr SwigDelegateAECDbDispRepStairPlan100_56([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

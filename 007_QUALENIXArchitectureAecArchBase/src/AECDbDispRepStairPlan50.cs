@@ -850,7 +850,7 @@ public class AECDbDispRepStairPlan50 : AECDbDispRepStairPlanCommon {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int) ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -858,11 +858,11 @@ public class AECDbDispRepStairPlan50 : AECDbDispRepStairPlanCommon {
     return (int) ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1051,10 +1051,10 @@ public delegate void SwigDelegateAECDbDispRepStairPlan50_47(IntPtr objectId);
 public delegate void SwigDelegateAECDbDispRepStairPlan50_48(IntPtr pObject);
 public delegate void SwigDelegateAECDbDispRepStairPlan50_49(IntPtr pSource);
 public delegate IntPtr SwigDelegateAECDbDispRepStairPlan50_5();
-public delegate int SwigDelegateAECDbDispRepStairPlan50_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+public delegate int SwigDelegateAECDbDispRepStairPlan50_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 public delegate int SwigDelegateAECDbDispRepStairPlan50_51(IntPtr pFiler);
-public delegate IntPtr SwigDelegateAECDbDispRepStairPlan50_52(int ver, IntPtr replaceId, bool exchangeXData);
-public delegate IntPtr SwigDelegateAECDbDispRepStairPlan50_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+public delegate IntPtr SwigDelegateAECDbDispRepStairPlan50_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+public delegate IntPtr SwigDelegateAECDbDispRepStairPlan50_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
 public delegate void SwigDelegateAECDbDispRepStairPlan50_54(int format, int version, IntPtr pAuditInfo);
 public delegate IntPtr SwigDelegateAECDbDispRepStairPlan50_55();
 public delegate IntPtr SwigDelegateAECDbDispRepStairPlan50_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

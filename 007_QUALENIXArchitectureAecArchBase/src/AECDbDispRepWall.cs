@@ -876,9 +876,10 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString()); }
   /// The override takes pMaintVer by ref, so it works on a local copy. MaintReleaseVer is a value
   /// the native side passes by value, so what the override assigns stays in that copy.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
         var T_pMaintVer = pMaintVer;
     int ret = (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref T_pMaintVer);
+    pMaintVer = T_pMaintVer;
     return ret;
 }
 
@@ -890,19 +891,21 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString()); }
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
 }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
         // The local exists because the override takes exchangeXData by ref.
         var T_exchangeXData = exchangeXData;
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject ret = (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref T_exchangeXData);
+    exchangeXData = T_exchangeXData;
     // A null object from the override reaches native code as a zero pointer.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(ret).Handle;
 }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
         var T_exchangeXData = exchangeXData;
     // The save format and the version cross as ints and are cast back to their enums for the
     // override.
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject ret = (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref T_exchangeXData);
+    exchangeXData = T_exchangeXData;
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(ret).Handle;
 }
 
@@ -1190,10 +1193,10 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString()); throw e; }
   /// than IntPtr. Its SwigDirectorMethod therefore receives a wrapper and reads its handle through
   /// getCPtr.
   /// </summary>
-  public delegate int SwigDelegateAECDbDispRepWall_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepWall_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWall_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepWall_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepWall_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepWall_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepWall_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepWall_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepWall_55();
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepWall_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

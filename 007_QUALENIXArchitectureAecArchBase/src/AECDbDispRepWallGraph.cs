@@ -1103,7 +1103,7 @@ namespace QUALENIX.Architecture.AecArchBase {
   /// <summary>
   /// The filer is borrowed, and the result is returned as an int.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1116,7 +1116,7 @@ namespace QUALENIX.Architecture.AecArchBase {
   /// raw pointer, so a null result becomes a zero pointer. There is no try block, so exceptions are
   /// not converted.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1124,7 +1124,7 @@ namespace QUALENIX.Architecture.AecArchBase {
   /// Adds a save format, cast from int to OdDb_SaveType. Both enum casts rely on matching numeric
   /// values on each side.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1289,14 +1289,14 @@ namespace QUALENIX.Architecture.AecArchBase {
     /// The maintenance version is passed by value here, while the managed override receives it by
     /// ref.
     /// </summary>
-    public delegate int SwigDelegateAECDbDispRepWallGraph_50(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDispRepWallGraph_50(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepWallGraph_51(global::System.IntPtr pFiler);
     /// <summary>
     /// exchangeXData is passed by value here, while the override takes it by ref. The same holds in
     /// overload 53.
     /// </summary>
-    public delegate global::System.IntPtr SwigDelegateAECDbDispRepWallGraph_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-    public delegate global::System.IntPtr SwigDelegateAECDbDispRepWallGraph_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateAECDbDispRepWallGraph_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateAECDbDispRepWallGraph_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDispRepWallGraph_54(int format, int version, global::System.IntPtr pAuditInfo);
     public delegate global::System.IntPtr SwigDelegateAECDbDispRepWallGraph_55();
     public delegate global::System.IntPtr SwigDelegateAECDbDispRepWallGraph_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

@@ -67,10 +67,10 @@ public class AECDbDispRepWallModel : AECDbDispRepWall {
   public delegate void SwigDelegateAECDbDispRepWallModel_47(System.IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepWallModel_48(System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepWallModel_49(System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepWallModel_50(System.IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepWallModel_50(System.IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWallModel_51(System.IntPtr pFiler);
-  public delegate System.IntPtr SwigDelegateAECDbDispRepWallModel_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-  public delegate System.IntPtr SwigDelegateAECDbDispRepWallModel_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispRepWallModel_52(int ver, System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispRepWallModel_53(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepWallModel_54(int format, int version, System.IntPtr pAuditInfo);
   public delegate System.IntPtr SwigDelegateAECDbDispRepWallModel_55();
   public delegate System.IntPtr SwigDelegateAECDbDispRepWallModel_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, System.IntPtr pField);
@@ -1029,7 +1029,7 @@ public class AECDbDispRepWallModel : AECDbDispRepWall {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1037,11 +1037,11 @@ public class AECDbDispRepWallModel : AECDbDispRepWall {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

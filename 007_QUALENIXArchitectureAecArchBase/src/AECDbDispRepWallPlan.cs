@@ -65,10 +65,10 @@ public class AECDbDispRepWallPlan : AECDbDispRepWall {
   public delegate void SwigDelegateAECDbDispRepWallPlan_47(System.IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepWallPlan_48(System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepWallPlan_49(System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepWallPlan_50(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepWallPlan_50(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWallPlan_51(System.IntPtr pFiler);
-  public delegate System.IntPtr SwigDelegateAECDbDispRepWallPlan_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-  public delegate System.IntPtr SwigDelegateAECDbDispRepWallPlan_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispRepWallPlan_52(int ver, System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispRepWallPlan_53(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepWallPlan_54(int format, int version, System.IntPtr pAuditInfo);
   public delegate System.IntPtr SwigDelegateAECDbDispRepWallPlan_55();
   public delegate System.IntPtr SwigDelegateAECDbDispRepWallPlan_56([MarshalAs(UnmanagedType.LPWStr)]string fieldName, System.IntPtr pField);
@@ -1210,7 +1210,7 @@ public class AECDbDispRepWallPlan : AECDbDispRepWall {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1218,11 +1218,11 @@ public class AECDbDispRepWallPlan : AECDbDispRepWall {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -950,7 +950,7 @@ public class AECDbDispRepWallRcp : AECDbDispRepWallPlan {
     } 
   }
 
-  private Int32 SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private Int32 SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -958,11 +958,11 @@ public class AECDbDispRepWallRcp : AECDbDispRepWallPlan {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1143,10 +1143,10 @@ public class AECDbDispRepWallRcp : AECDbDispRepWallPlan {
   /// <summary>
   /// MaintReleaseVer crosses here by value, while the override receives it by ref.
   /// </summary>
-  public delegate Int32 SwigDelegateAECDbDispRepWallRcp_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate Int32 SwigDelegateAECDbDispRepWallRcp_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate Int32 SwigDelegateAECDbDispRepWallRcp_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepWallRcp_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepWallRcp_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWallRcp_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWallRcp_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepWallRcp_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepWallRcp_55();
   public delegate IntPtr SwigDelegateAECDbDispRepWallRcp_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1247,7 +1247,7 @@ public class AECDbDispRepWallXSection : AECDbDispRepWall {
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(
     IntPtr pFiler,
-    MaintReleaseVer pMaintVer) {
+    ref MaintReleaseVer pMaintVer) {
     return (int)(getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), ref pMaintVer));
   }
 
@@ -1261,7 +1261,7 @@ public class AECDbDispRepWallXSection : AECDbDispRepWall {
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(
     int ver,
     IntPtr replaceId,
-    bool exchangeXData) {
+    ref bool exchangeXData) {
     // Both ver and the returned object cross as plain values. The int becomes DwgVersion without a
     // range check, and a null result becomes a zero pointer.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1272,7 +1272,7 @@ public class AECDbDispRepWallXSection : AECDbDispRepWall {
     int format,
     int ver,
     IntPtr replaceId,
-    bool exchangeXData) {
+    ref bool exchangeXData) {
     // format and ver are cast from int without checks, as in the overload above.
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
@@ -1449,10 +1449,10 @@ public class AECDbDispRepWallXSection : AECDbDispRepWall {
   public delegate void SwigDelegateAECDbDispRepWallXSection_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepWallXSection_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepWallXSection_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepWallXSection_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepWallXSection_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWallXSection_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepWallXSection_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepWallXSection_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWallXSection_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWallXSection_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepWallXSection_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepWallXSection_55();
   public delegate IntPtr SwigDelegateAECDbDispRepWallXSection_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

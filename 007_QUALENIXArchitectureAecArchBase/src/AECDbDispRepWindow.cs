@@ -1063,7 +1063,7 @@ namespace QUALENIX.Architecture.AecArchBase {
           }
         }
         
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
           // The filer is wrapped, and the save version goes back as its int value.
           return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
         }
@@ -1072,13 +1072,13 @@ namespace QUALENIX.Architecture.AecArchBase {
           return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
         }
         
-        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
           // The version arrives as an int and is cast to DwgVersion. The replacement id is wrapped
           // without ownership, and the resulting object goes back as a raw handle.
           return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
         
-        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
           // This matches the overload above with an extra save format, which also arrives as an
           // int.
           return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1320,10 +1320,10 @@ namespace QUALENIX.Architecture.AecArchBase {
         public delegate void SwigDelegateAECDbDispRepWindow_47(global::System.IntPtr objectId);
         public delegate void SwigDelegateAECDbDispRepWindow_48(global::System.IntPtr pObject);
         public delegate void SwigDelegateAECDbDispRepWindow_49(global::System.IntPtr pSource);
-        public delegate int SwigDelegateAECDbDispRepWindow_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+        public delegate int SwigDelegateAECDbDispRepWindow_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateAECDbDispRepWindow_51(global::System.IntPtr pFiler);
-        public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindow_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-        public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindow_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+        public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindow_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+        public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindow_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
         public delegate void SwigDelegateAECDbDispRepWindow_54(int format, int version, global::System.IntPtr pAuditInfo);
         public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindow_55();
         public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindow_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

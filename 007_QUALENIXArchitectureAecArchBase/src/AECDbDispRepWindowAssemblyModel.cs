@@ -1078,7 +1078,7 @@ namespace QUALENIX.Architecture.AecArchBase {
         /// Calls the overload that takes the maintenance release version. The save version returns
         /// as an int.
         /// </summary>
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
             return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
         }
 
@@ -1090,11 +1090,11 @@ namespace QUALENIX.Architecture.AecArchBase {
         /// The DWG version arrives as an int and is cast to DwgVersion. The returned object goes
         /// back as its raw pointer, or zero when the override returns null.
         /// </summary>
-        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
             return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
 
-        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
             return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
 
@@ -1335,10 +1335,10 @@ namespace QUALENIX.Architecture.AecArchBase {
         public delegate void SwigDelegateAECDbDispRepWindowAssemblyModel_47(IntPtr objectId);
         public delegate void SwigDelegateAECDbDispRepWindowAssemblyModel_48(IntPtr pObject);
         public delegate void SwigDelegateAECDbDispRepWindowAssemblyModel_49(IntPtr pSource);
-        public delegate int SwigDelegateAECDbDispRepWindowAssemblyModel_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+        public delegate int SwigDelegateAECDbDispRepWindowAssemblyModel_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateAECDbDispRepWindowAssemblyModel_51(IntPtr pFiler);
-        public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyModel_52(int ver, IntPtr replaceId, bool exchangeXData);
-        public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyModel_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+        public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyModel_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+        public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyModel_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
         public delegate void SwigDelegateAECDbDispRepWindowAssemblyModel_54(int format, int version, IntPtr pAuditInfo);
         public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyModel_55();
         public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyModel_56([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1071,7 +1071,7 @@ OdRxClass.getCPtr(isA()).Handle;
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     int ret = (int)((AECDbDispRepWindowAssemblyPlan100)(object)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false), ref pMaintVer);
     return ret;
   }
@@ -1085,7 +1085,7 @@ OdRxClass.getCPtr(isA()).Handle;
   /// The version arrives as int and is cast to DwgVersion. exchangeXData is passed by ref to the
   /// override.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     var ret = OdDbObject.getCPtr(((AECDbDispRepWindowAssemblyPlan100)(object)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     return ret;
   }
@@ -1093,7 +1093,7 @@ OdRxClass.getCPtr(isA()).Handle;
   /// <summary>
   /// format and ver arrive as ints and are cast to OdDb_SaveType and DwgVersion, in that order.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     var ret = OdDbObject.getCPtr(((AECDbDispRepWindowAssemblyPlan100)(object)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     return ret;
   }
@@ -1423,10 +1423,10 @@ System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.
   /// <summary>
   /// MaintReleaseVer crosses into managed code by value in this signature.
   /// </summary>
-  public delegate int SwigDelegateAECDbDispRepWindowAssemblyPlan100_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepWindowAssemblyPlan100_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWindowAssemblyPlan100_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan100_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan100_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan100_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan100_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepWindowAssemblyPlan100_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan100_55();
   public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan100_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -220,10 +220,10 @@ public class AECDbDispRepWindowAssemblyPlan50 : AECDbDispRepWindowAssemblyPlan {
 	/// <summary>
 	/// MaintReleaseVer arrives by value here, while the managed member takes it by ref.
 	/// </summary>
-	public delegate int SwigDelegateAECDbDispRepWindowAssemblyPlan50_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+	public delegate int SwigDelegateAECDbDispRepWindowAssemblyPlan50_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 	public delegate int SwigDelegateAECDbDispRepWindowAssemblyPlan50_51(IntPtr pFiler);
-	public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan50_52(int ver, IntPtr replaceId, bool exchangeXData);
-	public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan50_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+	public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan50_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+	public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan50_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
 	public delegate void SwigDelegateAECDbDispRepWindowAssemblyPlan50_54(int format, int version, IntPtr pAuditInfo);
 	public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan50_55();
 	public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan50_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1045,7 +1045,7 @@ public class AECDbDispRepWindowAssemblyPlan50 : AECDbDispRepWindowAssemblyPlan {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1053,11 +1053,11 @@ public class AECDbDispRepWindowAssemblyPlan50 : AECDbDispRepWindowAssemblyPlan {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

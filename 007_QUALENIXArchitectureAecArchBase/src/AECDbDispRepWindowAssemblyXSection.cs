@@ -512,10 +512,10 @@ public class AECDbDispRepWindowAssemblyXSection : AECDbDispRepWindowAssembly {
   public delegate void SwigDelegateAECDbDispRepWindowAssemblyXSection_47(System.IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepWindowAssemblyXSection_48(System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepWindowAssemblyXSection_49(System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepWindowAssemblyXSection_50(System.IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepWindowAssemblyXSection_50(System.IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWindowAssemblyXSection_51(System.IntPtr pFiler);
-  public delegate System.IntPtr SwigDelegateAECDbDispRepWindowAssemblyXSection_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-  public delegate System.IntPtr SwigDelegateAECDbDispRepWindowAssemblyXSection_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispRepWindowAssemblyXSection_52(int ver, System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbDispRepWindowAssemblyXSection_53(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepWindowAssemblyXSection_54(int format, int version, System.IntPtr pAuditInfo);
   public delegate System.IntPtr SwigDelegateAECDbDispRepWindowAssemblyXSection_55();
   public delegate System.IntPtr SwigDelegateAECDbDispRepWindowAssemblyXSection_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, System.IntPtr pField);
@@ -1142,7 +1142,7 @@ public class AECDbDispRepWindowAssemblyXSection : AECDbDispRepWindowAssembly {
   /// pMaintVer arrives by value and is passed to the override by ref, so the override works on a
   /// local copy. Only the returned version goes back, as an int.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int) this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1154,14 +1154,14 @@ public class AECDbDispRepWindowAssemblyXSection : AECDbDispRepWindowAssembly {
   /// ver arrives as an int and is cast to DwgVersion. exchangeXData is a local copy passed by ref.
   /// The native pointer of the returned object goes back.
   /// </summary>
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
   /// Same as the overload above, with the save format also cast from int.
   /// </summary>
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(this.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -211,10 +211,10 @@ public class AECDbDispRepWindowElev : AECDbDispRepWindowModel {
   public delegate void SwigDelegateAECDbDispRepWindowElev_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepWindowElev_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepWindowElev_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepWindowElev_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepWindowElev_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWindowElev_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepWindowElev_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepWindowElev_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWindowElev_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWindowElev_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepWindowElev_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepWindowElev_55();
   public delegate IntPtr SwigDelegateAECDbDispRepWindowElev_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1272,7 +1272,7 @@ public class AECDbDispRepWindowElev : AECDbDispRepWindowModel {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1280,13 +1280,13 @@ public class AECDbDispRepWindowElev : AECDbDispRepWindowModel {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version int is cast to DwgVersion unchecked. The id wrapper is built with false, like
     // the other incoming ids.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The format and version ints are cast to their enums unchecked. The returned object is sent
     // back as a raw handle, which is zero for null.
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

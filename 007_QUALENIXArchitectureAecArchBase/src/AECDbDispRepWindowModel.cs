@@ -1087,7 +1087,7 @@ public class AECDbDispRepWindowModel : AECDbDispRepWindow {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion((QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false)), ref pMaintVer);
   }
 
@@ -1099,14 +1099,14 @@ public class AECDbDispRepWindowModel : AECDbDispRepWindow {
   /// ver crosses as int and is cast to DwgVersion without a range check. The replacement id is
   /// wrapped without ownership.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, (new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false)), ref exchangeXData)).Handle;
   }
 
   /// <summary>
   /// format and ver cross as int and are cast to OdDb_SaveType and DwgVersion without range checks.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, (new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false)), ref exchangeXData)).Handle;
   }
 
@@ -1282,10 +1282,10 @@ public class AECDbDispRepWindowModel : AECDbDispRepWindow {
   public delegate void SwigDelegateAECDbDispRepWindowModel_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepWindowModel_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepWindowModel_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepWindowModel_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepWindowModel_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWindowModel_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepWindowModel_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepWindowModel_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWindowModel_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWindowModel_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepWindowModel_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepWindowModel_55();
   public delegate IntPtr SwigDelegateAECDbDispRepWindowModel_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -788,7 +788,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       catch(Exception e) {AecArchBase_Globals.throw_native_exception_string(e.ToString()); return;}
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       // MaintReleaseVer arrives by value and is passed by ref, to match the overload that
       // swigMethodTypes50 selects.
       return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -799,13 +799,13 @@ namespace QUALENIX.Architecture.AecArchBase {
       return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
     }
 
-    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
       // ver is cast to DwgVersion. exchangeXData is passed by ref to the override, as the
       // MakeByRefType entry in swigMethodTypes52 requires.
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
-    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+    private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
       // Four-argument overload. format is cast to OdDb_SaveType and ver to DwgVersion.
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
@@ -1008,10 +1008,10 @@ namespace QUALENIX.Architecture.AecArchBase {
     /// MaintReleaseVer is marshalled by value here, although the managed override receives it by
     /// ref.
     /// </summary>
-    public delegate int SwigDelegateAECDbDispRepWindowPlan_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbDispRepWindowPlan_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepWindowPlan_51(global::System.IntPtr pFiler);
-    public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindowPlan_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-    public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindowPlan_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindowPlan_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+    public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindowPlan_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbDispRepWindowPlan_54(int format, int version, global::System.IntPtr pAuditInfo);
     public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindowPlan_55();
     public delegate global::System.IntPtr SwigDelegateAECDbDispRepWindowPlan_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);

@@ -1066,7 +1066,7 @@ public class AECDbDispRepWindowXSection : AECDbDispRepWindow {
   /// The two getObjectSaveVersion overloads are told apart by the extra maintenance-version
   /// parameter.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
  {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
@@ -1082,7 +1082,7 @@ public class AECDbDispRepWindowXSection : AECDbDispRepWindow {
   /// The version arrives as int and is cast to DwgVersion without a range check. The returned
   /// object crosses as a raw handle.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
  {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
@@ -1092,7 +1092,7 @@ public class AECDbDispRepWindowXSection : AECDbDispRepWindow {
   /// Differs from the previous overload only by the leading save-format argument, which is cast to
   /// OdDb_SaveType.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
  {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
@@ -1274,10 +1274,10 @@ public class AECDbDispRepWindowXSection : AECDbDispRepWindow {
   public delegate void SwigDelegateAECDbDispRepWindowXSection_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepWindowXSection_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepWindowXSection_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepWindowXSection_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepWindowXSection_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWindowXSection_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispRepWindowXSection_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispRepWindowXSection_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWindowXSection_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispRepWindowXSection_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepWindowXSection_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispRepWindowXSection_55();
   public delegate IntPtr SwigDelegateAECDbDispRepWindowXSection_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

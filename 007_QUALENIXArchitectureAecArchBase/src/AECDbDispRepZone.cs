@@ -343,7 +343,7 @@ public class AECDbDispRepZone : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// <summary>
   /// MaintReleaseVer is passed by value here, while the managed override takes it by ref.
   /// </summary>
-  public delegate int SwigDelegateAECDbDispRepZone_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepZone_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 
   public delegate int SwigDelegateAECDbDispRepZone_51(global::System.IntPtr pFiler);
 
@@ -351,9 +351,9 @@ public class AECDbDispRepZone : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// The format and version arrive as int and are cast to OdDb_SaveType and DwgVersion before the
   /// override is called.
   /// </summary>
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepZone_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepZone_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
 
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepZone_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepZone_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
 
   public delegate void SwigDelegateAECDbDispRepZone_54(int format, int version, global::System.IntPtr pAuditInfo);
 
@@ -1316,7 +1316,7 @@ public class AECDbDispRepZone : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// <summary>
   /// pMaintVer is a by-value parameter of this method, passed by ref to the override.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)(this as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1328,14 +1328,14 @@ public class AECDbDispRepZone : QUALENIX.Architecture.AecBase.AECDbDispRep {
   /// exchangeXData is passed by ref to the override. The converted object is returned as a raw
   /// handle.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr((this as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
   /// Same as the version-only overload, with the save format cast from int to OdDb_SaveType first.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr((this as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

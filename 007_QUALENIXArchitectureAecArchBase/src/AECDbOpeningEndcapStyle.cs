@@ -1167,7 +1167,7 @@ public class AECDbOpeningEndcapStyle : AECDbDictRecord {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1179,14 +1179,14 @@ public class AECDbOpeningEndcapStyle : AECDbDictRecord {
   /// The version arrives as int and is cast to DwgVersion without a range check. The returned
   /// object goes back to native code as its raw handle.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
   /// Same as the other overload, with the save format cast from int to OdDb_SaveType first.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1427,10 +1427,10 @@ public class AECDbOpeningEndcapStyle : AECDbDictRecord {
   public delegate void SwigDelegateAECDbOpeningEndcapStyle_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbOpeningEndcapStyle_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbOpeningEndcapStyle_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbOpeningEndcapStyle_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbOpeningEndcapStyle_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbOpeningEndcapStyle_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbOpeningEndcapStyle_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbOpeningEndcapStyle_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbOpeningEndcapStyle_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbOpeningEndcapStyle_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbOpeningEndcapStyle_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbOpeningEndcapStyle_55();
   public delegate IntPtr SwigDelegateAECDbOpeningEndcapStyle_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

@@ -1657,7 +1657,7 @@ private void SwigDirectorMethodappendToOwner(global::System.IntPtr idPair, globa
   /// pMaintVer arrives by value and is passed to the override by ref. Whatever the override writes
   /// stays in this local copy.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)(((OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer));
   }
 
@@ -1669,7 +1669,7 @@ private void SwigDirectorMethodappendToOwner(global::System.IntPtr idPair, globa
 /// exchangeXData is passed by ref to the override and is matched by typeof(bool).MakeByRefType() in
 /// swigMethodTypes52. Only the returned object handle goes back to native.
 /// </summary>
-private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 }
 
@@ -1678,7 +1678,7 @@ private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver
 /// The four-argument overload adds the save format. Its type array, swigMethodTypes53, must list
 /// OdDb_SaveType first.
 /// </summary>
-private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 }
 
@@ -1922,10 +1922,10 @@ private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int for
   public delegate void SwigDelegateAECDbRailingStyle_48(System.IntPtr pObject);
   public delegate void SwigDelegateAECDbRailingStyle_49(System.IntPtr pSource);
   public delegate System.IntPtr SwigDelegateAECDbRailingStyle_5();
-  public delegate int SwigDelegateAECDbRailingStyle_50(System.IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbRailingStyle_50(System.IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbRailingStyle_51(System.IntPtr pFiler);
-  public delegate System.IntPtr SwigDelegateAECDbRailingStyle_52(int ver, System.IntPtr replaceId, bool exchangeXData);
-  public delegate System.IntPtr SwigDelegateAECDbRailingStyle_53(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbRailingStyle_52(int ver, System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbRailingStyle_53(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbRailingStyle_54(int format, int version, System.IntPtr pAuditInfo);
   public delegate System.IntPtr SwigDelegateAECDbRailingStyle_55();
   public delegate System.IntPtr SwigDelegateAECDbRailingStyle_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, System.IntPtr pField);

@@ -62,10 +62,10 @@ public class AECDbRoofSlabEdgeStyle : AECDbSlabEdgeStyle {
   public delegate void SwigDelegateAECDbRoofSlabEdgeStyle_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbRoofSlabEdgeStyle_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbRoofSlabEdgeStyle_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbRoofSlabEdgeStyle_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbRoofSlabEdgeStyle_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbRoofSlabEdgeStyle_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbRoofSlabEdgeStyle_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbRoofSlabEdgeStyle_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbRoofSlabEdgeStyle_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbRoofSlabEdgeStyle_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbRoofSlabEdgeStyle_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbRoofSlabEdgeStyle_55();
   public delegate IntPtr SwigDelegateAECDbRoofSlabEdgeStyle_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1160,7 +1160,7 @@ public class AECDbRoofSlabEdgeStyle : AECDbSlabEdgeStyle {
   /// <summary>
   /// The filer pointer is wrapped for the override, and the result code goes back as an int.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)(this as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1172,7 +1172,7 @@ public class AECDbRoofSlabEdgeStyle : AECDbSlabEdgeStyle {
   /// The version int is cast to DwgVersion without a range check. Only the raw handle of the
   /// returned object goes back to native code.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr((this as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1180,7 +1180,7 @@ public class AECDbRoofSlabEdgeStyle : AECDbSlabEdgeStyle {
   /// Both the save type and the version are cast from int without a range check, in the order the
   /// native side passes them: format first, then version.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr((this as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

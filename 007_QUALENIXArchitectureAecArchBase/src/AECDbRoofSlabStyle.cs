@@ -1459,7 +1459,7 @@ public class AECDbRoofSlabStyle : AECDbSlabStyle {
   /// <summary>
   /// The filer crosses as a raw pointer and the save version goes back as int.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler localpFiler = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false);
       return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(localpFiler, ref pMaintVer);
   }
@@ -1473,7 +1473,7 @@ public class AECDbRoofSlabStyle : AECDbSlabStyle {
   /// The version arrives as int and is cast to DwgVersion. The returned object goes back as its raw
   /// pointer.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId localreplaceId = new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false);
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, localreplaceId, ref exchangeXData)).Handle;
   }
@@ -1482,7 +1482,7 @@ public class AECDbRoofSlabStyle : AECDbSlabStyle {
   /// Both format and version arrive as ints and are cast to their enums, so the native numeric
   /// values must match those enums.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId localreplaceId = new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false);
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, localreplaceId, ref exchangeXData)).Handle;
   }
@@ -1755,10 +1755,10 @@ public class AECDbRoofSlabStyle : AECDbSlabStyle {
   public delegate void SwigDelegateAECDbRoofSlabStyle_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbRoofSlabStyle_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbRoofSlabStyle_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbRoofSlabStyle_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbRoofSlabStyle_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbRoofSlabStyle_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbRoofSlabStyle_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbRoofSlabStyle_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbRoofSlabStyle_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbRoofSlabStyle_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbRoofSlabStyle_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbRoofSlabStyle_55();
   public delegate IntPtr SwigDelegateAECDbRoofSlabStyle_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

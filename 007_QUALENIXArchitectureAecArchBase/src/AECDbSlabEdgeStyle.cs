@@ -501,10 +501,10 @@ public class AECDbSlabEdgeStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord 
   /// <summary>
   /// MaintReleaseVer crosses by value in this signature.
   /// </summary>
-  public delegate int SwigDelegateAECDbSlabEdgeStyle_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbSlabEdgeStyle_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbSlabEdgeStyle_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbSlabEdgeStyle_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbSlabEdgeStyle_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbSlabEdgeStyle_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbSlabEdgeStyle_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbSlabEdgeStyle_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbSlabEdgeStyle_55();
   public delegate IntPtr SwigDelegateAECDbSlabEdgeStyle_56([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);
@@ -1410,7 +1410,7 @@ public class AECDbSlabEdgeStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord 
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // The filer pointer goes through getFilerPtr here, while the single-argument overload wraps it
     // with GetRXObject.
     return (int)(getObjectSaveVersion(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler.getFilerPtr(pFiler), ref pMaintVer));
@@ -1424,11 +1424,11 @@ public class AECDbSlabEdgeStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord 
   /// The version int is cast to DwgVersion. Only the native pointer of the returned object crosses
   /// back.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // Same as the other decomposeForSave callback, with the save format cast to OdDb_SaveType
     // first.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

@@ -413,10 +413,10 @@ public class AECDbSlabStyle : AECDbDictRecord {
   public delegate void SwigDelegateAECDbSlabStyle_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbSlabStyle_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbSlabStyle_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbSlabStyle_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbSlabStyle_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbSlabStyle_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbSlabStyle_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbSlabStyle_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbSlabStyle_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbSlabStyle_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbSlabStyle_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbSlabStyle_55();
   public delegate IntPtr SwigDelegateAECDbSlabStyle_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1248,7 +1248,7 @@ public class AECDbSlabStyle : AECDbDictRecord {
   /// pMaintVer arrives by value. The override receives it by ref, but any change it makes only
   /// updates this local copy and is not passed back to the native caller.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1260,11 +1260,11 @@ public class AECDbSlabStyle : AECDbDictRecord {
   /// exchangeXData is a by-value parameter here as well, so a value the override assigns through
   /// ref stays in this method. The same holds for the four-argument overload below.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -1177,7 +1177,7 @@ namespace QUALENIX.Architecture.AecArchBase {
       }
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
       // The maintenance release value arrives by value and is passed by ref only because the
       // managed override's signature takes it by ref.
       return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler), ref pMaintVer);
@@ -1187,13 +1187,13 @@ namespace QUALENIX.Architecture.AecArchBase {
       return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler));
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       // The int version is cast to DwgVersion. replaceId is wrapped without ownership, and the
       // object the override returns goes back as a raw pointer.
       return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
@@ -1347,10 +1347,10 @@ namespace QUALENIX.Architecture.AecArchBase {
     public delegate void SwigDelegateAECDbSpaceModifier_47(IntPtr objectId);
     public delegate void SwigDelegateAECDbSpaceModifier_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbSpaceModifier_49(IntPtr pSource);
-    public delegate int SwigDelegateAECDbSpaceModifier_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbSpaceModifier_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbSpaceModifier_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateAECDbSpaceModifier_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateAECDbSpaceModifier_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbSpaceModifier_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbSpaceModifier_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbSpaceModifier_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateAECDbSpaceModifier_55();
     public delegate IntPtr SwigDelegateAECDbSpaceModifier_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

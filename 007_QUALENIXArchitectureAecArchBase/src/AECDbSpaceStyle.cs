@@ -1349,7 +1349,7 @@ namespace QUALENIX.Architecture.AecArchBase {
         /// <summary>
         /// The filer is wrapped as a proxy, and the override's result returns as an int.
         /// </summary>
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
             return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
         }
 
@@ -1361,14 +1361,14 @@ namespace QUALENIX.Architecture.AecArchBase {
         /// The version arrives as an int and is cast to DwgVersion. The object the override returns
         /// goes back to native code as a raw handle.
         /// </summary>
-        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
             return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
 
         /// <summary>
         /// Same as the overload above, plus a save-format int cast to OdDb_SaveType.
         /// </summary>
-        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+        private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
             return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
 
@@ -1593,10 +1593,10 @@ namespace QUALENIX.Architecture.AecArchBase {
         public delegate void SwigDelegateAECDbSpaceStyle_47(global::System.IntPtr objectId);
         public delegate void SwigDelegateAECDbSpaceStyle_48(global::System.IntPtr pObject);
         public delegate void SwigDelegateAECDbSpaceStyle_49(global::System.IntPtr pSource);
-        public delegate int SwigDelegateAECDbSpaceStyle_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+        public delegate int SwigDelegateAECDbSpaceStyle_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateAECDbSpaceStyle_51(global::System.IntPtr pFiler);
-        public delegate global::System.IntPtr SwigDelegateAECDbSpaceStyle_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-        public delegate global::System.IntPtr SwigDelegateAECDbSpaceStyle_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+        public delegate global::System.IntPtr SwigDelegateAECDbSpaceStyle_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+        public delegate global::System.IntPtr SwigDelegateAECDbSpaceStyle_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
         public delegate void SwigDelegateAECDbSpaceStyle_54(int format, int version, global::System.IntPtr pAuditInfo);
         public delegate global::System.IntPtr SwigDelegateAECDbSpaceStyle_55();
         public delegate global::System.IntPtr SwigDelegateAECDbSpaceStyle_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, global::System.IntPtr pField);

@@ -1288,7 +1288,7 @@ namespace QUALENIX.Architecture.AecArchBase
     /// pMaintVer reaches this method by value from the delegate. Anything the override writes
     /// through ref changes only this local copy. Native code receives just the int result.
     /// </summary>
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
@@ -1301,7 +1301,7 @@ namespace QUALENIX.Architecture.AecArchBase
     /// is not seen by the native caller. Only the returned object pointer goes back, and a null
     /// object becomes a zero pointer.
     /// </summary>
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
@@ -1309,7 +1309,7 @@ namespace QUALENIX.Architecture.AecArchBase
     /// Same as the other decomposeForSave overload, with the save format passed as an int and cast
     /// back to OdDb_SaveType.
     /// </summary>
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
@@ -1571,10 +1571,10 @@ namespace QUALENIX.Architecture.AecArchBase
     public delegate void SwigDelegateAECDbStairWinderTypeBalanced_47(IntPtr objectId);
     public delegate void SwigDelegateAECDbStairWinderTypeBalanced_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbStairWinderTypeBalanced_49(IntPtr pSource);
-    public delegate int SwigDelegateAECDbStairWinderTypeBalanced_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+    public delegate int SwigDelegateAECDbStairWinderTypeBalanced_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbStairWinderTypeBalanced_51(IntPtr pFiler);
-    public delegate IntPtr SwigDelegateAECDbStairWinderTypeBalanced_52(int ver, IntPtr replaceId, bool exchangeXData);
-    public delegate IntPtr SwigDelegateAECDbStairWinderTypeBalanced_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbStairWinderTypeBalanced_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+    public delegate IntPtr SwigDelegateAECDbStairWinderTypeBalanced_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
     public delegate void SwigDelegateAECDbStairWinderTypeBalanced_54(int format, int version, IntPtr pAuditInfo);
     public delegate IntPtr SwigDelegateAECDbStairWinderTypeBalanced_55();
     public delegate IntPtr SwigDelegateAECDbStairWinderTypeBalanced_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -995,7 +995,7 @@ public class AECDbStairWinderTypeManual : AECDbStairWinderType {
   /// The filer pointer is wrapped for the override. The enum result goes back to native code as an
   /// int.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1007,11 +1007,11 @@ public class AECDbStairWinderTypeManual : AECDbStairWinderType {
   /// ver is cast to DwgVersion unchecked. Only the raw handle of the returned object goes back to
   /// native code.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1149,10 +1149,10 @@ public class AECDbStairWinderTypeManual : AECDbStairWinderType {
   public delegate void SwigDelegateAECDbStairWinderTypeManual_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbStairWinderTypeManual_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbStairWinderTypeManual_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbStairWinderTypeManual_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbStairWinderTypeManual_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbStairWinderTypeManual_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbStairWinderTypeManual_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbStairWinderTypeManual_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbStairWinderTypeManual_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbStairWinderTypeManual_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbStairWinderTypeManual_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbStairWinderTypeManual_55();
   public delegate IntPtr SwigDelegateAECDbStairWinderTypeManual_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -1121,7 +1121,7 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr jarg1, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer obj) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr jarg1, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer obj) {
     return (int)this.getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(jarg1, false, false), ref obj);
   }
 
@@ -1133,7 +1133,7 @@ namespace QUALENIX.Architecture.AecArchBase {
   /// The version arrives as an int and is cast to DwgVersion. The returned object goes back to
   /// native code as its native pointer.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int jarg1, global::System.IntPtr jarg2, bool jarg3) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int jarg1, global::System.IntPtr jarg2, ref bool jarg3) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)jarg1, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(jarg2, false), ref jarg3)).Handle;
   }
 
@@ -1141,7 +1141,7 @@ namespace QUALENIX.Architecture.AecArchBase {
   /// The format and version arrive as ints and are cast to their enums in parameter order: format
   /// first, then version.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int jarg1, int jarg2, global::System.IntPtr jarg3, bool jarg4) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int jarg1, int jarg2, global::System.IntPtr jarg3, ref bool jarg4) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)jarg1, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)jarg2, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(jarg3, false), ref jarg4)).Handle;
   }
 
@@ -1376,10 +1376,10 @@ namespace QUALENIX.Architecture.AecArchBase {
   public delegate void SwigDelegateAECDbStdSizeOpeningList_47(global::System.IntPtr objectId);
   public delegate void SwigDelegateAECDbStdSizeOpeningList_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbStdSizeOpeningList_49(global::System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbStdSizeOpeningList_50(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbStdSizeOpeningList_50(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbStdSizeOpeningList_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbStdSizeOpeningList_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbStdSizeOpeningList_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbStdSizeOpeningList_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbStdSizeOpeningList_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbStdSizeOpeningList_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbStdSizeOpeningList_55();
   /// <summary>

@@ -1771,7 +1771,7 @@ public class AECDbVarsArchBase : QUALENIX.Architecture.AecBase.AECDbVars {
   /// <summary>
   /// The enum result is cast to int for native code, as with the other status-returning callbacks.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, /*throw cast error*/ false, /*dont destroy obj*/ false), ref pMaintVer);
   }
 
@@ -1783,14 +1783,14 @@ public class AECDbVarsArchBase : QUALENIX.Architecture.AecBase.AECDbVars {
   /// ver arrives as int and is cast to DwgVersion unchecked. A null result goes back as a zero
   /// handle.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
   /// The same as the previous overload, with a leading save format cast to OdDb_SaveType.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -2028,10 +2028,10 @@ public class AECDbVarsArchBase : QUALENIX.Architecture.AecBase.AECDbVars {
   public delegate void SwigDelegateAECDbVarsArchBase_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbVarsArchBase_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbVarsArchBase_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbVarsArchBase_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbVarsArchBase_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbVarsArchBase_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbVarsArchBase_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbVarsArchBase_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbVarsArchBase_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbVarsArchBase_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbVarsArchBase_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbVarsArchBase_55();
   public delegate IntPtr SwigDelegateAECDbVarsArchBase_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

@@ -606,10 +606,10 @@ public class AECDbWallStyle : AECDbDictRecord {
   public delegate void SwigDelegateAECDbWallStyle_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbWallStyle_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbWallStyle_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbWallStyle_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbWallStyle_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbWallStyle_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbWallStyle_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbWallStyle_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbWallStyle_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbWallStyle_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbWallStyle_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbWallStyle_55();
   public delegate IntPtr SwigDelegateAECDbWallStyle_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1528,7 +1528,7 @@ public class AECDbWallStyle : AECDbDictRecord {
   /// pMaintVer arrives as a value in this callback. It is handed to the override by ref so that the
   /// by-ref overload chosen by swigMethodTypes50 matches.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1540,14 +1540,14 @@ public class AECDbWallStyle : AECDbDictRecord {
   /// ver is a native integer cast to DwgVersion, so the numbering must match the native one.
   /// exchangeXData is passed by ref to fit the overload that swigMethodTypes52 selects.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
   /// <summary>
   /// Both format and ver cross as native integers and are cast to the managed enums.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

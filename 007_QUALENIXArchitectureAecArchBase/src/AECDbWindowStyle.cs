@@ -1275,7 +1275,7 @@ public class AECDbWindowStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord {
   /// <summary>
   /// The maintenance version arrives by value, and the override receives a local copy of it by ref.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbFiler_null_pFiler = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false);
     return (int)getObjectSaveVersion(QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbFiler_null_pFiler, ref pMaintVer);
   }
@@ -1289,7 +1289,7 @@ public class AECDbWindowStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord {
   /// ver is cast to DwgVersion without a range check. The object returned by the override crosses
   /// as a raw pointer.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbObjectId_null_replaceId = new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false);
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbObjectId_null_replaceId, ref exchangeXData)).Handle;
   }
@@ -1297,7 +1297,7 @@ public class AECDbWindowStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord {
   /// <summary>
   /// Format precedes version in this overload, and both are cast from int to their enums.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbObjectId_null_replaceId = new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false);
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbObjectId_null_replaceId, ref exchangeXData)).Handle;
   }
@@ -1456,10 +1456,10 @@ public class AECDbWindowStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord {
   public delegate void SwigDelegateAECDbWindowStyle_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbWindowStyle_49(IntPtr pSource);
   public delegate IntPtr SwigDelegateAECDbWindowStyle_5();
-  public delegate int SwigDelegateAECDbWindowStyle_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbWindowStyle_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbWindowStyle_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbWindowStyle_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbWindowStyle_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbWindowStyle_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbWindowStyle_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbWindowStyle_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbWindowStyle_55();
   public delegate IntPtr SwigDelegateAECDbWindowStyle_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

@@ -431,14 +431,14 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   /// <summary>
   /// MaintReleaseVer crosses by value in this signature.
   /// </summary>
-  public delegate int SwigDelegateAECDbZoneDef_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbZoneDef_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbZoneDef_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbZoneDef_52(int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbZoneDef_52(int ver, IntPtr replaceId, ref bool exchangeXData);
   /// <summary>
   /// The bool is passed by value here. The managed override's ref value is assigned to the local
   /// parameter only.
   /// </summary>
-  public delegate IntPtr SwigDelegateAECDbZoneDef_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbZoneDef_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbZoneDef_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbZoneDef_55();
   /// <summary>
@@ -1366,7 +1366,7 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   /// <summary>
   /// The managed override's ref value is written to the local parameter only.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1381,7 +1381,7 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   /// The int version is cast to DwgVersion. The replace id is borrowed, and the returned object
   /// goes back as a raw pointer.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject __tmp_ret = decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(__tmp_ret).Handle;
   }
@@ -1389,7 +1389,7 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   /// <summary>
   /// Same as the other overload, with the save format cast to OdDb_SaveType first.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject __tmp_ret = decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(__tmp_ret).Handle;
   }

@@ -205,10 +205,10 @@ public delegate void SwigDelegateAECDbDispRepOpeningPlanReflected_46(global::Sys
 public delegate void SwigDelegateAECDbDispRepOpeningPlanReflected_47(global::System.IntPtr objectId);
 public delegate void SwigDelegateAECDbDispRepOpeningPlanReflected_48(global::System.IntPtr pObject);
 public delegate void SwigDelegateAECDbDispRepOpeningPlanReflected_49(global::System.IntPtr pSource);
-public delegate int SwigDelegateAECDbDispRepOpeningPlanReflected_50(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+public delegate int SwigDelegateAECDbDispRepOpeningPlanReflected_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 public delegate int SwigDelegateAECDbDispRepOpeningPlanReflected_51(global::System.IntPtr pFiler);
-public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanReflected_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanReflected_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanReflected_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanReflected_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
 public delegate void SwigDelegateAECDbDispRepOpeningPlanReflected_54(int format, int version, global::System.IntPtr pAuditInfo);
 public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanReflected_55();
 public delegate global::System.IntPtr SwigDelegateAECDbDispRepOpeningPlanReflected_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);
@@ -1240,7 +1240,7 @@ return ptr;
   /// <summary>
   /// The two getObjectSaveVersion callbacks have no catch. Each returns the version as int.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     int ret = (int)((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, cPtrHasNewSwigWrapper:false, memoryOwn:false), ref pMaintVer);
     return ret;
   }
@@ -1254,7 +1254,7 @@ return ptr;
   /// ver is cast to DwgVersion without a check, and replaceId is wrapped with the ownership flag
   /// false. The object the override returns goes back as its bare handle.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject result = ((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
 global::System.IntPtr ptr = global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(result).Handle;
     return ptr;
@@ -1263,7 +1263,7 @@ global::System.IntPtr ptr = global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbOb
   /// <summary>
   /// Same as the overload above, with an extra save format cast to OdDb_SaveType unchecked.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject result = ((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
 global::System.IntPtr ptr = global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(result).Handle;
     return ptr;

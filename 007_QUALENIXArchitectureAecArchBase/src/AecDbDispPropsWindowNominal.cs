@@ -1275,7 +1275,7 @@ System.Reflection.BindingFlags.NonPublic, null, methodTypes, null);
   /// The type array for this overload uses a by-ref MaintReleaseVer, so only an override taking
   /// that parameter by ref is found. The override receives pMaintVer by ref.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, cMemoryOwn:false, genClass:false), ref  pMaintVer);
   }
 
@@ -1288,14 +1288,14 @@ System.Reflection.BindingFlags.NonPublic, null, methodTypes, null);
   /// ver is cast to DwgVersion with no range check. exchangeXData goes to the override by ref,
   /// matching the by-ref bool in swigMethodTypes52.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref  exchangeXData))).Handle;
   }
 
   /// <summary>
   /// The four-argument overload takes format before ver, matching swigMethodTypes53.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref  exchangeXData))).Handle;
   }
 
@@ -1575,10 +1575,10 @@ System.Reflection.BindingFlags.NonPublic, null, methodTypes, null);
   /// <summary>
   /// MaintReleaseVer crosses by value in this delegate.
   /// </summary>
-  public delegate int SwigDelegateAECDbDispPropsWindowNominal_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsWindowNominal_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsWindowNominal_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsWindowNominal_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsWindowNominal_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsWindowNominal_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsWindowNominal_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsWindowNominal_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsWindowNominal_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsWindowNominal_56([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

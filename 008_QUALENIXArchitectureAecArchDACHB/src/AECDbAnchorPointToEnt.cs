@@ -1052,7 +1052,7 @@ public class AECDbAnchorPointToEnt : QUALENIX.Architecture.AecBase.AECDbAnchorEn
   /// The filer wrapper plus pMaintVer selects the two-argument overload. Its type list uses
   /// MakeByRefType to match the ref parameter.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1064,11 +1064,11 @@ public class AECDbAnchorPointToEnt : QUALENIX.Architecture.AecBase.AECDbAnchorEn
   /// ver arrives as int and is cast to DwgVersion. exchangeXData goes to the override by ref, and
   /// the returned object goes back as a raw handle.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // format and ver are cast from int to OdDb_SaveType and DwgVersion; otherwise this matches the
     // overload above.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1308,10 +1308,10 @@ public class AECDbAnchorPointToEnt : QUALENIX.Architecture.AecBase.AECDbAnchorEn
   public delegate void SwigDelegateAECDbAnchorPointToEnt_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbAnchorPointToEnt_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbAnchorPointToEnt_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbAnchorPointToEnt_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbAnchorPointToEnt_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbAnchorPointToEnt_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbAnchorPointToEnt_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbAnchorPointToEnt_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbAnchorPointToEnt_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbAnchorPointToEnt_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbAnchorPointToEnt_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbAnchorPointToEnt_55();
   public delegate IntPtr SwigDelegateAECDbAnchorPointToEnt_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

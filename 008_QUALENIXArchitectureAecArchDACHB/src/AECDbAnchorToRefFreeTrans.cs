@@ -210,10 +210,10 @@ public delegate void SwigDelegateAECDbAnchorToRefFreeTrans_46(IntPtr pObject);
 public delegate void SwigDelegateAECDbAnchorToRefFreeTrans_47(IntPtr objectId);
 public delegate void SwigDelegateAECDbAnchorToRefFreeTrans_48(IntPtr pObject);
 public delegate void SwigDelegateAECDbAnchorToRefFreeTrans_49(IntPtr pSource);
-public delegate int SwigDelegateAECDbAnchorToRefFreeTrans_50(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+public delegate int SwigDelegateAECDbAnchorToRefFreeTrans_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 public delegate int SwigDelegateAECDbAnchorToRefFreeTrans_51(IntPtr pFiler);
-public delegate IntPtr SwigDelegateAECDbAnchorToRefFreeTrans_52(int ver, IntPtr replaceId, bool exchangeXData);
-public delegate IntPtr SwigDelegateAECDbAnchorToRefFreeTrans_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+public delegate IntPtr SwigDelegateAECDbAnchorToRefFreeTrans_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+public delegate IntPtr SwigDelegateAECDbAnchorToRefFreeTrans_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
 public delegate void SwigDelegateAECDbAnchorToRefFreeTrans_54(int format, int version, IntPtr pAuditInfo);
 public delegate IntPtr SwigDelegateAECDbAnchorToRefFreeTrans_55();
 public delegate IntPtr SwigDelegateAECDbAnchorToRefFreeTrans_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1073,7 +1073,7 @@ public delegate int SwigDelegateAECDbAnchorToRefFreeTrans_62(bool bUpdateAnchor)
   /// <summary>
   /// pMaintVer is passed to the override by ref, matching the by-ref entry in swigMethodTypes50.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1085,11 +1085,11 @@ public delegate int SwigDelegateAECDbAnchorToRefFreeTrans_62(bool bUpdateAnchor)
   /// The version int is cast to DwgVersion and replaceId wraps the native id. exchangeXData is
   /// passed to the override by ref, and the returned object crosses back as its raw pointer.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -1107,7 +1107,7 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
             }
         }
 
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
             return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
         }
 
@@ -1115,11 +1115,11 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
             return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
         }
 
-        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
             return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
 
-        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+        private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
             return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
 
@@ -1484,13 +1484,13 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
 
 		public delegate void SwigDelegateAECDbAnchorToRefFreeTransOpening_49(IntPtr pSource);
 
-		public delegate int SwigDelegateAECDbAnchorToRefFreeTransOpening_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+		public delegate int SwigDelegateAECDbAnchorToRefFreeTransOpening_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
 
 		public delegate int SwigDelegateAECDbAnchorToRefFreeTransOpening_51(IntPtr pFiler);
 
-		public delegate IntPtr SwigDelegateAECDbAnchorToRefFreeTransOpening_52(int ver, IntPtr replaceId, bool exchangeXData);
+		public delegate IntPtr SwigDelegateAECDbAnchorToRefFreeTransOpening_52(int ver, IntPtr replaceId, ref bool exchangeXData);
 
-		public delegate IntPtr SwigDelegateAECDbAnchorToRefFreeTransOpening_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+		public delegate IntPtr SwigDelegateAECDbAnchorToRefFreeTransOpening_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
 
 		public delegate void SwigDelegateAECDbAnchorToRefFreeTransOpening_54(int format, int version, IntPtr pAuditInfo);
 

@@ -371,11 +371,11 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
   /// <summary>
   /// param arrives by value, and the override writes into the local copy through out.
   /// </summary>
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -391,21 +391,21 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
     return (int)getPointAtParam(arg0, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg1, false));
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, ref double arg1) {
     // arg1 is a by-value parameter passed as out, so any change stays local to this method.
     return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     // dist is a local copy here. Only the returned status code is sent back to native.
     return (int)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -486,7 +486,7 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
   /// <summary>
   /// area behaves like the start and end parameters: the override fills a local through out.
   /// </summary>
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -556,7 +556,7 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
   /// The curve pointer is wrapped directly, with ownership. The override may replace the wrapper
   /// through ref, and the pointer of whatever curve it leaves there is read back afterwards.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
     var pObject = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
         return (int)getOdGeCurve(ref pObject, new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
@@ -565,7 +565,7 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
     var pObject = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
         return (int)getOdGeCurve(ref pObject);

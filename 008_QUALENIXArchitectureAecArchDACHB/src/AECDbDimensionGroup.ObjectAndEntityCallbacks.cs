@@ -145,7 +145,7 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
 	/// The save-version wrappers have no try/catch. An exception thrown by the override goes
 	/// straight out of the callback into native code, unlike the void wrappers above.
 	/// </summary>
-	private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+	private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
 		// pMaintVer is passed by ref, but the value came in by value from native code. Any change
 		// the override makes is not seen by the caller.
 		return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler), ref pMaintVer);
@@ -159,13 +159,13 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
 	/// The returned object's native pointer is handed back as a raw handle. If the override returns
 	/// null, getCPtr yields a zero handle, as long as getCPtr treats null as zero.
 	/// </summary>
-	private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+	private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
 		// exchangeXData is a by-value parameter passed by ref here. An update made by the override
 		// stays in this frame and never reaches native code.
 		return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 	}
 
-	private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+	private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
 		return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 	}
 
@@ -570,7 +570,7 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
 	/// planarity is a by-value parameter that the override writes through out. The result is
 	/// discarded when this method returns, and only the status code reaches native code.
 	/// </summary>
-	private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
+	private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
 		return (int)getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
 	}
 

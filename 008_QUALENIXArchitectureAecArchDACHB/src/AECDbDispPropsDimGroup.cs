@@ -399,10 +399,10 @@ public class AECDbDispPropsDimGroup : AECDbDispProps {
   public delegate void SwigDelegateAECDbDispPropsDimGroup_47(IntPtr objectId);
   public delegate void SwigDelegateAECDbDispPropsDimGroup_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsDimGroup_49(IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispPropsDimGroup_50(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispPropsDimGroup_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsDimGroup_51(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbDispPropsDimGroup_52(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbDispPropsDimGroup_53(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsDimGroup_52(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbDispPropsDimGroup_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispPropsDimGroup_54(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbDispPropsDimGroup_55();
   public delegate IntPtr SwigDelegateAECDbDispPropsDimGroup_56([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -1244,7 +1244,7 @@ public class AECDbDispPropsDimGroup : AECDbDispProps {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The filer is wrapped without ownership, and the version goes back to native code as its
     // integer code.
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1254,14 +1254,14 @@ public class AECDbDispPropsDimGroup : AECDbDispProps {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The integer version code is cast to DwgVersion without any check that it names a defined
     // member. The returned object is passed back as its raw handle, and a null result becomes a
     // zero pointer.
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The format and version codes are cast to their enums without any range check, in the same
     // way as the other decomposeForSave overload.
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

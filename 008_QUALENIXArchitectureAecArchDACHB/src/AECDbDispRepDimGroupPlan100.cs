@@ -227,10 +227,10 @@ public class AECDbDispRepDimGroupPlan100 : global::QUALENIX.Architecture.AecArch
   public delegate void SwigDelegateAECDbDispRepDimGroupPlan100_47(global::System.IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepDimGroupPlan100_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepDimGroupPlan100_49(global::System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepDimGroupPlan100_50(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepDimGroupPlan100_50(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepDimGroupPlan100_51(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepDimGroupPlan100_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepDimGroupPlan100_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepDimGroupPlan100_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepDimGroupPlan100_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepDimGroupPlan100_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepDimGroupPlan100_55();
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepDimGroupPlan100_56([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);
@@ -1170,7 +1170,7 @@ public class AECDbDispRepDimGroupPlan100 : global::QUALENIX.Architecture.AecArch
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     // The two-argument GetRXObject overload is used for the filer here, unlike the three-argument
     // form in the other overload.
     int ret = (int)this.getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
@@ -1182,14 +1182,14 @@ public class AECDbDispRepDimGroupPlan100 : global::QUALENIX.Architecture.AecArch
     return ret;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // The version int is cast to DwgVersion without validation. The ref flag is updated only on
     // this method's local copy.
     global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject ret = this.decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(ret).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // Both ints are cast to their enums without validation, as in the other overload.
     global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject ret = this.decomposeForSave((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(ret).Handle;

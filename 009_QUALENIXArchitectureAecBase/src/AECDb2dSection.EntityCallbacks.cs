@@ -44,7 +44,7 @@ public partial class AECDb2dSection : global::QUALENIX.Architecture.AecBase.AECD
   /// The maintenance version comes back through the ref parameter. The DwgVersion result is cast to
   /// int because the native callback signature carries enums as plain integers.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler), ref pMaintVer);
 }
   
@@ -61,7 +61,7 @@ public partial class AECDb2dSection : global::QUALENIX.Architecture.AecBase.AECD
   /// on the managed side. The replacement id is wrapped with ownership false, so this wrapper never
   /// frees the native id.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // Only the raw native handle of the returned object goes back to native code. The managed
     // wrapper from decomposeForSave is not kept past this call.
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -71,7 +71,7 @@ public partial class AECDb2dSection : global::QUALENIX.Architecture.AecBase.AECD
   /// Same as the overload above, plus a save format. Both format and ver are plain ints cast to
   /// their enums.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 }
   
@@ -462,7 +462,7 @@ public partial class AECDb2dSection : global::QUALENIX.Architecture.AecBase.AECD
   /// The plane wrapper uses ownership false, so it refers to the caller's native plane. Planarity
   /// is produced through the out parameter.
   /// </summary>
-  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
     return (int)((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getPlane(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
 }
   

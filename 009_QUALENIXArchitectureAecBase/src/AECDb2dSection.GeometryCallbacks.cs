@@ -206,11 +206,11 @@ public partial class AECDb2dSection : AECDbGeo {
   /// back to the native caller. The same applies to getEndParam, getParamAtPoint, getDistAtParam,
   /// getParamAtDist, getDistAtPoint and getArea.
   /// </summary>
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -226,19 +226,19 @@ public partial class AECDb2dSection : AECDbGeo {
     return (int)getPointAtParam(arg0, new OdGePoint3d(arg1, false));
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, ref double arg1) {
     return (int)getParamAtPoint(new OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -306,7 +306,7 @@ public partial class AECDb2dSection : AECDbGeo {
     return (int)extend(extendStart, new OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -379,7 +379,7 @@ public partial class AECDb2dSection : AECDbGeo {
   /// The curve pointer is wrapped with ownership flag true so the override may replace it through
   /// the ref.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(IntPtr pGeCurve, IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref IntPtr pGeCurve, IntPtr tol) {
     OdGeCurve3d pGeCurve_wrapper_local = new OdGeCurve3d(pGeCurve, true);
     try {
       return (int)getOdGeCurve(ref pGeCurve_wrapper_local, new OdGeTol(tol, false));
@@ -390,7 +390,7 @@ public partial class AECDb2dSection : AECDbGeo {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref IntPtr pGeCurve) {
     OdGeCurve3d pGeCurve_wrapper_local = new OdGeCurve3d(pGeCurve, true);
     try {
       return (int)getOdGeCurve(ref pGeCurve_wrapper_local);

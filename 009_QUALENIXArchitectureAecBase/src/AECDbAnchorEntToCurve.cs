@@ -1109,7 +1109,7 @@ public class AECDbAnchorEntToCurve : AECDbAnchorToRef {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The filer result is cast to int for the native caller. Both save-version callbacks have no
     // try block.
     int getObjectSaveVersionResult = (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), ref pMaintVer);
@@ -1121,13 +1121,13 @@ public class AECDbAnchorEntToCurve : AECDbAnchorToRef {
     return getObjectSaveVersionResult;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version arrives as an int and is cast to DwgVersion. The replacement object returned by
     // the override crosses back as its native address, and a null result becomes zero.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1278,10 +1278,10 @@ public class AECDbAnchorEntToCurve : AECDbAnchorToRef {
   public delegate void ObjectClosedCallback(IntPtr objectId);
   public delegate void ModifiedGraphicsCallback(IntPtr pObject);
   public delegate void CopyMeFromCallback(IntPtr pSource);
-  public delegate int SaveVersionWithMaintCallback(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SaveVersionWithMaintCallback(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SaveVersionCallback(IntPtr pFiler);
-  public delegate IntPtr DecomposeForSaveVersionCallback(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr DecomposeForSaveFormatCallback(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveVersionCallback(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveFormatCallback(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void ComposeForLoadCallback(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr DrawableCallback();
   public delegate IntPtr SetFieldCallback([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

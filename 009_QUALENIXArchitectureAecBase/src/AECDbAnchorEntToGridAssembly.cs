@@ -1156,7 +1156,7 @@ public class AECDbAnchorEntToGridAssembly : AECDbAnchorToRef {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1168,11 +1168,11 @@ public class AECDbAnchorEntToGridAssembly : AECDbAnchorToRef {
   /// The version and the replace id are rebuilt from native values. The id wrapper borrows, as in
   /// the other id callbacks.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1349,10 +1349,10 @@ public class AECDbAnchorEntToGridAssembly : AECDbAnchorToRef {
   /// MaintReleaseVer arrives by value. The reflection lookup still looks for the override with a
   /// by-ref parameter, as swigMethodTypes50 shows.
   /// </summary>
-  public delegate int SaveVersionWithReleaseVerDelegate(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SaveVersionWithReleaseVerDelegate(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SaveVersionDelegate(IntPtr pFiler);
-  public delegate IntPtr DecomposeForSaveByVersionDelegate(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr DecomposeForSaveByFormatDelegate(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveByVersionDelegate(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveByFormatDelegate(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void ComposeForLoadDelegate(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr DrawableDelegate();
   public delegate IntPtr SetFieldDelegate([MarshalAs(UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

@@ -49,7 +49,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   /// pMaintVer is passed by ref to a local copy. Whatever getObjectSaveVersion writes to it stays
   /// on the managed side and is not returned through this parameter.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -66,7 +66,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   /// decomposeForSave sets is not returned to the caller, and only the replacement object's handle
   /// is.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // The id is wrapped with ownership false. This wrapper only borrows the native id that
     // replaceId points to.
     return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -77,7 +77,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   /// in as plain ints and are cast straight to enums, so the values must match the native enum
   /// numbering.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((TD_DbCoreIntegrated.OdDb_SaveType)format, (TD_RootIntegrated.DwgVersion)ver, new TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -474,7 +474,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   /// planarity is a by-value copy used as an out target. The planarity written by getPlane is not
   /// passed back through this parameter, and only the OdResult and the plane filled in place are.
   /// </summary>
-  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, TD_DbCoreIntegrated.OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref TD_DbCoreIntegrated.OdDb_Planarity planarity) {
     // The plane is borrowed, so getPlane fills the native plane that the caller supplied.
     return (int)((TD_DbCoreIntegrated.OdDbEntity)this).getPlane(new TD_RootIntegrated.OdGePlane(plane, false), out planarity);
   }

@@ -217,11 +217,11 @@ public partial class AECDbBlockRef : AECDbGeo {
   /// override writes is not sent back to the caller through this signature. The same applies to the
   /// other double results below.
   /// </summary>
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -237,19 +237,19 @@ public partial class AECDbBlockRef : AECDbGeo {
     return (int)getPointAtParam(arg0, new OdGePoint3d(arg1, false));
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, ref double arg1) {
     return (int)getParamAtPoint(new OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -318,7 +318,7 @@ public partial class AECDbBlockRef : AECDbGeo {
     return (int)extend(extendStart, new OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -388,7 +388,7 @@ public partial class AECDbBlockRef : AECDbGeo {
   /// The new curve pointer is assigned only to the local pGeCurve copy. The caller's argument is
   /// not changed by this assignment.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(IntPtr pGeCurve, IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref IntPtr pGeCurve, IntPtr tol) {
     // The curve is wrapped with ownership true before the override replaces it through the ref
     // parameter.
     OdGeCurve3d ppGeCurve = new OdGeCurve3d(pGeCurve, true);
@@ -398,7 +398,7 @@ public partial class AECDbBlockRef : AECDbGeo {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref IntPtr pGeCurve) {
     OdGeCurve3d ppGeCurve = new OdGeCurve3d(pGeCurve, true);
     try { return (int)getOdGeCurve(ref ppGeCurve);
     } finally {

@@ -117,13 +117,13 @@ public class AECDbBlockRefPath : AECDbObject {
 
   public delegate void CopyMeFromCallback(System.IntPtr pSource);
 
-  public delegate int ObjectSaveVersionWithVersionCallback(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int ObjectSaveVersionWithVersionCallback(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 
   public delegate int ObjectSaveVersionCallback(System.IntPtr pFiler);
 
-  public delegate System.IntPtr DecomposeForSaveVersionCallback(int ver, System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr DecomposeForSaveVersionCallback(int ver, System.IntPtr replaceId, ref bool exchangeXData);
 
-  public delegate System.IntPtr DecomposeForSaveFormatCallback(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr DecomposeForSaveFormatCallback(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData);
 
   public delegate void ComposeForLoadCallback(int format, int version, System.IntPtr pAuditInfo);
 
@@ -1217,7 +1217,7 @@ public class AECDbBlockRefPath : AECDbObject {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int) this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1225,11 +1225,11 @@ public class AECDbBlockRefPath : AECDbObject {
     return (int) this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+  private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

@@ -152,7 +152,7 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   public delegate void SwigDelegateAECDbCellLayoutTool_45(IntPtr objectId);
   public delegate void SwigDelegateAECDbCellLayoutTool_46(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbCellLayoutTool_47(global::System.IntPtr pSource);
-  public delegate global::System.Int32 SwigDelegateAECDbCellLayoutTool_48(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate global::System.Int32 SwigDelegateAECDbCellLayoutTool_48(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate global::System.Int32 SwigDelegateAECDbCellLayoutTool_49(global::System.IntPtr pFiler);
   public delegate global::System.IntPtr SwigDelegateAECDbCellLayoutTool_50(global::System.Int32 ver, global::System.IntPtr replaceId, ref global::System.Boolean exchangeXData);
   public delegate global::System.IntPtr SwigDelegateAECDbCellLayoutTool_51(global::System.Int32 format, global::System.Int32 ver, global::System.IntPtr replaceId, ref global::System.Boolean exchangeXData);
@@ -244,15 +244,15 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   public delegate void SwigDelegateAECDbCellLayoutTool_137(int status, global::System.IntPtr subentity);
   public delegate bool SwigDelegateAECDbCellLayoutTool_138();
   public delegate bool SwigDelegateAECDbCellLayoutTool_139();
-  public delegate int SwigDelegateAECDbCellLayoutTool_140(double param);
-  public delegate int SwigDelegateAECDbCellLayoutTool_141(double param);
+  public delegate int SwigDelegateAECDbCellLayoutTool_140(ref double param);
+  public delegate int SwigDelegateAECDbCellLayoutTool_141(ref double param);
   public delegate int SwigDelegateAECDbCellLayoutTool_142(global::System.IntPtr pt);
   public delegate int SwigDelegateAECDbCellLayoutTool_143(global::System.IntPtr pt);
   public delegate int SwigDelegateAECDbCellLayoutTool_144(double arg0, global::System.IntPtr arg1);
-  public delegate int SwigDelegateAECDbCellLayoutTool_145(global::System.IntPtr arg0, double arg1);
-  public delegate int SwigDelegateAECDbCellLayoutTool_146(double param, double dist);
-  public delegate int SwigDelegateAECDbCellLayoutTool_147(double dist, double param);
-  public delegate int SwigDelegateAECDbCellLayoutTool_148(global::System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbCellLayoutTool_145(global::System.IntPtr arg0, ref double arg1);
+  public delegate int SwigDelegateAECDbCellLayoutTool_146(double param, ref double dist);
+  public delegate int SwigDelegateAECDbCellLayoutTool_147(double dist, ref double param);
+  public delegate int SwigDelegateAECDbCellLayoutTool_148(global::System.IntPtr arg0, ref double arg1);
   public delegate int SwigDelegateAECDbCellLayoutTool_149(double arg0, global::System.IntPtr arg1);
   public delegate int SwigDelegateAECDbCellLayoutTool_150(double param, global::System.IntPtr firstDeriv);
   public delegate int SwigDelegateAECDbCellLayoutTool_151(global::System.IntPtr pointOnCurve, global::System.IntPtr firstDeriv);
@@ -265,7 +265,7 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   public delegate int SwigDelegateAECDbCellLayoutTool_158(global::System.IntPtr spline);
   public delegate int SwigDelegateAECDbCellLayoutTool_159(double param);
   public delegate int SwigDelegateAECDbCellLayoutTool_160(bool extendStart, global::System.IntPtr toPoint);
-  public delegate int SwigDelegateAECDbCellLayoutTool_161(double area);
+  public delegate int SwigDelegateAECDbCellLayoutTool_161(ref double area);
   public delegate int SwigDelegateAECDbCellLayoutTool_162(global::System.IntPtr projPlane, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbCellLayoutTool_163(global::System.IntPtr projPlane, global::System.IntPtr projDirection, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbCellLayoutTool_164(double offsetDistance, global::System.IntPtr offsetCurves);
@@ -273,8 +273,8 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   public delegate int SwigDelegateAECDbCellLayoutTool_166(global::System.IntPtr @params, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbCellLayoutTool_167(global::System.IntPtr points, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbCellLayoutTool_168();
-  public delegate int SwigDelegateAECDbCellLayoutTool_169(global::System.IntPtr pGeCurve, global::System.IntPtr tol);
-  public delegate int SwigDelegateAECDbCellLayoutTool_170(global::System.IntPtr pGeCurve);
+  public delegate int SwigDelegateAECDbCellLayoutTool_169(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol);
+  public delegate int SwigDelegateAECDbCellLayoutTool_170(ref global::System.IntPtr pGeCurve);
   public delegate int SwigDelegateAECDbCellLayoutTool_171(global::System.IntPtr geCurve, global::System.IntPtr normal, global::System.IntPtr tol);
   public delegate int SwigDelegateAECDbCellLayoutTool_172(global::System.IntPtr geCurve, global::System.IntPtr normal);
   public delegate int SwigDelegateAECDbCellLayoutTool_173(global::System.IntPtr geCurve);
@@ -285,12 +285,12 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   public delegate uint SwigDelegateAECDbCellLayoutTool_178();
   public delegate uint SwigDelegateAECDbCellLayoutTool_179(uint iPos);
   public delegate global::System.IntPtr SwigDelegateAECDbCellLayoutTool_180(uint iPos);
-  public delegate int SwigDelegateAECDbCellLayoutTool_181(global::System.IntPtr ptGivenPoint, uint iIndex);
+  public delegate int SwigDelegateAECDbCellLayoutTool_181(global::System.IntPtr ptGivenPoint, ref uint iIndex);
   public delegate uint SwigDelegateAECDbCellLayoutTool_182();
   public delegate uint SwigDelegateAECDbCellLayoutTool_183(uint iPos);
   public delegate global::System.IntPtr SwigDelegateAECDbCellLayoutTool_184(uint iPos);
   public delegate int SwigDelegateAECDbCellLayoutTool_185(uint iIndex, global::System.IntPtr rCellBoundContour, global::System.IntPtr rCellContour);
-  public delegate int SwigDelegateAECDbCellLayoutTool_186(global::System.IntPtr ptGivenPoint, uint iIndex);
+  public delegate int SwigDelegateAECDbCellLayoutTool_186(global::System.IntPtr ptGivenPoint, ref uint iIndex);
 
   private SwigDelegateAECDbCellLayoutTool_0 swigDelegate0;
   private SwigDelegateAECDbCellLayoutTool_1 swigDelegate1;

@@ -45,7 +45,7 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   /// pMaintVer goes back to the native caller. The integer result is the numeric value of the
   /// version enum.
   /// </summary>
-  private global::System.Int32 SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private global::System.Int32 SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (global::System.Int32)getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject< global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler >(pFiler, false, false), ref pMaintVer);
   }
   /// <summary>

@@ -208,11 +208,11 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   /// stays inside this method and native code does not see it. The same holds for the other
   /// out-style doubles and the index wrappers below.
   /// </summary>
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -228,19 +228,19 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
     return (int)getPointAtParam(arg0, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg1, false));
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, ref double arg1) {
     return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -307,7 +307,7 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
     return (int)extend(extendStart, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -370,7 +370,7 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   /// to the handle of whatever curve the override left in the ref, but pGeCurve is a by-value
   /// IntPtr local.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d swigPGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
       return (int)getOdGeCurve(ref swigPGeCurve, new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
@@ -379,7 +379,7 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d swigPGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
       return (int)getOdGeCurve(ref swigPGeCurve);
@@ -459,7 +459,7 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   /// iIndex is by value, so the closest-node index from the out argument does not reach the caller;
   /// only the int result does.
   /// </summary>
-  private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, ref uint iIndex) {
     return (int)GetClosestNodeTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
   }
 
@@ -508,7 +508,7 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   /// <summary>
   /// As with GetClosestNodeTo, the found cell index is written only to the local iIndex.
   /// </summary>
-  private int SwigDirectorMethodGetClosestCellTo(global::System.IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestCellTo(global::System.IntPtr ptGivenPoint, ref uint iIndex) {
     return (int)GetClosestCellTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
   }
 }

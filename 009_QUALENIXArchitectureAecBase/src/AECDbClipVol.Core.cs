@@ -130,10 +130,10 @@ public partial class AECDbClipVol : AECDbLayoutTool {
   public delegate void SwigDelegateAECDbClipVol_45(IntPtr objectId);
   public delegate void SwigDelegateAECDbClipVol_46(IntPtr pObject);
   public delegate void SwigDelegateAECDbClipVol_47(IntPtr pSource);
-  public delegate int SwigDelegateAECDbClipVol_48(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbClipVol_48(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbClipVol_49(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbClipVol_50(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr SwigDelegateAECDbClipVol_51(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbClipVol_50(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbClipVol_51(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbClipVol_52(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbClipVol_53();
   public delegate IntPtr SwigDelegateAECDbClipVol_54([MarshalAs(UnmanagedType.LPWStr)] string fieldName, IntPtr pField);
@@ -182,7 +182,7 @@ public partial class AECDbClipVol : AECDbLayoutTool {
   public delegate void SwigDelegateAECDbClipVol_97(bool receiveShadows);
   public delegate int SwigDelegateAECDbClipVol_98();
   public delegate bool SwigDelegateAECDbClipVol_99();
-  public delegate int SwigDelegateAECDbClipVol_100(IntPtr plane, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
+  public delegate int SwigDelegateAECDbClipVol_100(IntPtr plane, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
   public delegate int SwigDelegateAECDbClipVol_101(IntPtr pBlockRecord, IntPtr ids);
   public delegate int SwigDelegateAECDbClipVol_102(IntPtr pBlockRecord);
   public delegate int SwigDelegateAECDbClipVol_103(IntPtr entitySet);
@@ -222,15 +222,15 @@ public partial class AECDbClipVol : AECDbLayoutTool {
   public delegate void SwigDelegateAECDbClipVol_137(int status, global::System.IntPtr subentity);
   public delegate bool SwigDelegateAECDbClipVol_138();
   public delegate bool SwigDelegateAECDbClipVol_139();
-  public delegate int SwigDelegateAECDbClipVol_140(double param);
-  public delegate int SwigDelegateAECDbClipVol_141(double param);
+  public delegate int SwigDelegateAECDbClipVol_140(ref double param);
+  public delegate int SwigDelegateAECDbClipVol_141(ref double param);
   public delegate int SwigDelegateAECDbClipVol_142(global::System.IntPtr pt);
   public delegate int SwigDelegateAECDbClipVol_143(global::System.IntPtr pt);
   public delegate int SwigDelegateAECDbClipVol_144(double arg0, global::System.IntPtr arg1);
-  public delegate int SwigDelegateAECDbClipVol_145(global::System.IntPtr arg0, double arg1);
-  public delegate int SwigDelegateAECDbClipVol_146(double param, double dist);
-  public delegate int SwigDelegateAECDbClipVol_147(double dist, double param);
-  public delegate int SwigDelegateAECDbClipVol_148(global::System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbClipVol_145(global::System.IntPtr arg0, ref double arg1);
+  public delegate int SwigDelegateAECDbClipVol_146(double param, ref double dist);
+  public delegate int SwigDelegateAECDbClipVol_147(double dist, ref double param);
+  public delegate int SwigDelegateAECDbClipVol_148(global::System.IntPtr arg0, ref double arg1);
   public delegate int SwigDelegateAECDbClipVol_149(double arg0, global::System.IntPtr arg1);
   public delegate int SwigDelegateAECDbClipVol_150(double param, global::System.IntPtr firstDeriv);
   public delegate int SwigDelegateAECDbClipVol_151(global::System.IntPtr pointOnCurve, global::System.IntPtr firstDeriv);
@@ -243,7 +243,7 @@ public partial class AECDbClipVol : AECDbLayoutTool {
   public delegate int SwigDelegateAECDbClipVol_158(global::System.IntPtr spline);
   public delegate int SwigDelegateAECDbClipVol_159(double param);
   public delegate int SwigDelegateAECDbClipVol_160(bool extendStart, global::System.IntPtr toPoint);
-  public delegate int SwigDelegateAECDbClipVol_161(double area);
+  public delegate int SwigDelegateAECDbClipVol_161(ref double area);
   public delegate int SwigDelegateAECDbClipVol_162(global::System.IntPtr projPlane, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbClipVol_163(global::System.IntPtr projPlane, global::System.IntPtr projDirection, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbClipVol_164(double offsetDistance, global::System.IntPtr offsetCurves);
@@ -251,8 +251,8 @@ public partial class AECDbClipVol : AECDbLayoutTool {
   public delegate int SwigDelegateAECDbClipVol_166(global::System.IntPtr params_, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbClipVol_167(global::System.IntPtr points, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbClipVol_168();
-  public delegate int SwigDelegateAECDbClipVol_169(global::System.IntPtr pGeCurve, global::System.IntPtr tol);
-  public delegate int SwigDelegateAECDbClipVol_170(global::System.IntPtr pGeCurve);
+  public delegate int SwigDelegateAECDbClipVol_169(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol);
+  public delegate int SwigDelegateAECDbClipVol_170(ref global::System.IntPtr pGeCurve);
   public delegate int SwigDelegateAECDbClipVol_171(global::System.IntPtr geCurve, global::System.IntPtr normal, global::System.IntPtr tol);
   public delegate int SwigDelegateAECDbClipVol_172(global::System.IntPtr geCurve, global::System.IntPtr normal);
   public delegate int SwigDelegateAECDbClipVol_173(global::System.IntPtr geCurve);
@@ -263,7 +263,7 @@ public partial class AECDbClipVol : AECDbLayoutTool {
   public delegate uint SwigDelegateAECDbClipVol_178();
   public delegate uint SwigDelegateAECDbClipVol_179(uint iPos);
   public delegate global::System.IntPtr SwigDelegateAECDbClipVol_180(uint iPos);
-  public delegate int SwigDelegateAECDbClipVol_181(global::System.IntPtr ptGivenPoint, uint iIndex);
+  public delegate int SwigDelegateAECDbClipVol_181(global::System.IntPtr ptGivenPoint, ref uint iIndex);
 
   private SwigDelegateAECDbClipVol_0 swigDelegate0;
   private SwigDelegateAECDbClipVol_1 swigDelegate1;

@@ -44,7 +44,7 @@ namespace QUALENIX.Architecture.AecBase {
     /// pMaintVer is a by-value struct passed by ref to the override. Whatever the override writes
     /// to it changes only this local copy.
     /// </summary>
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       // This overload calls GetRXObject with only the pointer, while the other overloads pass two
       // extra false flags. Any change to how the filer is wrapped needs to look at both forms.
       int retVal = (int)this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler), ref pMaintVer);
@@ -61,7 +61,7 @@ namespace QUALENIX.Architecture.AecBase {
     /// The returned handle points at the OdDbObject that getCPtr wraps. If the override returns
     /// null, the caller gets whatever getCPtr gives for null.
     /// </summary>
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       // The replacement id is wrapped with ownership false, following the SWIG convention, so
       // disposing this wrapper does not free the native id.
       IntPtr retVal = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -72,7 +72,7 @@ namespace QUALENIX.Architecture.AecBase {
     /// format and ver come in as raw ints and are cast to OdDb_SaveType and DwgVersion without any
     /// range check. A number outside the enum still casts and is passed through to the override.
     /// </summary>
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
       IntPtr retVal = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
       return retVal;
     }
@@ -490,7 +490,7 @@ namespace QUALENIX.Architecture.AecBase {
     /// reach the native caller. The plane is wrapped without ownership, so the override writes into
     /// the caller's native plane.
     /// </summary>
-    private int SwigDirectorMethodgetPlane(IntPtr plane, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
+    private int SwigDirectorMethodgetPlane(IntPtr plane, ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
       int retVal = (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
       return retVal;
     }

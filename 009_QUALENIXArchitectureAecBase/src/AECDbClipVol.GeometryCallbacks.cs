@@ -221,11 +221,11 @@ public partial class AECDbClipVol : AECDbLayoutTool {
     return isPeriodic();
   }
 
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -241,19 +241,19 @@ public partial class AECDbClipVol : AECDbLayoutTool {
     return (int)getPointAtParam(arg0, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg1, false));
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, ref double arg1) {
     return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -323,7 +323,7 @@ public partial class AECDbClipVol : AECDbLayoutTool {
     return (int)extend(extendStart, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -389,7 +389,7 @@ public partial class AECDbClipVol : AECDbLayoutTool {
     return (int)this.reverseCurve();
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
     // The native curve pointer is wrapped so the override can replace it through ref.
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d tmppGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
@@ -399,7 +399,7 @@ public partial class AECDbClipVol : AECDbLayoutTool {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d tmppGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
       return (int)getOdGeCurve(ref tmppGeCurve);
@@ -480,7 +480,7 @@ public partial class AECDbClipVol : AECDbLayoutTool {
     return swigRhDotNetResult;
   }
 
-  private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, ref uint iIndex) {
     return (int)GetClosestNodeTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
   }
 }

@@ -58,7 +58,7 @@ namespace QUALENIX.Architecture.AecBase
     /// The maintenance release version is passed by reference, so an override may change it, but
     /// the updated value is not written back to the native caller from this wrapper.
     /// </summary>
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)this.getObjectSaveVersion(Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
@@ -75,7 +75,7 @@ namespace QUALENIX.Architecture.AecBase
     /// override sets is seen only inside this method, never by the native caller. The returned
     /// handle is the raw pointer of the object the override produced; no reference is added here.
     /// </summary>
-    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
       return OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
@@ -83,7 +83,7 @@ namespace QUALENIX.Architecture.AecBase
     /// Unlike the overload above, exchangeXData is passed by ref, so the override sees the incoming
     /// value, yet changes still stay local to this wrapper.
     /// </summary>
-    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+    private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData) {
       return OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
@@ -482,7 +482,7 @@ throw e;
     /// not returned to the native caller from this wrapper. The plane wrapper is not owned and
     /// writes into the caller's plane object.
     /// </summary>
-    private int SwigDirectorMethodgetPlane(System.IntPtr plane, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
+    private int SwigDirectorMethodgetPlane(System.IntPtr plane, ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
       return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getPlane(new OdGePlane(plane, false), out planarity));
     }
 

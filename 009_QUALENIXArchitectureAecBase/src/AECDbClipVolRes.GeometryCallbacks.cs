@@ -300,14 +300,14 @@ public partial class AECDbClipVolRes : AECDbGeo {
     }
   }
 
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     {
       
       return (int)getStartParam(out param);
     }
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     {
       
       return (int)getEndParam(out param);
@@ -335,28 +335,28 @@ public partial class AECDbClipVolRes : AECDbGeo {
     }
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, ref double arg1) {
     {
       
       return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
     }
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     {
       
       return (int)getDistAtParam(param, out dist);
     }
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     {
       
       return (int)getParamAtDist(dist, out param);
     }
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(System.IntPtr arg0, ref double arg1) {
     {
       
       return (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
@@ -461,7 +461,7 @@ public partial class AECDbClipVolRes : AECDbGeo {
     }
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     {
       
       return (int)getArea(out area);
@@ -548,7 +548,7 @@ public partial class AECDbClipVolRes : AECDbGeo {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(System.IntPtr pGeCurve, System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref System.IntPtr pGeCurve, System.IntPtr tol) {
     {
       // The curve wrapper is created with ownership (true), unlike the borrowed geometry wrappers
       // elsewhere in this class.
@@ -561,7 +561,7 @@ public partial class AECDbClipVolRes : AECDbGeo {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref System.IntPtr pGeCurve) {
     {
       // Wraps pGeCurve with ownership (true), as in the overload that takes a tolerance.
       OdGeCurve3d pGeCurve_local = new OdGeCurve3d(pGeCurve, true);

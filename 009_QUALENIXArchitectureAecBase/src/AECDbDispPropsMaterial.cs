@@ -1299,7 +1299,7 @@ public class AECDbDispPropsMaterial : QUALENIX.Architecture.AecBase.AECDbDispPro
   /// The getObjectSaveVersion overloads use slots 50 and 51. Each is detected on its own by its
   /// parameter list.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1311,11 +1311,11 @@ public class AECDbDispPropsMaterial : QUALENIX.Architecture.AecBase.AECDbDispPro
   /// The decomposeForSave overloads use slots 52 and 53. The raw int version is cast to DwgVersion
   /// without any check of its range.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1573,10 +1573,10 @@ public class AECDbDispPropsMaterial : QUALENIX.Architecture.AecBase.AECDbDispPro
   public delegate void ObjectClosedCallback(IntPtr objectId);
   public delegate void ModifiedGraphicsCallback(IntPtr pObject);
   public delegate void CopyMeFromCallback(IntPtr pSource);
-  public delegate int ObjectSaveVersionWithReleaseCallback(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int ObjectSaveVersionWithReleaseCallback(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int ObjectSaveVersionCallback(IntPtr pFiler);
-  public delegate IntPtr DecomposeForSaveByVersionCallback(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr DecomposeForSaveByFormatCallback(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveByVersionCallback(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveByFormatCallback(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void ComposeForLoadCallback(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr DrawableCallback();
   public delegate IntPtr SetFieldCallback([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)]string fieldName, IntPtr pField);

@@ -629,10 +629,10 @@ public class AECDbDispRepConfig : AECDbDictRecord {
   public delegate void ObjectClosedCallback(IntPtr objectId);
   public delegate void ModifiedGraphicsCallback(IntPtr pObject);
   public delegate void CopyMeFromCallback(IntPtr pSource);
-  public delegate int GetObjectSaveVersionWithVersionCallback(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int GetObjectSaveVersionWithVersionCallback(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int GetObjectSaveVersionCallback(IntPtr pFiler);
-  public delegate IntPtr DecomposeForSaveByVersionCallback(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr DecomposeForSaveByFormatCallback(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveByVersionCallback(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveByFormatCallback(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void ComposeForLoadCallback(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr DrawableCallback();
   /// <summary>
@@ -1527,7 +1527,7 @@ public class AECDbDispRepConfig : AECDbDictRecord {
   /// MakeByRefType matches the ref MaintReleaseVer parameter of the managed overload.
   /// </summary>
   private static Type[] swigMethodTypes50 = new Type[]{ typeof(OdDbFiler), typeof(MaintReleaseVer).MakeByRefType() };
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1542,7 +1542,7 @@ public class AECDbDispRepConfig : AECDbDictRecord {
   /// The bool is marked by-reference to match the ref parameter of the managed overload.
   /// </summary>
   private static Type[] swigMethodTypes52 = new Type[]{ typeof(DwgVersion), typeof(OdDbObjectId), typeof(bool).MakeByRefType() };
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1550,7 +1550,7 @@ public class AECDbDispRepConfig : AECDbDictRecord {
   /// As in array 52, the trailing bool is by-reference to match the ref parameter.
   /// </summary>
   private static Type[] swigMethodTypes53 = new Type[]{ typeof(OdDb_SaveType), typeof(DwgVersion), typeof(OdDbObjectId), typeof(bool).MakeByRefType() };
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

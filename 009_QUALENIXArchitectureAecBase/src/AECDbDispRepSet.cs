@@ -1149,7 +1149,7 @@ try {
     }  
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The maintenance version is passed to the override by ref, matching the by-ref type in
     // swigMethodTypes50.
     return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1159,13 +1159,13 @@ try {
     return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // exchangeXData is passed to the override by ref, so the override sees the value the native
     // side sent.
     return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // format and ver arrive as ints and are cast straight to OdDb_SaveType and DwgVersion. The
     // numeric values must therefore agree on both sides.
     return OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1385,17 +1385,17 @@ try {
   public delegate void SwigDelegateAECDbDispRepSet_47(global::System.IntPtr objectId);
   public delegate void SwigDelegateAECDbDispRepSet_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepSet_49(global::System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbDispRepSet_50(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbDispRepSet_50(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepSet_51(global::System.IntPtr pFiler);
   /// <summary>
   /// The version is carried as an int and cast to DwgVersion in the callback.
   /// </summary>
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepSet_52(int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepSet_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   /// <summary>
   /// The format and version are carried as ints and cast to OdDb_SaveType and DwgVersion in the
   /// callback.
   /// </summary>
-  public delegate global::System.IntPtr SwigDelegateAECDbDispRepSet_53(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbDispRepSet_53(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbDispRepSet_54(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbDispRepSet_55();
   /// <summary>

@@ -42,7 +42,7 @@ namespace QUALENIX.Architecture.AecBase {
         /// The maintenance release version is passed by ref, so the override can read and change
         /// it. The enum result is cast to int for the native return value.
         /// </summary>
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(nint pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(nint pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
             // There is no try block here, so a managed exception thrown by the override is not
             // converted by AecBase_Globals.
             return (int)this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -55,7 +55,7 @@ namespace QUALENIX.Architecture.AecBase {
         /// is wrapped with memory-own false, which is the SWIG convention for a borrowed native
         /// object.
         /// </summary>
-        private nint SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, nint replaceId, bool exchangeXData) {
+        private nint SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, nint replaceId, ref bool exchangeXData) {
             QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject returnValue = this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
             // getCPtr yields a zero handle when the override returns null. The native object keeps
             // belonging to the returned managed wrapper.
@@ -65,7 +65,7 @@ namespace QUALENIX.Architecture.AecBase {
         /// Overload that also carries the save format. The int format is cast to OdDb_SaveType as
         /// given.
         /// </summary>
-        private nint SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, nint replaceId, bool exchangeXData) {
+        private nint SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, nint replaceId, ref bool exchangeXData) {
             QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject returnValue = this.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
             return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(returnValue).Handle;
         }
@@ -432,7 +432,7 @@ namespace QUALENIX.Architecture.AecBase {
         /// The plane wrapper borrows the caller's native OdGePlane, so the override writes into the
         /// caller's object.
         /// </summary>
-        private int SwigDirectorMethodgetPlane(nint plane, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
+        private int SwigDirectorMethodgetPlane(nint plane, ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
             return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
         }
         /// <summary>

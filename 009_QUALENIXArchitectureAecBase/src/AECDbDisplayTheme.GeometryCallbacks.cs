@@ -241,11 +241,11 @@ public partial class AECDbDisplayTheme : AECDbGeo {
     return isPeriodic();
   }
   
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
   
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
   
@@ -261,19 +261,19 @@ public partial class AECDbDisplayTheme : AECDbGeo {
     return (int)getPointAtParam(arg0, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg1, false));
   }
   
-  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, ref double arg1) {
     return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
   
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
   
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
   
-  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
   
@@ -344,7 +344,7 @@ public partial class AECDbDisplayTheme : AECDbGeo {
     return (int)extend(extendStart, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(toPoint, false));
   }
   
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
   
@@ -427,7 +427,7 @@ public partial class AECDbDisplayTheme : AECDbGeo {
   /// The output curve is wrapped as owned before the call. The override may replace it through the
   /// ref parameter.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(IntPtr pGeCurve, IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref IntPtr pGeCurve, IntPtr tol) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d smartOutParampGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
       return (int)getOdGeCurve(ref smartOutParampGeCurve, new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
@@ -440,7 +440,7 @@ public partial class AECDbDisplayTheme : AECDbGeo {
   /// This overload has the same handling as the one taking a tolerance, without the OdGeTol
   /// argument.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref IntPtr pGeCurve) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d smartOutParampGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
       return (int)getOdGeCurve(ref smartOutParampGeCurve);

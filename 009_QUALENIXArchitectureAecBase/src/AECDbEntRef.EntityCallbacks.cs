@@ -50,7 +50,7 @@ public partial class AECDbEntRef : AECDbBlockRef {
   /// The value written into pMaintVer never reaches the native caller. The parameter is a
   /// by-value copy, so only the returned version integer crosses back.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The result is cast to int because enums cross the native boundary as plain integers.
     return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
@@ -63,13 +63,13 @@ public partial class AECDbEntRef : AECDbBlockRef {
   /// exchangeXData is a by-value parameter here too. The ref assignment is dropped, and the native
   /// side sees only the returned pointer.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // Only the raw handle is returned. The managed wrapper does not keep the native object alive,
     // so its lifetime has to be managed by the native side.
     return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(this.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -498,7 +498,7 @@ public partial class AECDbEntRef : AECDbBlockRef {
     return basePtr.isPlanar();
   }
 
-  private int SwigDirectorMethodgetPlane(IntPtr plane, OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(IntPtr plane, ref OdDb_Planarity planarity) {
     var basePtr = (OdDbEntity)(this);
     return (int)basePtr.getPlane(new OdGePlane(plane, false), out planarity);
   }

@@ -270,12 +270,12 @@ public partial class AECDbEntRef : QUALENIX.Architecture.AecBase.AECDbBlockRef {
     return isPeriodic();
   }
 
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     int result = (int)getStartParam(out param);
     return result;
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     int result = (int)getEndParam(out param);
     return result;
   }
@@ -295,22 +295,22 @@ public partial class AECDbEntRef : QUALENIX.Architecture.AecBase.AECDbBlockRef {
     return result;
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, ref double arg1) {
     int result = (int)getParamAtPoint(new OdGePoint3d(arg0, false), out arg1);
     return result;
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     int result = (int)getDistAtParam(param, out dist);
     return result;
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     int result = (int)getParamAtDist(dist, out param);
     return result;
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, ref double arg1) {
     int result = (int)getDistAtPoint(new OdGePoint3d(arg0, false), out arg1);
     return result;
   }
@@ -387,7 +387,7 @@ public partial class AECDbEntRef : QUALENIX.Architecture.AecBase.AECDbBlockRef {
     return result;
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     int result = (int)getArea(out area);
     return result;
   }
@@ -454,7 +454,7 @@ public partial class AECDbEntRef : QUALENIX.Architecture.AecBase.AECDbBlockRef {
     return result;
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(IntPtr pGeCurve, IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref IntPtr pGeCurve, IntPtr tol) {
     OdGeCurve3d obj = new OdGeCurve3d(pGeCurve, true);
     try {
       int result = (int)getOdGeCurve(ref obj, new OdGeTol(tol, false));
@@ -464,7 +464,7 @@ public partial class AECDbEntRef : QUALENIX.Architecture.AecBase.AECDbBlockRef {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref IntPtr pGeCurve) {
     OdGeCurve3d obj = new OdGeCurve3d(pGeCurve, true);
     try {
       int result = (int)getOdGeCurve(ref obj);

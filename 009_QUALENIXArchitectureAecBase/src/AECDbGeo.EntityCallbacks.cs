@@ -47,7 +47,7 @@ namespace QUALENIX.Architecture.AecBase
         AecBase_Globals.throw_native_exception_string(e.ToString()); 
       }
     }
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer)
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer)
     {
       // pMaintVer is passed by ref, so the override can write to it. The result is cast to int
       // because native code expects the enum's integral value.
@@ -57,13 +57,13 @@ namespace QUALENIX.Architecture.AecBase
     {
       return (int)this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false));
     }
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData)
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData)
     {
       // A SWIG wrapper built with false only views caller-owned memory. The id here is made that
       // way, so disposing it leaves the native id untouched.
       return (QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData))).Handle;
     }
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData)
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData)
     {
       // format and ver arrive as ints and are cast straight to their enums. Any value outside the
       // declared members still passes through unchanged.
@@ -398,7 +398,7 @@ namespace QUALENIX.Architecture.AecBase
     {
       return ((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).isPlanar();
     }
-    private int SwigDirectorMethodgetPlane(IntPtr plane, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity)
+    private int SwigDirectorMethodgetPlane(IntPtr plane, ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity)
     {
       // The plane wrapper does not own the native memory, so the callee writes into the
       // caller's plane.

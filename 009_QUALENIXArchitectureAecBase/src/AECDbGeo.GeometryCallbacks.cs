@@ -279,12 +279,12 @@ public partial class AECDbGeo : AECDbEntity {
   /// The native double is received by value and the override fills it through out. The value
   /// produced here is not returned to the native caller by this method; only the status code is.
   /// </summary>
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     // Marshalling for ref|byref parameter: byref double
     return (System.Int32)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     // Marshalling for ref|byref parameter: byref double
     return (System.Int32)getEndParam(out param);
   }
@@ -308,23 +308,23 @@ public partial class AECDbGeo : AECDbEntity {
   /// The point is wrapped without ownership, and the parameter result comes back through out into a
   /// by-value local. Only the status code leaves this method.
   /// </summary>
-  private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, ref double arg1) {
     // An unmatched const OdGePoint3d’ isn’t modified by the native side
     // Marshalling for ref|byref parameter: byref double
     return (System.Int32)getParamAtPoint((QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d)new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     // Marshalling for ref|byref parameter: byref double
     return (System.Int32)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     // Marshalling for ref|byref parameter: byref double
     return (System.Int32)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(System.IntPtr arg0, ref double arg1) {
     // An unmatched const OdGePoint3d’ isn’t modified by the native side
     // Marshalling for ref|byref parameter: byref double
     return (System.Int32)getDistAtPoint((QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d)new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
@@ -414,7 +414,7 @@ public partial class AECDbGeo : AECDbEntity {
     return (System.Int32)extend((bool)extendStart, (QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d)new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     // Marshalling for ref|byref parameter: byref double
     return (System.Int32)getArea(out area);
   }
@@ -494,7 +494,7 @@ public partial class AECDbGeo : AECDbEntity {
   /// Here the native curve pointer is wrapped directly rather than through the packed block. The
   /// wrapper is created with ownership, and the override may replace it through ref.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(System.IntPtr pGeCurve, System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref System.IntPtr pGeCurve, System.IntPtr tol) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d __pGeCurve_local = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
       return (System.Int32)getOdGeCurve(ref __pGeCurve_local, (QUALENIX.Kernel.TD_RootIntegrated.OdGeTol)new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
@@ -508,7 +508,7 @@ public partial class AECDbGeo : AECDbEntity {
   /// <summary>
   /// Same handling as the tolerance overload, without the OdGeTol argument.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref System.IntPtr pGeCurve) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d __pGeCurve_local = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
       return (System.Int32)getOdGeCurve(ref __pGeCurve_local);

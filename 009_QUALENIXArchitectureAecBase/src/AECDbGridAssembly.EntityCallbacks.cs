@@ -49,7 +49,7 @@ public partial class AECDbGridAssembly : global::QUALENIX.Architecture.AecBase.A
   /// pMaintVer is passed by ref, so a maintenance release the override writes is seen by the native
   /// caller. __SWIG_1 below is the native overload without that argument.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int) getObjectSaveVersion( QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer );
   }
 

@@ -214,11 +214,11 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   /// param is a by-value copy, so the value the override writes to out param is not returned to
   /// native. Only the status code crosses.
   /// </summary>
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -237,22 +237,22 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   /// <summary>
   /// arg1 is by value, so the parameter that getParamAtPoint finds stays in this frame.
   /// </summary>
-  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, ref double arg1) {
     return (int)getParamAtPoint(new OdGePoint3d(arg0, false), out arg1);
   }
 
   /// <summary>
   /// dist is written by the override, but it is a local copy and is not passed back.
   /// </summary>
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -325,7 +325,7 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   /// The area that the override writes goes into a by-value parameter, and only the status is
   /// returned.
   /// </summary>
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -395,7 +395,7 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   /// Assigning to pGeCurve in finally changes only the local parameter copy, so native does not see
   /// a replaced curve through this assignment.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(IntPtr pGeCurve, IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref IntPtr pGeCurve, IntPtr tol) {
     OdGeCurve3d tmppGeCurve = new OdGeCurve3d(pGeCurve, true);
     try {
       return (int)this.getOdGeCurve(ref tmppGeCurve, new OdGeTol(tol, false));
@@ -405,7 +405,7 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref IntPtr pGeCurve) {
     OdGeCurve3d tmppGeCurve = new OdGeCurve3d(pGeCurve, true);
     try {
       return (int)getOdGeCurve(ref tmppGeCurve);
@@ -488,7 +488,7 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   /// iIndex is a by-value copy, so the closest node index that the override finds does not reach
   /// native. Only the status does.
   /// </summary>
-  private int SwigDirectorMethodGetClosestNodeTo(IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestNodeTo(IntPtr ptGivenPoint, ref uint iIndex) {
     return (int)GetClosestNodeTo(new OdGePoint3d(ptGivenPoint, false), out iIndex);
   }
 
@@ -540,7 +540,7 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   /// <summary>
   /// As with GetClosestNodeTo, the out index stays local and only the status is returned.
   /// </summary>
-  private int SwigDirectorMethodGetClosestCellTo(IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestCellTo(IntPtr ptGivenPoint, ref uint iIndex) {
     return (int)GetClosestCellTo(new OdGePoint3d(ptGivenPoint, false), out iIndex);
   }
 

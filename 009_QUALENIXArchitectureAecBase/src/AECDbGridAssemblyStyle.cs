@@ -1170,7 +1170,7 @@ public class AECDbGridAssemblyStyle : AECDbDictRecord {
     }
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false), ref pMaintVer);
   }
 
@@ -1178,11 +1178,11 @@ public class AECDbGridAssemblyStyle : AECDbDictRecord {
     return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1321,10 +1321,10 @@ public class AECDbGridAssemblyStyle : AECDbDictRecord {
   public delegate void ObjectClosedDelegate(IntPtr objectId);
   public delegate void ModifiedGraphicsDelegate(IntPtr pObject);
   public delegate void CopyMeFromDelegate(IntPtr pSource);
-  public delegate int GetObjectSaveVersionWithVersionDelegate(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int GetObjectSaveVersionWithVersionDelegate(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int GetObjectSaveVersionDelegate(IntPtr pFiler);
-  public delegate IntPtr DecomposeForSaveByVersionDelegate(int ver, IntPtr replaceId, bool exchangeXData);
-  public delegate IntPtr DecomposeForSaveByFormatDelegate(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveByVersionDelegate(int ver, IntPtr replaceId, ref bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveByFormatDelegate(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void ComposeForLoadDelegate(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr DrawableDelegate();
   public delegate IntPtr SetFieldDelegate([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, IntPtr pField);

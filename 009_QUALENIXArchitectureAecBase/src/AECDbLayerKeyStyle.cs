@@ -1072,17 +1072,17 @@ return ret;
       AecBase_Globals.throw_native_exception_string(e.ToString());
     }
   }
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(global::System.IntPtr pFiler) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, global::System.Boolean exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref global::System.Boolean exchangeXData) {
     // The enum version arrives as int, and the returned object goes back as a raw handle.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, global::System.Boolean exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref global::System.Boolean exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
   private void SwigDirectorMethodcomposeForLoad(int format, int version, global::System.IntPtr pAuditInfo) {
@@ -1335,13 +1335,13 @@ return ret;
 
   public delegate IntPtr IdDelegate();
 
-  public delegate int GetObjectSaveVersionWithVersionDelegate(IntPtr pFiler, MaintReleaseVer pMaintVer);
+  public delegate int GetObjectSaveVersionWithVersionDelegate(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
 
   public delegate int GetObjectSaveVersionDelegate(IntPtr pFiler);
 
-  public delegate IntPtr DecomposeForSaveByVersionDelegate(int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveByVersionDelegate(int ver, IntPtr replaceId, ref bool exchangeXData);
 
-  public delegate IntPtr DecomposeForSaveByFormatDelegate(int format, int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr DecomposeForSaveByFormatDelegate(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
 
   public delegate void ComposeForLoadDelegate(int format, int version, IntPtr pAuditInfo);
 

@@ -130,10 +130,10 @@ public partial class AECDbLayoutCurve : AECDbLayoutTool {
   public delegate void SwigDelegateAECDbLayoutCurve_45(nint objectId);
   public delegate void SwigDelegateAECDbLayoutCurve_46(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbLayoutCurve_47(global::System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbLayoutCurve_48(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbLayoutCurve_48(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbLayoutCurve_49(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbLayoutCurve_50(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbLayoutCurve_51(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbLayoutCurve_50(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbLayoutCurve_51(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbLayoutCurve_52(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbLayoutCurve_53();
   public delegate global::System.IntPtr SwigDelegateAECDbLayoutCurve_54([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);
@@ -182,7 +182,7 @@ public partial class AECDbLayoutCurve : AECDbLayoutTool {
   public delegate void SwigDelegateAECDbLayoutCurve_97(bool receiveShadows);
   public delegate int SwigDelegateAECDbLayoutCurve_98();
   public delegate bool SwigDelegateAECDbLayoutCurve_99();
-  public delegate int SwigDelegateAECDbLayoutCurve_100(global::System.IntPtr plane, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
+  public delegate int SwigDelegateAECDbLayoutCurve_100(global::System.IntPtr plane, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
   public delegate int SwigDelegateAECDbLayoutCurve_101(global::System.IntPtr pBlockRecord, global::System.IntPtr ids);
   public delegate int SwigDelegateAECDbLayoutCurve_102(global::System.IntPtr pBlockRecord);
   public delegate int SwigDelegateAECDbLayoutCurve_103(global::System.IntPtr entitySet);
@@ -222,15 +222,15 @@ public partial class AECDbLayoutCurve : AECDbLayoutTool {
   public delegate void SwigDelegateAECDbLayoutCurve_137(int status, global::System.IntPtr subentity);
   public delegate bool SwigDelegateAECDbLayoutCurve_138();
   public delegate bool SwigDelegateAECDbLayoutCurve_139();
-  public delegate int SwigDelegateAECDbLayoutCurve_140(double param);
-  public delegate int SwigDelegateAECDbLayoutCurve_141(double param);
+  public delegate int SwigDelegateAECDbLayoutCurve_140(ref double param);
+  public delegate int SwigDelegateAECDbLayoutCurve_141(ref double param);
   public delegate int SwigDelegateAECDbLayoutCurve_142(global::System.IntPtr pt);
   public delegate int SwigDelegateAECDbLayoutCurve_143(global::System.IntPtr pt);
   public delegate int SwigDelegateAECDbLayoutCurve_144(double arg0, global::System.IntPtr arg1);
-  public delegate int SwigDelegateAECDbLayoutCurve_145(global::System.IntPtr arg0, double arg1);
-  public delegate int SwigDelegateAECDbLayoutCurve_146(double param, double dist);
-  public delegate int SwigDelegateAECDbLayoutCurve_147(double dist, double param);
-  public delegate int SwigDelegateAECDbLayoutCurve_148(global::System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbLayoutCurve_145(global::System.IntPtr arg0, ref double arg1);
+  public delegate int SwigDelegateAECDbLayoutCurve_146(double param, ref double dist);
+  public delegate int SwigDelegateAECDbLayoutCurve_147(double dist, ref double param);
+  public delegate int SwigDelegateAECDbLayoutCurve_148(global::System.IntPtr arg0, ref double arg1);
   public delegate int SwigDelegateAECDbLayoutCurve_149(double arg0, global::System.IntPtr arg1);
   public delegate int SwigDelegateAECDbLayoutCurve_150(double param, global::System.IntPtr firstDeriv);
   public delegate int SwigDelegateAECDbLayoutCurve_151(global::System.IntPtr pointOnCurve, global::System.IntPtr firstDeriv);
@@ -243,7 +243,7 @@ public partial class AECDbLayoutCurve : AECDbLayoutTool {
   public delegate int SwigDelegateAECDbLayoutCurve_158(global::System.IntPtr spline);
   public delegate int SwigDelegateAECDbLayoutCurve_159(double param);
   public delegate int SwigDelegateAECDbLayoutCurve_160(bool extendStart, global::System.IntPtr toPoint);
-  public delegate int SwigDelegateAECDbLayoutCurve_161(double area);
+  public delegate int SwigDelegateAECDbLayoutCurve_161(ref double area);
   public delegate int SwigDelegateAECDbLayoutCurve_162(global::System.IntPtr projPlane, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbLayoutCurve_163(global::System.IntPtr projPlane, global::System.IntPtr projDirection, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbLayoutCurve_164(double offsetDistance, global::System.IntPtr offsetCurves);
@@ -251,8 +251,8 @@ public partial class AECDbLayoutCurve : AECDbLayoutTool {
   public delegate int SwigDelegateAECDbLayoutCurve_166(global::System.IntPtr params_, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbLayoutCurve_167(global::System.IntPtr points, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbLayoutCurve_168();
-  public delegate int SwigDelegateAECDbLayoutCurve_169(global::System.IntPtr pGeCurve, global::System.IntPtr tol);
-  public delegate int SwigDelegateAECDbLayoutCurve_170(global::System.IntPtr pGeCurve);
+  public delegate int SwigDelegateAECDbLayoutCurve_169(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol);
+  public delegate int SwigDelegateAECDbLayoutCurve_170(ref global::System.IntPtr pGeCurve);
   public delegate int SwigDelegateAECDbLayoutCurve_171(global::System.IntPtr geCurve, global::System.IntPtr normal, global::System.IntPtr tol);
   public delegate int SwigDelegateAECDbLayoutCurve_172(global::System.IntPtr geCurve, global::System.IntPtr normal);
   public delegate int SwigDelegateAECDbLayoutCurve_173(global::System.IntPtr geCurve);
@@ -263,7 +263,7 @@ public partial class AECDbLayoutCurve : AECDbLayoutTool {
   public delegate uint SwigDelegateAECDbLayoutCurve_178();
   public delegate uint SwigDelegateAECDbLayoutCurve_179(uint iPos);
   public delegate global::System.IntPtr SwigDelegateAECDbLayoutCurve_180(uint iPos);
-  public delegate int SwigDelegateAECDbLayoutCurve_181(global::System.IntPtr ptGivenPoint, uint iIndex);
+  public delegate int SwigDelegateAECDbLayoutCurve_181(global::System.IntPtr ptGivenPoint, ref uint iIndex);
 
   private SwigDelegateAECDbLayoutCurve_0 swigDelegate0;
   private SwigDelegateAECDbLayoutCurve_1 swigDelegate1;

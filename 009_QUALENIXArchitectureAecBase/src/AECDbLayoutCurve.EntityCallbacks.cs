@@ -50,7 +50,7 @@ private void SwigDirectorMethodcopyMeFrom(global::System.IntPtr pSource) {
 /// The native side receives the save version as a plain int, so the enum is cast. This overload and
 /// the next have no try block, so their exceptions are not converted to native error reports.
 /// </summary>
-private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
+private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
 }
 
@@ -64,7 +64,7 @@ private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(global::System.IntPtr
 /// The result goes back as the raw native pointer taken from the wrapper's handle. In the usual
 /// SWIG getCPtr pattern, a null result becomes a zero pointer.
 /// </summary>
-private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
   
       // The last argument to the OdDbObjectId constructor is the SWIG memory-ownership flag. Here
       // it is false, so the wrapper borrows replaceId and does not free it.
@@ -77,7 +77,7 @@ private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver
 /// Same as the overload above, with the save format also passed in as an int and cast to
 /// OdDb_SaveType.
 /// </summary>
-private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
   
       return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   
@@ -536,7 +536,7 @@ private bool SwigDirectorMethodisPlanar() {
 /// the call.
 
 /// </summary>
-private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, OdDb_Planarity planarity) {
+private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref OdDb_Planarity planarity) {
   
       return (int)((OdDbEntity)this).getPlane(new OdGePlane(plane, false), out planarity);
   

@@ -237,12 +237,12 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   }
 
 
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
 
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -264,22 +264,22 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   }
 
 
-  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, ref double arg1) {
     return (int)getParamAtPoint(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
 
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
 
-  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -351,7 +351,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   }
 
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -422,7 +422,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   }
 
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
     // Here the native pointer is wrapped directly as an owned curve, not unpacked, so no update
     // function is involved.
     global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurveWrapper = new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
@@ -434,7 +434,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
       pGeCurve = global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(pGeCurveWrapper).Handle;
     }
   }
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
     global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurveWrapper = new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try 
     {
@@ -522,7 +522,7 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   }
 
 
-  private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, ref uint iIndex) {
     // The node index is an unsigned value handed to the override as an out argument. The result
     // code is cast to int for the native side.
     return (int)GetClosestNodeTo(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);

@@ -202,12 +202,12 @@ public partial class AECDbLayoutGrid2d : AECDbCellLayoutTool {
     return isPeriodic();
   }
 
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     // The managed call fills this parameter as an out argument.
     return (int)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -223,21 +223,21 @@ public partial class AECDbLayoutGrid2d : AECDbCellLayoutTool {
     return (int)getPointAtParam(arg0, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg1, false));
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, ref double arg1) {
     // The point is wrapped without ownership, and the parameter value is filled as an out
     // argument.
     return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(System.IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -301,7 +301,7 @@ public partial class AECDbLayoutGrid2d : AECDbCellLayoutTool {
     return (int)extend(extendStart, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -359,7 +359,7 @@ public partial class AECDbLayoutGrid2d : AECDbCellLayoutTool {
     return (int)reverseCurve();
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(System.IntPtr pGeCurve, System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref System.IntPtr pGeCurve, System.IntPtr tol) {
     // The helper wraps the incoming curve pointer with the ownership flag set, and is passed by
     // ref so the override can replace it.
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurveHelper = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
@@ -371,7 +371,7 @@ public partial class AECDbLayoutGrid2d : AECDbCellLayoutTool {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref System.IntPtr pGeCurve) {
     // This has the same wrapping and handle read-back as the overload with a tolerance, but uses
     // the default tolerance of the managed call.
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurveHelper = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
@@ -448,7 +448,7 @@ public partial class AECDbLayoutGrid2d : AECDbCellLayoutTool {
     }
   }
 
-  private int SwigDirectorMethodGetClosestNodeTo(System.IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestNodeTo(System.IntPtr ptGivenPoint, ref uint iIndex) {
     // The closest node index is filled as an out argument, and the result code is returned as an
     // int.
     return (int)GetClosestNodeTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
@@ -487,7 +487,7 @@ public partial class AECDbLayoutGrid2d : AECDbCellLayoutTool {
     return (int)GetCellContour(iIndex, new QUALENIX.FacetModeler.FacetModeler.FacetModeler_Contour2D(rCellBoundContour, false), new QUALENIX.FacetModeler.FacetModeler.FacetModeler_Contour2D(rCellContour, false));
   }
 
-  private int SwigDirectorMethodGetClosestCellTo(System.IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestCellTo(System.IntPtr ptGivenPoint, ref uint iIndex) {
     // The closest cell index is filled as an out argument, as in the closest node callback.
     return (int)GetClosestCellTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
   }

@@ -51,7 +51,7 @@ public partial class AECDbLayoutGrid3d : AECDbVolumeLayoutTool {
   /// There is no try/catch here, unlike the void forwarders, so a managed exception thrown by
   /// getObjectSaveVersion is not turned into a native error by this method.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The enum result is cast to int because the native side receives the raw enum value.
     int swig_r = (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler
     , false, false), ref pMaintVer);
@@ -68,7 +68,7 @@ public partial class AECDbLayoutGrid3d : AECDbVolumeLayoutTool {
   /// The ver integer is cast straight to DwgVersion without a range check. The replacement object
   /// id wraps the native pointer without ownership.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // exchangeXData is passed by value, so the value decomposeForSave leaves in it stays in this
     // method and never reaches the native caller.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -77,7 +77,7 @@ public partial class AECDbLayoutGrid3d : AECDbVolumeLayoutTool {
   /// <summary>
   /// Same as the previous overload, with the save format also cast from its raw integer.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
   
@@ -512,7 +512,7 @@ public partial class AECDbLayoutGrid3d : AECDbVolumeLayoutTool {
   /// planarity is a by-value parameter. The out result of getPlane is therefore not returned to the
   /// caller, while plane is written through the wrapped native pointer.
   /// </summary>
-  private int SwigDirectorMethodgetPlane(IntPtr plane, OdDb_Planarity planarity)  {
+  private int SwigDirectorMethodgetPlane(IntPtr plane, ref OdDb_Planarity planarity)  {
     OdDbEntity swig_r_call = (OdDbEntity)this;
     int swig_r = (int)swig_r_call.getPlane(new OdGePlane(plane, false), out planarity);
     return swig_r;

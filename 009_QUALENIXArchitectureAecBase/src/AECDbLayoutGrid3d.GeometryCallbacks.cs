@@ -268,12 +268,12 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
 
-    private int SwigDirectorMethodgetStartParam(double param) {
+    private int SwigDirectorMethodgetStartParam(ref double param) {
       int result = (int)getStartParam(out param);
       return result;
     }
 
-    private int SwigDirectorMethodgetEndParam(double param) {
+    private int SwigDirectorMethodgetEndParam(ref double param) {
       int result = (int)getEndParam(out param);
       return result;
     }
@@ -295,22 +295,22 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
 
-    private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, double arg1) {
+    private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, ref double arg1) {
       int result = (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
       return result;
     }
 
-    private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+    private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
       int result = (int)getDistAtParam(param, out dist);
       return result;
     }
 
-    private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+    private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
       int result = (int)getParamAtDist(dist, out param);
       return result;
     }
 
-    private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, double arg1) {
+    private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, ref double arg1) {
       int result = (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
       return result;
     }
@@ -396,7 +396,7 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
 
-    private int SwigDirectorMethodgetArea(double area) {
+    private int SwigDirectorMethodgetArea(ref double area) {
       int result = (int)getArea(out area);
       return result;
     }
@@ -478,7 +478,7 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
 
-    private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+    private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
       // Here the native pointer is wrapped directly, with no packed slot; the true flag passes
       // ownership of the native curve to this wrapper.
       QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurveLocal = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
@@ -491,7 +491,7 @@ namespace QUALENIX.Architecture.AecBase {
       }
     }
 
-    private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+    private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
       // Same wrapping as the overload with a tolerance; the wrapper is created with ownership of
       // the native curve.
       QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurveLocal = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
@@ -563,7 +563,7 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
 
-    private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, uint iIndex) {
+    private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, ref uint iIndex) {
       // The point is wrapped without ownership and read by the override, which reports the index
       // of the nearest node through its out argument.
       int result = (int)GetClosestNodeTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
@@ -596,7 +596,7 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
 
-    private int SwigDirectorMethodGetClosestCellTo(global::System.IntPtr ptGivenPoint, uint iIndex) {
+    private int SwigDirectorMethodGetClosestCellTo(global::System.IntPtr ptGivenPoint, ref uint iIndex) {
       // Same lookup as the closest node, but for layout cells.
       int result = (int)GetClosestCellTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
       return result;

@@ -132,7 +132,7 @@ public partial class AECDbLayoutTool : AECDbGeo {
   public delegate void SwigDelegateAECDbLayoutTool_47(/*const OdRxObject **/ System.IntPtr pSource);
   public delegate int SwigDelegateAECDbLayoutTool_48(/*OdDbFiler **/ System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbLayoutTool_49(/*OdDbFiler **/ System.IntPtr pFiler);
-  public delegate System.IntPtr SwigDelegateAECDbLayoutTool_50(int ver, /*OdDbObjectId **/ System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECDbLayoutTool_50(int ver, /*OdDbObjectId **/ System.IntPtr replaceId, ref bool exchangeXData);
   public delegate System.IntPtr SwigDelegateAECDbLayoutTool_51(int format, int ver, /*OdDbObjectId **/ System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbLayoutTool_52(int format, int version, /*OdDbAuditInfo **/ System.IntPtr pAuditInfo);
   public delegate System.IntPtr SwigDelegateAECDbLayoutTool_53();
@@ -182,7 +182,7 @@ public partial class AECDbLayoutTool : AECDbGeo {
   public delegate void SwigDelegateAECDbLayoutTool_97(bool receiveShadows);
   public delegate int SwigDelegateAECDbLayoutTool_98();
   public delegate bool SwigDelegateAECDbLayoutTool_99();
-  public delegate int SwigDelegateAECDbLayoutTool_100(/*OdGePlane **/ System.IntPtr plane, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
+  public delegate int SwigDelegateAECDbLayoutTool_100(/*OdGePlane **/ System.IntPtr plane, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
   public delegate int SwigDelegateAECDbLayoutTool_101(/*OdDbBlockTableRecord **/ System.IntPtr pBlockRecord, /*OdDbObjectIdArray **/ System.IntPtr ids);
   public delegate int SwigDelegateAECDbLayoutTool_102(/*OdDbBlockTableRecord **/ System.IntPtr pBlockRecord);
   public delegate int SwigDelegateAECDbLayoutTool_103(/*OdRxObjectPtrArray **/ System.IntPtr entitySet);
@@ -222,15 +222,15 @@ public partial class AECDbLayoutTool : AECDbGeo {
   public delegate void SwigDelegateAECDbLayoutTool_137(int status, global::System.IntPtr subentity);
   public delegate bool SwigDelegateAECDbLayoutTool_138();
   public delegate bool SwigDelegateAECDbLayoutTool_139();
-  public delegate int SwigDelegateAECDbLayoutTool_140(double param);
-  public delegate int SwigDelegateAECDbLayoutTool_141(double param);
+  public delegate int SwigDelegateAECDbLayoutTool_140(ref double param);
+  public delegate int SwigDelegateAECDbLayoutTool_141(ref double param);
   public delegate int SwigDelegateAECDbLayoutTool_142(global::System.IntPtr pt);
   public delegate int SwigDelegateAECDbLayoutTool_143(global::System.IntPtr pt);
   public delegate int SwigDelegateAECDbLayoutTool_144(double arg0, global::System.IntPtr arg1);
-  public delegate int SwigDelegateAECDbLayoutTool_145(global::System.IntPtr arg0, double arg1);
-  public delegate int SwigDelegateAECDbLayoutTool_146(double param, double dist);
-  public delegate int SwigDelegateAECDbLayoutTool_147(double dist, double param);
-  public delegate int SwigDelegateAECDbLayoutTool_148(global::System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbLayoutTool_145(global::System.IntPtr arg0, ref double arg1);
+  public delegate int SwigDelegateAECDbLayoutTool_146(double param, ref double dist);
+  public delegate int SwigDelegateAECDbLayoutTool_147(double dist, ref double param);
+  public delegate int SwigDelegateAECDbLayoutTool_148(global::System.IntPtr arg0, ref double arg1);
   public delegate int SwigDelegateAECDbLayoutTool_149(double arg0, global::System.IntPtr arg1);
   public delegate int SwigDelegateAECDbLayoutTool_150(double param, global::System.IntPtr firstDeriv);
   public delegate int SwigDelegateAECDbLayoutTool_151(global::System.IntPtr pointOnCurve, global::System.IntPtr firstDeriv);
@@ -243,7 +243,7 @@ public partial class AECDbLayoutTool : AECDbGeo {
   public delegate int SwigDelegateAECDbLayoutTool_158(global::System.IntPtr spline);
   public delegate int SwigDelegateAECDbLayoutTool_159(double param);
   public delegate int SwigDelegateAECDbLayoutTool_160(bool extendStart, global::System.IntPtr toPoint);
-  public delegate int SwigDelegateAECDbLayoutTool_161(double area);
+  public delegate int SwigDelegateAECDbLayoutTool_161(ref double area);
   public delegate int SwigDelegateAECDbLayoutTool_162(global::System.IntPtr projPlane, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbLayoutTool_163(global::System.IntPtr projPlane, global::System.IntPtr projDirection, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbLayoutTool_164(double offsetDistance, global::System.IntPtr offsetCurves);
@@ -251,8 +251,8 @@ public partial class AECDbLayoutTool : AECDbGeo {
   public delegate int SwigDelegateAECDbLayoutTool_166(global::System.IntPtr params_, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbLayoutTool_167(global::System.IntPtr points, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbLayoutTool_168();
-  public delegate int SwigDelegateAECDbLayoutTool_169(global::System.IntPtr pGeCurve, global::System.IntPtr tol);
-  public delegate int SwigDelegateAECDbLayoutTool_170(global::System.IntPtr pGeCurve);
+  public delegate int SwigDelegateAECDbLayoutTool_169(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol);
+  public delegate int SwigDelegateAECDbLayoutTool_170(ref global::System.IntPtr pGeCurve);
   public delegate int SwigDelegateAECDbLayoutTool_171(global::System.IntPtr geCurve, global::System.IntPtr normal, global::System.IntPtr tol);
   public delegate int SwigDelegateAECDbLayoutTool_172(global::System.IntPtr geCurve, global::System.IntPtr normal);
   public delegate int SwigDelegateAECDbLayoutTool_173(global::System.IntPtr geCurve);
@@ -263,7 +263,7 @@ public partial class AECDbLayoutTool : AECDbGeo {
   public delegate uint SwigDelegateAECDbLayoutTool_178();
   public delegate uint SwigDelegateAECDbLayoutTool_179(uint iPos);
   public delegate global::System.IntPtr SwigDelegateAECDbLayoutTool_180(uint iPos);
-  public delegate int SwigDelegateAECDbLayoutTool_181(global::System.IntPtr ptGivenPoint, uint iIndex);
+  public delegate int SwigDelegateAECDbLayoutTool_181(global::System.IntPtr ptGivenPoint, ref uint iIndex);
 
   private SwigDelegateAECDbLayoutTool_0 swigDelegate0;
   private SwigDelegateAECDbLayoutTool_1 swigDelegate1;

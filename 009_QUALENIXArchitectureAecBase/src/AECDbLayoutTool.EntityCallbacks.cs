@@ -89,7 +89,7 @@ public partial class AECDbLayoutTool : AECDbGeo {
   private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(
     int ver,
     /*OdDbObjectId **/ System.IntPtr replaceId,
-    bool exchangeXData
+    ref bool exchangeXData
     ) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
@@ -645,7 +645,7 @@ public partial class AECDbLayoutTool : AECDbGeo {
   /// </summary>
   private int SwigDirectorMethodgetPlane(
     /*OdGePlane **/ System.IntPtr plane,
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity
+    ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity
     ) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
   }

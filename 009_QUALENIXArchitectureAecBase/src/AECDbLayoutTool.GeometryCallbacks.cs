@@ -268,11 +268,11 @@ return (int)subGetTransformedCopy(new global::QUALENIX.Kernel.TD_RootIntegrated.
   /// The native value arrives as a by-value double, and the override writes to a local copy through
   /// out.
   /// </summary>
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -291,19 +291,19 @@ return (int)subGetTransformedCopy(new global::QUALENIX.Kernel.TD_RootIntegrated.
     return (int)getPointAtParam(arg0, new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg1, false));
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, ref double arg1) {
     return (int)getParamAtPoint(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -377,7 +377,7 @@ return (int)getSpline(ref tmp_spline);
     return (int)extend(extendStart, new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -450,7 +450,7 @@ return (int)getProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGe
   /// The geometric curve is wrapped directly as owned rather than looked up as an RX object, unlike
   /// the database-object cases.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
     global::System.IntPtr pGeCurve_nativeObject;
     global::System.IntPtr pGeCurve_swigOwnerDelMethodFieldInfo;
     global::QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(pGeCurve, out pGeCurve_nativeObject, out pGeCurve_swigOwnerDelMethodFieldInfo);
@@ -464,7 +464,7 @@ return (int)getProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGe
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
     global::System.IntPtr pGeCurve_nativeObject;
     global::System.IntPtr pGeCurve_swigOwnerDelMethodFieldInfo;
     global::QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(pGeCurve, out pGeCurve_nativeObject, out pGeCurve_swigOwnerDelMethodFieldInfo);
@@ -555,7 +555,7 @@ return (int)getProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGe
 ).Invoke();
   }
 
-  private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, ref uint iIndex) {
     int jresult;
     // The index is written through out to a by-value local. Only the result code goes back to the
     // caller.

@@ -35,7 +35,7 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
     catch (OdError e) { AecBase_Globals.throw_native_OdError(e); }
     catch (Exception e) { AecBase_Globals.throw_native_exception_string(e.ToString()); }
   }
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The native int is produced by casting the managed result to int, so the managed enum values
     // must line up with the native ones.
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -43,7 +43,7 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(global::System.IntPtr pFiler) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false));
   }
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // getCPtr(...).Handle hands native code the raw pointer of the returned wrapper. The object
     // must therefore outlive the managed reference, or native code is left holding a dangling
     // pointer.
@@ -54,7 +54,7 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
       int format,
       int ver,
       global::System.IntPtr replaceId,
-      bool exchangeXData
+      ref bool exchangeXData
   ) {
     // The format and version ints are cast to enums without a range check, so any value the native
     // caller sends reaches the override unchanged.
@@ -322,7 +322,7 @@ public partial class AECDbMaskBlockRef : AECDbBlockRef {
   private bool SwigDirectorMethodisPlanar() {
     return ((OdDbEntity)this).isPlanar();
   }
-  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref OdDb_Planarity planarity) {
     // The plane wrapper does not own the native plane, so the callee fills in memory that belongs
     // to the caller.
     return (int)((OdDbEntity)this).getPlane(new OdGePlane(plane, false), out planarity);

@@ -240,12 +240,12 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
 
-    private int SwigDirectorMethodgetStartParam(double param) {
+    private int SwigDirectorMethodgetStartParam(ref double param) {
       int result = (int)this.getStartParam(out param);
       return result;
     }
 
-    private int SwigDirectorMethodgetEndParam(double param) {
+    private int SwigDirectorMethodgetEndParam(ref double param) {
       int result = (int)this.getEndParam(out param);
       return result;
     }
@@ -265,22 +265,22 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
 
-    private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, double arg1) {
+    private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, ref double arg1) {
       int result = (int)this.getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
       return result;
     }
 
-    private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+    private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
       int result = (int)this.getDistAtParam(param, out dist);
       return result;
     }
 
-    private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+    private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
       int result = (int)this.getParamAtDist(dist, out param);
       return result;
     }
 
-    private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, double arg1) {
+    private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, ref double arg1) {
       int result = (int)this.getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
       return result;
     }
@@ -365,7 +365,7 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
 
-    private int SwigDirectorMethodgetArea(double area) {
+    private int SwigDirectorMethodgetArea(ref double area) {
       int result = (int)this.getArea(out area);
       return result;
     }
@@ -446,7 +446,7 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
 
-    private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+    private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
       // The native curve pointer is wrapped with the ownership flag set before the override can
       // replace it through ref.
       QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurve_ = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
@@ -457,7 +457,7 @@ namespace QUALENIX.Architecture.AecBase {
       }
     }
 
-    private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+    private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
       // This overload has no tolerance argument. Otherwise it handles the curve pointer the same
       // way as the overload above.
       QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurve_ = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);

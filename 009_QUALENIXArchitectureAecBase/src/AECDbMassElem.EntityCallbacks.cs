@@ -52,7 +52,7 @@ public partial class AECDbMassElem : AECDbGeo {
   /// <summary>
   /// This overload has no try/catch, so an exception thrown by the override is not translated here.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The enum result is cast to int because only primitive types cross the director boundary.
     return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
@@ -65,7 +65,7 @@ public partial class AECDbMassElem : AECDbGeo {
   /// The returned Handle points at the native object behind the managed result. The caller relies
   /// on that native object, not on this wrapper.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // The id is wrapped with false, so the native caller keeps ownership of replaceId.
     return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
@@ -74,7 +74,7 @@ public partial class AECDbMassElem : AECDbGeo {
   /// This is the same as the previous overload, with the save format also passed as a raw int and
   /// cast to OdDb_SaveType.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(this.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -465,7 +465,7 @@ public partial class AECDbMassElem : AECDbGeo {
   /// <summary>
   /// The plane is borrowed with false, and the planarity is written through an out argument.
   /// </summary>
-  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref OdDb_Planarity planarity) {
     return (int)((OdDbEntity)this).getPlane(new OdGePlane(plane, false), out planarity);
   }
 

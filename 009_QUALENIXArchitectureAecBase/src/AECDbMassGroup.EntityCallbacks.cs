@@ -69,7 +69,7 @@ namespace QUALENIX.Architecture.AecBase
       }
     }
 
-    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer)
+    private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer)
     {
       // The enum result is cast to int because that is how the value crosses back to native code.
       return (int)this.getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -80,7 +80,7 @@ namespace QUALENIX.Architecture.AecBase
       return (int)this.getObjectSaveVersion(global::QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false));
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData)
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData)
     {
       // The int from native code is cast straight to DwgVersion. A C# enum cast does not check
       // range, so an unknown value arrives unchanged. The returned object's native pointer goes
@@ -88,7 +88,7 @@ namespace QUALENIX.Architecture.AecBase
       return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 
-    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData)
+    private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData)
     {
       // Both ints are cast to their enums without range checks, as in the overload above.
       return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -626,7 +626,7 @@ namespace QUALENIX.Architecture.AecBase
       return ((OdDbEntity)this).isPlanar();
     }
 
-    private int SwigDirectorMethodgetPlane(System.IntPtr plane, OdDb_Planarity planarity)
+    private int SwigDirectorMethodgetPlane(System.IntPtr plane, ref OdDb_Planarity planarity)
     {
       OdDb_Planarity planarity1;
       // The planarity is read into a local and then copied to the parameter. The status code is

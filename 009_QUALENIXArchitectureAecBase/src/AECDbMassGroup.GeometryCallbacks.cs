@@ -232,11 +232,11 @@ public partial class AECDbMassGroup : AECDbGeo {
     return isPeriodic();
   }
 
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -252,19 +252,19 @@ public partial class AECDbMassGroup : AECDbGeo {
     return (int)getPointAtParam(arg0, new OdGePoint3d(arg1, false));
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, ref double arg1) {
     return (int)getParamAtPoint(new OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -330,7 +330,7 @@ public partial class AECDbMassGroup : AECDbGeo {
     return (int)extend(extendStart, new OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -391,7 +391,7 @@ public partial class AECDbMassGroup : AECDbGeo {
     return (int)reverseCurve();
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(IntPtr pGeCurve, IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref IntPtr pGeCurve, IntPtr tol) {
     // This wrapper is created with ownership, unlike the non-owning point and vector wrappers used
     // elsewhere in this class.
     OdGeCurve3d arg0 = new OdGeCurve3d(pGeCurve, true);
@@ -404,7 +404,7 @@ public partial class AECDbMassGroup : AECDbGeo {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref IntPtr pGeCurve) {
     // This is the same ref-wrapping as the overload with a tolerance, using the override's default
     // tolerance.
     OdGeCurve3d arg0 = new OdGeCurve3d(pGeCurve, true);

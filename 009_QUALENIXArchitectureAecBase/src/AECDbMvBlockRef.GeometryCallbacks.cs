@@ -249,7 +249,7 @@ private bool SwigDirectorMethodisPeriodic() {
     return result;
 }
 
-private int SwigDirectorMethodgetStartParam(double param) {
+private int SwigDirectorMethodgetStartParam(ref double param) {
     // The parameter is received by value and the override writes through out to this local copy,
     // so the returned value exists only inside this method. The same pattern applies to every
     // double out parameter below.
@@ -257,7 +257,7 @@ private int SwigDirectorMethodgetStartParam(double param) {
     return result;
 }
 
-private int SwigDirectorMethodgetEndParam(double param) {
+private int SwigDirectorMethodgetEndParam(ref double param) {
     int result = (int)getEndParam(out param);
     return result;
 }
@@ -279,22 +279,22 @@ private int SwigDirectorMethodgetPointAtParam(double arg0, System.IntPtr arg1) {
     return result;
 }
 
-private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, double arg1) {
+private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, ref double arg1) {
     int result = (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
     return result;
 }
 
-private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     int result = (int)getDistAtParam(param, out dist);
     return result;
 }
 
-private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     int result = (int)getParamAtDist(dist, out param);
     return result;
 }
 
-private int SwigDirectorMethodgetDistAtPoint(System.IntPtr arg0, double arg1) {
+private int SwigDirectorMethodgetDistAtPoint(System.IntPtr arg0, ref double arg1) {
     int result = (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
     return result;
 }
@@ -372,7 +372,7 @@ private int SwigDirectorMethodextend__SWIG_1(bool extendStart, System.IntPtr toP
     return result;
 }
 
-private int SwigDirectorMethodgetArea(double area) {
+private int SwigDirectorMethodgetArea(ref double area) {
     int result = (int)getArea(out area);
     return result;
 }
@@ -435,7 +435,7 @@ private int SwigDirectorMethodreverseCurve() {
     return result;
 }
 
-private int SwigDirectorMethodgetOdGeCurve__SWIG_0(System.IntPtr pGeCurve, System.IntPtr tol) {
+private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref System.IntPtr pGeCurve, System.IntPtr tol) {
     // The incoming curve pointer is wrapped with ownership true, so this managed object is
     // responsible for the native curve it wraps.
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d tmp_pGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, /*ownMemory*/ true);
@@ -446,7 +446,7 @@ private int SwigDirectorMethodgetOdGeCurve__SWIG_0(System.IntPtr pGeCurve, Syste
     return result;
 }
 
-private int SwigDirectorMethodgetOdGeCurve__SWIG_1(System.IntPtr pGeCurve) {
+private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref System.IntPtr pGeCurve) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d tmp_pGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, /*ownMemory*/ true);
     int result = (int)getOdGeCurve(ref tmp_pGeCurve);
     pGeCurve = QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(tmp_pGeCurve).Handle;

@@ -60,7 +60,7 @@ public partial class AECDbMvBlockRef : AECDbBlockRef {
   /// The save version comes back to native code as an int. The maintenance release is passed by ref
   /// so the override can report it alongside the version.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -72,7 +72,7 @@ public partial class AECDbMvBlockRef : AECDbBlockRef {
   /// Native code passes the version as an int, and it is cast to DwgVersion here. The returned
   /// handle points at the native object behind the wrapper the override returns.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -80,7 +80,7 @@ public partial class AECDbMvBlockRef : AECDbBlockRef {
   /// The save format and the version both arrive as ints and are cast to their enums before the
   /// override is called.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(this.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -487,7 +487,7 @@ public partial class AECDbMvBlockRef : AECDbBlockRef {
   /// The plane wrapper does not own its pointer, so writes made by the override land in the
   /// caller's native plane.
   /// </summary>
-  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref OdDb_Planarity planarity) {
     return (int)((OdDbEntity)this).getPlane(new OdGePlane(plane, false), out planarity);
   }
 

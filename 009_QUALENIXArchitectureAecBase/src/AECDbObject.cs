@@ -1266,7 +1266,7 @@ namespace QUALENIX.Architecture.AecBase
         /// pMaintVer is passed to the override by ref, matching swigMethodTypes50, where
         /// MakeByRefType marks it. The version result goes back to native code as int.
         /// </summary>
-        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+        private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
           return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
         }
 
@@ -1281,7 +1281,7 @@ namespace QUALENIX.Architecture.AecBase
         /// ver arrives as int and is cast to DwgVersion. exchangeXData is passed by ref to match
         /// swigMethodTypes52. The override's returned object goes back as its raw native address.
         /// </summary>
-        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, bool exchangeXData) {
+        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
           return OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
 
@@ -1289,7 +1289,7 @@ namespace QUALENIX.Architecture.AecBase
         /// Format-aware overload. Both enum values arrive as int, and exchangeXData is passed by
         /// ref, as in swigMethodTypes53.
         /// </summary>
-        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, bool exchangeXData) {
+        private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData) {
           return OdDbObject.getCPtr(decomposeForSave((OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
         }
 
@@ -1548,14 +1548,14 @@ namespace QUALENIX.Architecture.AecBase
         /// MaintReleaseVer crosses here by value, as the matching director method's parameter
         /// shows.
         /// </summary>
-        public delegate int GetObjectSaveVersionFullCallback(System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+        public delegate int GetObjectSaveVersionFullCallback(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int GetObjectSaveVersionFileCallback(System.IntPtr pFiler);
         /// <summary>
         /// Like the other delegates here, both decomposeForSave callbacks take exchangeXData as a
         /// plain bool.
         /// </summary>
-        public delegate System.IntPtr DecomposeForSaveVersionCallback(int ver, System.IntPtr replaceId, bool exchangeXData);
-        public delegate System.IntPtr DecomposeForSaveFormatCallback(int format, int ver, System.IntPtr replaceId, bool exchangeXData);
+        public delegate System.IntPtr DecomposeForSaveVersionCallback(int ver, System.IntPtr replaceId, ref bool exchangeXData);
+        public delegate System.IntPtr DecomposeForSaveFormatCallback(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData);
         public delegate void ComposeForLoadCallback(int format, int version, System.IntPtr pAuditInfo);
         public delegate System.IntPtr DrawableCallback();
         public delegate System.IntPtr SetFieldCallback([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPWStr)] string fieldName, System.IntPtr pField);

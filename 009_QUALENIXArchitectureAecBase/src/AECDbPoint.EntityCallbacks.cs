@@ -35,7 +35,7 @@ public partial class AECDbPoint : AECDbGeo {
     catch (Exception e) { AecBase_Globals.throw_native_exception_string(e.ToString());}
   }
 
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The enum result is cast to int because the native side receives the save version as a plain
     // integer.
     return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -49,7 +49,7 @@ public partial class AECDbPoint : AECDbGeo {
   /// The int version from native code is cast to DwgVersion unchecked, so an out-of-range value
   /// reaches the override as an undefined enum member.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The id wrapper is created with ownership false, so it only borrows the native replaceId.
     // Disposing or finalising it does not free the native memory.
     return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -59,7 +59,7 @@ public partial class AECDbPoint : AECDbGeo {
   /// Two overloads exist so that native code can name the save format as well as the version. Both
   /// hand back the raw pointer of the returned object's wrapper.
   /// </summary>
-  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, bool exchangeXData) {
+  private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(this.decomposeForSave((OdDb_SaveType)format, (DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -351,7 +351,7 @@ public partial class AECDbPoint : AECDbGeo {
   /// The plane wrapper borrows the caller's native plane, so any change the override makes to it is
   /// written straight into native memory.
   /// </summary>
-  private int SwigDirectorMethodgetPlane(IntPtr plane, OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(IntPtr plane, ref OdDb_Planarity planarity) {
     return (int)((OdDbEntity)this).getPlane(new OdGePlane(plane, false), out planarity);
   }
 

@@ -224,11 +224,11 @@ public partial class AECDbPoint : AECDbGeo {
   /// param arrives by value and is passed as out, so whatever the override writes stays in this
   /// local and does not reach the caller. The same holds for every double out-parameter below.
   /// </summary>
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -244,19 +244,19 @@ public partial class AECDbPoint : AECDbGeo {
     return (int)getPointAtParam(arg0, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg1, false));
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, ref double arg1) {
     return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -324,7 +324,7 @@ public partial class AECDbPoint : AECDbGeo {
     return (int)extend(extendStart, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -391,7 +391,7 @@ public partial class AECDbPoint : AECDbGeo {
   /// pGeCurve afterwards. pGeCurve is a by-value parameter, so that assignment does not change any
   /// value the native caller sees.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d out_pGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
     return (int)getOdGeCurve(ref out_pGeCurve, new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
@@ -400,7 +400,7 @@ public partial class AECDbPoint : AECDbGeo {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d out_pGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
     return (int)getOdGeCurve(ref out_pGeCurve);

@@ -130,9 +130,9 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
   public delegate void SwigDelegateAECDbPolygon_45(IntPtr objectId);
   public delegate void SwigDelegateAECDbPolygon_46(IntPtr pObject);
   public delegate void SwigDelegateAECDbPolygon_47(IntPtr pSource);
-  public delegate int SwigDelegateAECDbPolygon_48(IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbPolygon_48(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbPolygon_49(IntPtr pFiler);
-  public delegate IntPtr SwigDelegateAECDbPolygon_50(int ver, IntPtr replaceId, bool exchangeXData);
+  public delegate IntPtr SwigDelegateAECDbPolygon_50(int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate IntPtr SwigDelegateAECDbPolygon_51(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbPolygon_52(int format, int version, IntPtr pAuditInfo);
   public delegate IntPtr SwigDelegateAECDbPolygon_53();
@@ -182,7 +182,7 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
   public delegate void SwigDelegateAECDbPolygon_97(bool receiveShadows);
   public delegate int SwigDelegateAECDbPolygon_98();
   public delegate bool SwigDelegateAECDbPolygon_99();
-  public delegate int SwigDelegateAECDbPolygon_100(IntPtr plane, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
+  public delegate int SwigDelegateAECDbPolygon_100(IntPtr plane, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
   public delegate int SwigDelegateAECDbPolygon_101(IntPtr pBlockRecord, IntPtr ids);
   public delegate int SwigDelegateAECDbPolygon_102(IntPtr pBlockRecord);
   public delegate int SwigDelegateAECDbPolygon_103(IntPtr entitySet);
@@ -222,15 +222,15 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
   public delegate void SwigDelegateAECDbPolygon_137(int status, IntPtr subentity);
   public delegate bool SwigDelegateAECDbPolygon_138();
   public delegate bool SwigDelegateAECDbPolygon_139();
-  public delegate int SwigDelegateAECDbPolygon_140(double param);
-  public delegate int SwigDelegateAECDbPolygon_141(double param);
+  public delegate int SwigDelegateAECDbPolygon_140(ref double param);
+  public delegate int SwigDelegateAECDbPolygon_141(ref double param);
   public delegate int SwigDelegateAECDbPolygon_142(IntPtr pt);
   public delegate int SwigDelegateAECDbPolygon_143(IntPtr pt);
   public delegate int SwigDelegateAECDbPolygon_144(double arg0, IntPtr arg1);
-  public delegate int SwigDelegateAECDbPolygon_145(IntPtr arg0, double arg1);
-  public delegate int SwigDelegateAECDbPolygon_146(double param, double dist);
-  public delegate int SwigDelegateAECDbPolygon_147(double dist, double param);
-  public delegate int SwigDelegateAECDbPolygon_148(IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbPolygon_145(IntPtr arg0, ref double arg1);
+  public delegate int SwigDelegateAECDbPolygon_146(double param, ref double dist);
+  public delegate int SwigDelegateAECDbPolygon_147(double dist, ref double param);
+  public delegate int SwigDelegateAECDbPolygon_148(IntPtr arg0, ref double arg1);
   public delegate int SwigDelegateAECDbPolygon_149(double arg0, IntPtr arg1);
   public delegate int SwigDelegateAECDbPolygon_150(double param, IntPtr firstDeriv);
   public delegate int SwigDelegateAECDbPolygon_151(IntPtr pointOnCurve, IntPtr firstDeriv);
@@ -243,7 +243,7 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
   public delegate int SwigDelegateAECDbPolygon_158(IntPtr spline);
   public delegate int SwigDelegateAECDbPolygon_159(double param);
   public delegate int SwigDelegateAECDbPolygon_160(bool extendStart, IntPtr toPoint);
-  public delegate int SwigDelegateAECDbPolygon_161(double area);
+  public delegate int SwigDelegateAECDbPolygon_161(ref double area);
   public delegate int SwigDelegateAECDbPolygon_162(IntPtr projPlane, IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbPolygon_163(IntPtr projPlane, IntPtr projDirection, IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbPolygon_164(double offsetDistance, IntPtr offsetCurves);
@@ -251,8 +251,8 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
   public delegate int SwigDelegateAECDbPolygon_166(IntPtr params_, IntPtr curveSegments);
   public delegate int SwigDelegateAECDbPolygon_167(IntPtr points, IntPtr curveSegments);
   public delegate int SwigDelegateAECDbPolygon_168();
-  public delegate int SwigDelegateAECDbPolygon_169(IntPtr pGeCurve, IntPtr tol);
-  public delegate int SwigDelegateAECDbPolygon_170(IntPtr pGeCurve);
+  public delegate int SwigDelegateAECDbPolygon_169(ref IntPtr pGeCurve, IntPtr tol);
+  public delegate int SwigDelegateAECDbPolygon_170(ref IntPtr pGeCurve);
   public delegate int SwigDelegateAECDbPolygon_171(IntPtr geCurve, IntPtr normal, IntPtr tol);
   public delegate int SwigDelegateAECDbPolygon_172(IntPtr geCurve, IntPtr normal);
   public delegate int SwigDelegateAECDbPolygon_173(IntPtr geCurve);
@@ -263,12 +263,12 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
   public delegate uint SwigDelegateAECDbPolygon_178();
   public delegate uint SwigDelegateAECDbPolygon_179(uint iPos);
   public delegate IntPtr SwigDelegateAECDbPolygon_180(uint iPos);
-  public delegate int SwigDelegateAECDbPolygon_181(IntPtr ptGivenPoint, uint iIndex);
+  public delegate int SwigDelegateAECDbPolygon_181(IntPtr ptGivenPoint, ref uint iIndex);
   public delegate uint SwigDelegateAECDbPolygon_182();
   public delegate uint SwigDelegateAECDbPolygon_183(uint iPos);
   public delegate IntPtr SwigDelegateAECDbPolygon_184(uint iPos);
   public delegate int SwigDelegateAECDbPolygon_185(uint iIndex, IntPtr rCellBoundContour, IntPtr rCellContour);
-  public delegate int SwigDelegateAECDbPolygon_186(IntPtr ptGivenPoint, uint iIndex);
+  public delegate int SwigDelegateAECDbPolygon_186(IntPtr ptGivenPoint, ref uint iIndex);
 
   private SwigDelegateAECDbPolygon_0 swigDelegate0;
   private SwigDelegateAECDbPolygon_1 swigDelegate1;

@@ -45,7 +45,7 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
 	/// be a member defined for the same enum on the native side, because the cast does not check
 	/// the range.
 	/// </summary>
-	private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+	private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -57,7 +57,7 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
 	/// The object returned to native code is given back as its raw native pointer, taken from the
 	/// wrapper's handle.
 	/// </summary>
-	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, bool exchangeXData) {
+	private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The ownership flag is false here, so this wrapper does not free the native id it is built
     // around, and the caller keeps it.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -419,7 +419,7 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
 	/// The plane wrapper does not own the native plane (flag false), so the native caller keeps the
 	/// plane object it passed in.
 	/// </summary>
-	private int SwigDirectorMethodgetPlane(IntPtr plane, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
+	private int SwigDirectorMethodgetPlane(IntPtr plane, ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
     return (int)((OdDbEntity)this).getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
   }
 

@@ -218,12 +218,12 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
     return isPeriodic();
   }
 
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     // The enum result is cast to int because native callers receive the status as a plain integer.
     return (int) getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int) getEndParam(out param);
   }
 
@@ -241,19 +241,19 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
     return (int) getPointAtParam(arg0, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg1, false));
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, ref double arg1) {
     return (int) getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int) getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int) getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(IntPtr arg0, ref double arg1) {
     return (int) getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -326,7 +326,7 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
     return (int) extend(extendStart, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int) getArea(out area);
   }
 
@@ -397,7 +397,7 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
     return (int) reverseCurve();
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(IntPtr pGeCurve, IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref IntPtr pGeCurve, IntPtr tol) {
     // The native curve pointer is wrapped with the ownership flag set, and then handed to the
     // override by ref.
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d arg1 = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
@@ -409,7 +409,7 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref IntPtr pGeCurve) {
     // This wraps the curve the same way as the tolerance overload, and then calls getOdGeCurve
     // without a tolerance.
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d arg1 = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
@@ -494,7 +494,7 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
                                       }).Invoke());
   }
 
-  private int SwigDirectorMethodGetClosestNodeTo(IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestNodeTo(IntPtr ptGivenPoint, ref uint iIndex) {
     // The index of the closest node is produced through the out argument of GetClosestNodeTo.
     return (int) GetClosestNodeTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
   }
@@ -539,7 +539,7 @@ public partial class AECDbPolygon : AECDbCellLayoutTool {
     return (int) GetCellContour(iIndex, new QUALENIX.FacetModeler.FacetModeler.FacetModeler_Contour2D(rCellBoundContour, false), new QUALENIX.FacetModeler.FacetModeler.FacetModeler_Contour2D(rCellContour, false));
   }
 
-  private int SwigDirectorMethodGetClosestCellTo(IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestCellTo(IntPtr ptGivenPoint, ref uint iIndex) {
     // The index of the closest cell is produced through the out argument of GetClosestCellTo.
     return (int) GetClosestCellTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
   }

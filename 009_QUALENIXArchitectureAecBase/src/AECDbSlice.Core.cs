@@ -130,10 +130,10 @@ public partial class AECDbSlice : AECDbLayoutTool {
   public delegate void SwigDelegateAECDbSlice_45(IntPtr objectId);
   public delegate void SwigDelegateAECDbSlice_46(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbSlice_47(global::System.IntPtr pSource);
-  public delegate int SwigDelegateAECDbSlice_48(global::System.IntPtr pFiler, global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
+  public delegate int SwigDelegateAECDbSlice_48(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbSlice_49(global::System.IntPtr pFiler);
-  public delegate global::System.IntPtr SwigDelegateAECDbSlice_50(int ver, global::System.IntPtr replaceId, bool exchangeXData);
-  public delegate global::System.IntPtr SwigDelegateAECDbSlice_51(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbSlice_50(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
+  public delegate global::System.IntPtr SwigDelegateAECDbSlice_51(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbSlice_52(int format, int version, global::System.IntPtr pAuditInfo);
   public delegate global::System.IntPtr SwigDelegateAECDbSlice_53();
   public delegate global::System.IntPtr SwigDelegateAECDbSlice_54([MarshalAs(UnmanagedType.LPWStr)] string fieldName, global::System.IntPtr pField);
@@ -182,7 +182,7 @@ public partial class AECDbSlice : AECDbLayoutTool {
   public delegate void SwigDelegateAECDbSlice_97(bool receiveShadows);
   public delegate int SwigDelegateAECDbSlice_98();
   public delegate bool SwigDelegateAECDbSlice_99();
-  public delegate int SwigDelegateAECDbSlice_100(global::System.IntPtr plane, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
+  public delegate int SwigDelegateAECDbSlice_100(global::System.IntPtr plane, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
   public delegate int SwigDelegateAECDbSlice_101(global::System.IntPtr pBlockRecord, global::System.IntPtr ids);
   public delegate int SwigDelegateAECDbSlice_102(global::System.IntPtr pBlockRecord);
   public delegate int SwigDelegateAECDbSlice_103(global::System.IntPtr entitySet);
@@ -222,15 +222,15 @@ public partial class AECDbSlice : AECDbLayoutTool {
   public delegate void SwigDelegateAECDbSlice_137(int status, global::System.IntPtr subentity);
   public delegate bool SwigDelegateAECDbSlice_138();
   public delegate bool SwigDelegateAECDbSlice_139();
-  public delegate int SwigDelegateAECDbSlice_140(double param);
-  public delegate int SwigDelegateAECDbSlice_141(double param);
+  public delegate int SwigDelegateAECDbSlice_140(ref double param);
+  public delegate int SwigDelegateAECDbSlice_141(ref double param);
   public delegate int SwigDelegateAECDbSlice_142(global::System.IntPtr pt);
   public delegate int SwigDelegateAECDbSlice_143(global::System.IntPtr pt);
   public delegate int SwigDelegateAECDbSlice_144(double arg0, global::System.IntPtr arg1);
-  public delegate int SwigDelegateAECDbSlice_145(global::System.IntPtr arg0, double arg1);
-  public delegate int SwigDelegateAECDbSlice_146(double param, double dist);
-  public delegate int SwigDelegateAECDbSlice_147(double dist, double param);
-  public delegate int SwigDelegateAECDbSlice_148(global::System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECDbSlice_145(global::System.IntPtr arg0, ref double arg1);
+  public delegate int SwigDelegateAECDbSlice_146(double param, ref double dist);
+  public delegate int SwigDelegateAECDbSlice_147(double dist, ref double param);
+  public delegate int SwigDelegateAECDbSlice_148(global::System.IntPtr arg0, ref double arg1);
   public delegate int SwigDelegateAECDbSlice_149(double arg0, global::System.IntPtr arg1);
   public delegate int SwigDelegateAECDbSlice_150(double param, global::System.IntPtr firstDeriv);
   public delegate int SwigDelegateAECDbSlice_151(global::System.IntPtr pointOnCurve, global::System.IntPtr firstDeriv);
@@ -243,7 +243,7 @@ public partial class AECDbSlice : AECDbLayoutTool {
   public delegate int SwigDelegateAECDbSlice_158(global::System.IntPtr spline);
   public delegate int SwigDelegateAECDbSlice_159(double param);
   public delegate int SwigDelegateAECDbSlice_160(bool extendStart, global::System.IntPtr toPoint);
-  public delegate int SwigDelegateAECDbSlice_161(double area);
+  public delegate int SwigDelegateAECDbSlice_161(ref double area);
   public delegate int SwigDelegateAECDbSlice_162(global::System.IntPtr projPlane, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbSlice_163(global::System.IntPtr projPlane, global::System.IntPtr projDirection, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECDbSlice_164(double offsetDistance, global::System.IntPtr offsetCurves);
@@ -251,8 +251,8 @@ public partial class AECDbSlice : AECDbLayoutTool {
   public delegate int SwigDelegateAECDbSlice_166(global::System.IntPtr params_, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbSlice_167(global::System.IntPtr points, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbSlice_168();
-  public delegate int SwigDelegateAECDbSlice_169(global::System.IntPtr pGeCurve, global::System.IntPtr tol);
-  public delegate int SwigDelegateAECDbSlice_170(global::System.IntPtr pGeCurve);
+  public delegate int SwigDelegateAECDbSlice_169(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol);
+  public delegate int SwigDelegateAECDbSlice_170(ref global::System.IntPtr pGeCurve);
   public delegate int SwigDelegateAECDbSlice_171(global::System.IntPtr geCurve, global::System.IntPtr normal, global::System.IntPtr tol);
   public delegate int SwigDelegateAECDbSlice_172(global::System.IntPtr geCurve, global::System.IntPtr normal);
   public delegate int SwigDelegateAECDbSlice_173(global::System.IntPtr geCurve);
@@ -263,7 +263,7 @@ public partial class AECDbSlice : AECDbLayoutTool {
   public delegate uint SwigDelegateAECDbSlice_178();
   public delegate uint SwigDelegateAECDbSlice_179(uint iPos);
   public delegate global::System.IntPtr SwigDelegateAECDbSlice_180(uint iPos);
-  public delegate int SwigDelegateAECDbSlice_181(global::System.IntPtr ptGivenPoint, uint iIndex);
+  public delegate int SwigDelegateAECDbSlice_181(global::System.IntPtr ptGivenPoint, ref uint iIndex);
 
   private SwigDelegateAECDbSlice_0 swigDelegate0;
   private SwigDelegateAECDbSlice_1 swigDelegate1;

@@ -53,7 +53,7 @@ namespace QUALENIX.Architecture.AecBase {
   /// The save version comes back to native code as a plain int cast from DwgVersion. pMaintVer is
   /// passed by ref to the managed override.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     DwgVersion v = (DwgVersion) getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
     return (int) v;
   }
@@ -67,7 +67,7 @@ namespace QUALENIX.Architecture.AecBase {
   /// Returns the native handle of the proxy object built for saving. The int ver is cast back to
   /// DwgVersion before the override is called.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // The false flag leaves the native replaceId with its caller, so this wrapper does not release
     // it.
     OdDbObject proxyObject = decomposeForSave((DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData);
@@ -77,7 +77,7 @@ namespace QUALENIX.Architecture.AecBase {
   /// <summary>
   /// Same as the overload above, with the save format passed first as an int.
   /// </summary>
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     OdDbObject proxyObject = decomposeForSave((OdDb_SaveType) format, (DwgVersion) ver, new OdDbObjectId(replaceId, false), ref exchangeXData);
     return OdDbObject.getCPtr(proxyObject).Handle;
   }
@@ -550,7 +550,7 @@ namespace QUALENIX.Architecture.AecBase {
   /// <summary>
   /// The plane wrapper is built with false, so the native plane stays with the caller.
   /// </summary>
-  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref OdDb_Planarity planarity) {
     OdResult result = ((OdDbEntity)this).getPlane(new OdGePlane(plane, false), out planarity);
     return (int) result;
   }

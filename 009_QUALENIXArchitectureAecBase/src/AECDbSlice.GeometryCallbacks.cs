@@ -240,12 +240,12 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
   
-    private int SwigDirectorMethodgetStartParam(double param) {
+    private int SwigDirectorMethodgetStartParam(ref double param) {
       int result = (int)this.getStartParam(out param);
       return result;
     }
   
-    private int SwigDirectorMethodgetEndParam(double param) {
+    private int SwigDirectorMethodgetEndParam(ref double param) {
       int result = (int)this.getEndParam(out param);
       return result;
     }
@@ -265,22 +265,22 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
   
-    private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, double arg1) {
+    private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, ref double arg1) {
       int result = (int)this.getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
       return result;
     }
   
-    private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+    private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
       int result = (int)this.getDistAtParam(param, out dist);
       return result;
     }
   
-    private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+    private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
       int result = (int)this.getParamAtDist(dist, out param);
       return result;
     }
   
-    private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, double arg1) {
+    private int SwigDirectorMethodgetDistAtPoint(global::System.IntPtr arg0, ref double arg1) {
       int result = (int)this.getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
       return result;
     }
@@ -363,7 +363,7 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
   
-    private int SwigDirectorMethodgetArea(double area) {
+    private int SwigDirectorMethodgetArea(ref double area) {
       int result = (int)this.getArea(out area);
       return result;
     }
@@ -435,7 +435,7 @@ namespace QUALENIX.Architecture.AecBase {
       return result;
     }
   
-    private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+    private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
       // The geometry curve is wrapped as owning, so the managed wrapper takes charge of the native
       // object it was given.
       QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurve_ = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
@@ -449,7 +449,7 @@ namespace QUALENIX.Architecture.AecBase {
       }
     }
   
-    private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+    private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
       // Same owning wrap as the overload with a tolerance.
       QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurve_ = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
       try {
@@ -549,7 +549,7 @@ namespace QUALENIX.Architecture.AecBase {
       }
     }
   
-    private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, uint iIndex) {
+    private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, ref uint iIndex) {
       // GetClosestNodeTo returns a status code. The nearest node index comes back through its out
       // argument.
       int result = (int)this.GetClosestNodeTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);

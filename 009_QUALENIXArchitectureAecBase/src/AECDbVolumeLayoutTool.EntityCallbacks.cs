@@ -52,7 +52,7 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
   /// Methods without a try block let managed exceptions escape to the native caller unchanged; only
   /// the wrapped methods translate them.
   /// </summary>
-  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
+  private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     
     // pMaintVer is a by-value parameter, so the ref write by the override updates only this local
     // and the caller gets back just the returned version number.
@@ -66,7 +66,7 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
     return _result;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     
     // The ref argument updates the local exchangeXData only, so the value chosen by the
     // override never reaches native code through this bool parameter.
@@ -74,7 +74,7 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
     return _result;
   }
 
-  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, bool exchangeXData) {
+  private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     
     // Unlike the overload above, exchangeXData is passed by ref, so the override sees the incoming
     // value, but the change still stays in this local copy.
@@ -535,7 +535,7 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
     return _result;
   }
 
-  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
+  private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
     
     // planarity is an out argument on a by-value parameter, so the planarity reported by the
     // override stays in this local; only the status code and any change made through the wrapped

@@ -209,11 +209,11 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
   /// The param argument arrives by value. The value the override writes through out param only
   /// lands in this local copy and never reaches the caller. Only the returned status crosses back.
   /// </summary>
-  private int SwigDirectorMethodgetStartParam(double param) {
+  private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
   }
 
-  private int SwigDirectorMethodgetEndParam(double param) {
+  private int SwigDirectorMethodgetEndParam(ref double param) {
     return (int)getEndParam(out param);
   }
 
@@ -229,21 +229,21 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
     return (int)getPointAtParam(arg0, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg1, false));
   }
 
-  private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, ref double arg1) {
     // As with the other out-style callbacks, arg1 is a by-value copy. The override's result stays
     // in the local copy, and only the status code is returned.
     return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
-  private int SwigDirectorMethodgetDistAtParam(double param, double dist) {
+  private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
   }
 
-  private int SwigDirectorMethodgetParamAtDist(double dist, double param) {
+  private int SwigDirectorMethodgetParamAtDist(double dist, ref double param) {
     return (int)getParamAtDist(dist, out param);
   }
 
-  private int SwigDirectorMethodgetDistAtPoint(System.IntPtr arg0, double arg1) {
+  private int SwigDirectorMethodgetDistAtPoint(System.IntPtr arg0, ref double arg1) {
     return (int)getDistAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -313,7 +313,7 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
     return (int)extend(extendStart, new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(toPoint, false));
   }
 
-  private int SwigDirectorMethodgetArea(double area) {
+  private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
   }
 
@@ -377,7 +377,7 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
   /// <summary>
   /// The curve wrapper is created as owning (true) around the incoming pointer.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(System.IntPtr pGeCurve, System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref System.IntPtr pGeCurve, System.IntPtr tol) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d localpGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
       return (int)getOdGeCurve(ref localpGeCurve, new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
@@ -388,7 +388,7 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref System.IntPtr pGeCurve) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d localpGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
       return (int)getOdGeCurve(ref localpGeCurve);
@@ -468,7 +468,7 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
     })();
   }
 
-  private int SwigDirectorMethodGetClosestNodeTo(System.IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestNodeTo(System.IntPtr ptGivenPoint, ref uint iIndex) {
     // iIndex is a by-value copy. The closest node index found by the override is not passed back,
     // only the status code.
     return (int)GetClosestNodeTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
@@ -513,7 +513,7 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
     return (int)GetCellContour(iIndex, new QUALENIX.FacetModeler.FacetModeler.FacetModeler_Contour2D(rCellBoundContour, false), new QUALENIX.FacetModeler.FacetModeler.FacetModeler_Contour2D(rCellContour, false));
   }
 
-  private int SwigDirectorMethodGetClosestCellTo(System.IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestCellTo(System.IntPtr ptGivenPoint, ref uint iIndex) {
     // As with GetClosestNodeTo, the found cell index stays in the local copy of iIndex. Only the
     // status code is returned.
     return (int)GetClosestCellTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);

@@ -17,7 +17,7 @@ public partial class AECDbColumnGrid : QUALENIX.Architecture.AecBase.AECDbLayout
     return (int) reverseCurve();
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
     // Wrapping with ownership true means the managed wrapper may free the native curve when it is
     // disposed or finalized.
     var pCurve_AsOdGeCurve3d = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
@@ -32,7 +32,7 @@ public partial class AECDbColumnGrid : QUALENIX.Architecture.AecBase.AECDbLayout
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
     var pCurve_AsOdGeCurve3d = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
     try {
       return (int) getOdGeCurve(ref pCurve_AsOdGeCurve3d);
@@ -102,7 +102,7 @@ public partial class AECDbColumnGrid : QUALENIX.Architecture.AecBase.AECDbLayout
     }
   }
 
-  private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint,uint iIndex) {
+  private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint,ref uint iIndex) {
     // The index is passed by value, so whatever the override writes through out stays in this
     // method and never reaches the native caller.
     return (int) GetClosestNodeTo(     new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out  iIndex);
@@ -141,7 +141,7 @@ public partial class AECDbColumnGrid : QUALENIX.Architecture.AecBase.AECDbLayout
     return (int) ((QUALENIX.Architecture.AecBase.AECDbCellLayoutTool)this).GetCellContour(iIndex,     new QUALENIX.FacetModeler.FacetModeler.FacetModeler_Contour2D(rCellBoundContour, false), new QUALENIX.FacetModeler.FacetModeler.FacetModeler_Contour2D(rCellContour, false));
   }
 
-  private int SwigDirectorMethodGetClosestCellTo(global::System.IntPtr ptGivenPoint,uint iIndex) {
+  private int SwigDirectorMethodGetClosestCellTo(global::System.IntPtr ptGivenPoint,ref uint iIndex) {
     return (int) ((QUALENIX.Architecture.AecBase.AECDbCellLayoutTool)this).GetClosestCellTo(     new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out  iIndex);
   }
 

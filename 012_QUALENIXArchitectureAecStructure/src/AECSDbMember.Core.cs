@@ -134,7 +134,7 @@ public partial class AECSDbMember : AECDbLayoutTool {
   public delegate void SwigDelegateAECSDbMember_47(/*const OdRxObject **/ System.IntPtr pSource);
   public delegate int SwigDelegateAECSDbMember_48(/*OdDbFiler **/ System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECSDbMember_49(/*OdDbFiler **/ System.IntPtr pFiler);
-  public delegate System.IntPtr SwigDelegateAECSDbMember_50(int ver, /*OdDbObjectId **/ System.IntPtr replaceId, bool exchangeXData);
+  public delegate System.IntPtr SwigDelegateAECSDbMember_50(int ver, /*OdDbObjectId **/ System.IntPtr replaceId, ref bool exchangeXData);
   public delegate System.IntPtr SwigDelegateAECSDbMember_51(int format, int ver, /*OdDbObjectId **/ System.IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECSDbMember_52(int format, int version, /*OdDbAuditInfo **/ System.IntPtr pAuditInfo);
   public delegate System.IntPtr SwigDelegateAECSDbMember_53();
@@ -184,7 +184,7 @@ public partial class AECSDbMember : AECDbLayoutTool {
   public delegate void SwigDelegateAECSDbMember_97(bool receiveShadows);
   public delegate int SwigDelegateAECSDbMember_98();
   public delegate bool SwigDelegateAECSDbMember_99();
-  public delegate int SwigDelegateAECSDbMember_100(/*OdGePlane **/ System.IntPtr plane, global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
+  public delegate int SwigDelegateAECSDbMember_100(/*OdGePlane **/ System.IntPtr plane, ref global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity);
   public delegate int SwigDelegateAECSDbMember_101(/*OdDbBlockTableRecord **/ System.IntPtr pBlockRecord, /*OdDbObjectIdArray **/ System.IntPtr ids);
   public delegate int SwigDelegateAECSDbMember_102(/*OdDbBlockTableRecord **/ System.IntPtr pBlockRecord);
   public delegate int SwigDelegateAECSDbMember_103(/*OdRxObjectPtrArray **/ System.IntPtr entitySet);
@@ -224,15 +224,15 @@ public partial class AECSDbMember : AECDbLayoutTool {
   public delegate void SwigDelegateAECSDbMember_137(int status, global::System.IntPtr subentity);
   public delegate bool SwigDelegateAECSDbMember_138();
   public delegate bool SwigDelegateAECSDbMember_139();
-  public delegate int SwigDelegateAECSDbMember_140(double param);
-  public delegate int SwigDelegateAECSDbMember_141(double param);
+  public delegate int SwigDelegateAECSDbMember_140(ref double param);
+  public delegate int SwigDelegateAECSDbMember_141(ref double param);
   public delegate int SwigDelegateAECSDbMember_142(global::System.IntPtr pt);
   public delegate int SwigDelegateAECSDbMember_143(global::System.IntPtr pt);
   public delegate int SwigDelegateAECSDbMember_144(double arg0, global::System.IntPtr arg1);
-  public delegate int SwigDelegateAECSDbMember_145(global::System.IntPtr arg0, double arg1);
-  public delegate int SwigDelegateAECSDbMember_146(double param, double dist);
-  public delegate int SwigDelegateAECSDbMember_147(double dist, double param);
-  public delegate int SwigDelegateAECSDbMember_148(global::System.IntPtr arg0, double arg1);
+  public delegate int SwigDelegateAECSDbMember_145(global::System.IntPtr arg0, ref double arg1);
+  public delegate int SwigDelegateAECSDbMember_146(double param, ref double dist);
+  public delegate int SwigDelegateAECSDbMember_147(double dist, ref double param);
+  public delegate int SwigDelegateAECSDbMember_148(global::System.IntPtr arg0, ref double arg1);
   public delegate int SwigDelegateAECSDbMember_149(double arg0, global::System.IntPtr arg1);
   public delegate int SwigDelegateAECSDbMember_150(double param, global::System.IntPtr firstDeriv);
   public delegate int SwigDelegateAECSDbMember_151(global::System.IntPtr pointOnCurve, global::System.IntPtr firstDeriv);
@@ -245,7 +245,7 @@ public partial class AECSDbMember : AECDbLayoutTool {
   public delegate int SwigDelegateAECSDbMember_158(global::System.IntPtr spline);
   public delegate int SwigDelegateAECSDbMember_159(double param);
   public delegate int SwigDelegateAECSDbMember_160(bool extendStart, global::System.IntPtr toPoint);
-  public delegate int SwigDelegateAECSDbMember_161(double area);
+  public delegate int SwigDelegateAECSDbMember_161(ref double area);
   public delegate int SwigDelegateAECSDbMember_162(global::System.IntPtr projPlane, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECSDbMember_163(global::System.IntPtr projPlane, global::System.IntPtr projDirection, global::System.IntPtr pProjCurve);
   public delegate int SwigDelegateAECSDbMember_164(double offsetDistance, global::System.IntPtr offsetCurves);
@@ -253,8 +253,8 @@ public partial class AECSDbMember : AECDbLayoutTool {
   public delegate int SwigDelegateAECSDbMember_166(global::System.IntPtr params_, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECSDbMember_167(global::System.IntPtr points, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECSDbMember_168();
-  public delegate int SwigDelegateAECSDbMember_169(global::System.IntPtr pGeCurve, global::System.IntPtr tol);
-  public delegate int SwigDelegateAECSDbMember_170(global::System.IntPtr pGeCurve);
+  public delegate int SwigDelegateAECSDbMember_169(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol);
+  public delegate int SwigDelegateAECSDbMember_170(ref global::System.IntPtr pGeCurve);
   public delegate int SwigDelegateAECSDbMember_171(global::System.IntPtr geCurve, global::System.IntPtr normal, global::System.IntPtr tol);
   public delegate int SwigDelegateAECSDbMember_172(global::System.IntPtr geCurve, global::System.IntPtr normal);
   public delegate int SwigDelegateAECSDbMember_173(global::System.IntPtr geCurve);
@@ -265,7 +265,7 @@ public partial class AECSDbMember : AECDbLayoutTool {
   public delegate uint SwigDelegateAECSDbMember_178();
   public delegate uint SwigDelegateAECSDbMember_179(uint iPos);
   public delegate global::System.IntPtr SwigDelegateAECSDbMember_180(uint iPos);
-  public delegate int SwigDelegateAECSDbMember_181(global::System.IntPtr ptGivenPoint, uint iIndex);
+  public delegate int SwigDelegateAECSDbMember_181(global::System.IntPtr ptGivenPoint, ref uint iIndex);
 
   private SwigDelegateAECSDbMember_0 swigDelegate0;
   private SwigDelegateAECSDbMember_1 swigDelegate1;

@@ -28,7 +28,7 @@ public partial class AECSDbMember : QUALENIX.Architecture.AecBase.AECDbLayoutToo
     return returnValue;
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(IntPtr pGeCurve, IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref IntPtr pGeCurve, IntPtr tol) {
       QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurve_temp = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
       try {
     // The tolerance is borrowed from the caller, so the wrapper must not outlive this call.
@@ -42,7 +42,7 @@ public partial class AECSDbMember : QUALENIX.Architecture.AecBase.AECDbLayoutToo
       }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref IntPtr pGeCurve) {
       QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d pGeCurve_temp = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
       try {
     int returnValue = (int)getOdGeCurve(ref pGeCurve_temp);
@@ -129,7 +129,7 @@ public partial class AECSDbMember : QUALENIX.Architecture.AecBase.AECDbLayoutToo
     return returnValue;
   }
 
-  private int SwigDirectorMethodGetClosestNodeTo(IntPtr ptGivenPoint, uint iIndex) {
+  private int SwigDirectorMethodGetClosestNodeTo(IntPtr ptGivenPoint, ref uint iIndex) {
     // iIndex is passed by value, so whatever the override writes to it is discarded here and never
     // reaches the native caller.
     int returnValue = (int)GetClosestNodeTo(new OdGePoint3d(ptGivenPoint, false), out iIndex);

@@ -88,7 +88,7 @@ public partial class AECSDbMember : AECDbLayoutTool {
   private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(
     int ver,
     /*OdDbObjectId **/ System.IntPtr replaceId,
-    bool exchangeXData
+    ref bool exchangeXData
     ) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
@@ -644,7 +644,7 @@ public partial class AECSDbMember : AECDbLayoutTool {
   /// </summary>
   private int SwigDirectorMethodgetPlane(
     /*OdGePlane **/ System.IntPtr plane,
-    QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity
+    ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity
     ) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
   }

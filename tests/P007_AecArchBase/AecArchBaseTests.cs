@@ -155,7 +155,8 @@ namespace Tests
       // The filer the host hands the save-version callback reaches the override, wrapped.
       using var saved = new EdgeStyle();
       IntPtr filer = Host("OdDbFiler");
-      Assert.Equal(27, NativeHost.Callback<AECDbSlabEdgeStyle.SwigDelegateAECDbSlabEdgeStyle_50>(P(saved), 50)(filer, 0));
+      MaintReleaseVer maint = 0;
+      Assert.Equal(27, NativeHost.Callback<AECDbSlabEdgeStyle.SwigDelegateAECDbSlabEdgeStyle_50>(P(saved), 50)(filer, ref maint));
       Assert.Equal(filer, P(saved.Filer));
     }
 
@@ -257,12 +258,16 @@ namespace Tests
     public void SaveCallbacksRunTheOverridesWithWhatTheHostSent()
     {
       using var model = new StairModel();
-      NativeHost.Callback<AECDbDispPropsStairModel.SwigDelegateAECDbDispPropsStairModel_52>(P(model), 52)(0, Host("OdDbObjectId"), true);
+      bool exchange = true;
+      NativeHost.Callback<AECDbDispPropsStairModel.SwigDelegateAECDbDispPropsStairModel_52>(P(model), 52)(0, Host("OdDbObjectId"), ref exchange);
       Assert.True(model.Exchange);
       using var grid = new Grid();
-      Assert.Equal(27, NativeHost.Callback<AECDbDispRepGridAssembly.SwigDelegateAECDbDispRepGridAssembly_50>(P(grid), 50)(Host("OdDbFiler"), 0));
+      MaintReleaseVer maint = 0;
+      Assert.Equal(27, NativeHost.Callback<AECDbDispRepGridAssembly.SwigDelegateAECDbDispRepGridAssembly_50>(P(grid), 50)(Host("OdDbFiler"), ref maint));
+      // The maintenance release the override writes goes back to the host.
       using var wall = new WallRep();
-      Assert.Equal(29, NativeHost.Callback<AECDbDispRepWall.SwigDelegateAECDbDispRepWall_50>(P(wall), 50)(Host("OdDbFiler"), 0));
+      Assert.Equal(29, NativeHost.Callback<AECDbDispRepWall.SwigDelegateAECDbDispRepWall_50>(P(wall), 50)(Host("OdDbFiler"), ref maint));
+      Assert.Equal((MaintReleaseVer)3, maint);
     }
 
     [Fact]

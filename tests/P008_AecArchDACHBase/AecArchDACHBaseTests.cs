@@ -136,8 +136,10 @@ namespace Tests
     {
       using var group = new Group();
       IntPtr g = P(group);
-      // getParamAtPoint gives its parameter through out, as the kernel declares it.
-      Assert.Equal(5, NativeHost.Callback<AECDbDimensionGroup.SwigDelegateAECDbDimensionGroup_145>(g, 145)(Host("OdGePoint3d"), 0));
+      // getParamAtPoint gives its parameter through out, as the kernel declares it, back to the host.
+      double param = 0;
+      Assert.Equal(5, NativeHost.Callback<AECDbDimensionGroup.SwigDelegateAECDbDimensionGroup_145>(g, 145)(Host("OdGePoint3d"), ref param));
+      Assert.Equal(1.5, param);
 
       var close = NativeHost.Callback<AECDbDimensionGroup.SwigDelegateAECDbDimensionGroup_10>(g, 10);
       Assert.Contains("locked", Assert.Throws<ApplicationException>(() => close()).Message);

@@ -23,6 +23,10 @@ namespace Tests
     {
       public override uint GetLayoutNodeCount() => 7;
       public override OdResult setColorIndex(ushort colorIndex, bool doSubents) => doSubents ? OdResult.eOk + colorIndex : OdResult.eOk;
+      public OdGeCurve3d Made;
+      public override OdResult getStartParam(out double param) { param = 0.25; return OdResult.eOk; }
+      public override OdResult getPlane(OdGePlane plane, out OdDb_Planarity planarity) { planarity = OdDb_Planarity.kLinear; return OdResult.eOk; }
+      public override OdResult getOdGeCurve(ref OdGeCurve3d pGeCurve) { pGeCurve = Made; return OdResult.eOk; }
     }
     class Cells : AECDbPolygon { public override uint GetLayoutCellCount() => 4; }
     class Mass : AECDbMassElem { public override ushort GetAECType() => 0x4d; }
@@ -178,6 +182,16 @@ namespace Tests
       IntPtr slot = OdSwigDirectorHelper.director_PackData(Host("OdDbEntity"), x => reported = x);
       NativeHost.Callback<AECDbGeo.SwigDelegateAECDbGeo_111>(m, 111)(IntPtr.Zero, slot);
       Assert.Equal(P(moved.Replacement), reported);
+
+      // What a curve override gives back through out or ref reaches the host.
+      using var curve = new Curve { Made = new OdGeCurve3d(Host("OdGeCurve3d"), false) };
+      IntPtr c = P(curve), made = IntPtr.Zero;
+      double start = 0;
+      var planarity = OdDb_Planarity.kNonPlanar;
+      NativeHost.Callback<AECDbLayoutCurve.SwigDelegateAECDbLayoutCurve_140>(c, 140)(ref start);
+      NativeHost.Callback<AECDbLayoutCurve.SwigDelegateAECDbLayoutCurve_100>(c, 100)(Host("OdGePlane"), ref planarity);
+      NativeHost.Callback<AECDbLayoutCurve.SwigDelegateAECDbLayoutCurve_170>(c, 170)(ref made);
+      Assert.Equal((0.25, OdDb_Planarity.kLinear, OdGeCurve3d.getCPtr(curve.Made).Handle), (start, planarity, made));
 
       // subClose has no result: its failure reaches the host as the text of the managed one.
       var close = NativeHost.Callback<AECDbGeo.SwigDelegateAECDbGeo_10>(m, 10);

@@ -39,6 +39,7 @@ namespace Tests
       public IntPtr Bound;
       public ushort ColorIndex;
       public override uint GetLayoutCellCount() => 12;
+      public override OdResult GetClosestCellTo(OdGePoint3d ptGivenPoint, out uint iIndex) { iIndex = 9; return OdResult.eOk; }
       public override OdResult setColorIndex(ushort colorIndex, bool doSubents) { ColorIndex = colorIndex; return doSubents ? (OdResult)5 : OdResult.eOk; }
       public override OdResult GetCellContour(uint iIndex, FacetModeler_Contour2D rCellBoundContour, FacetModeler_Contour2D rCellContour) { Bound = FacetModeler_Contour2D.getCPtr(rCellBoundContour).Handle; return OdResult.eOk; }
     }
@@ -113,6 +114,10 @@ namespace Tests
       Assert.Equal(12u, NativeHost.Callback<AECDbColumnGrid.SwigDelegateAECDbColumnGrid_182>(g, 182)());
       Assert.Equal((int)OdResult.eOk, NativeHost.Callback<AECDbColumnGrid.SwigDelegateAECDbColumnGrid_185>(g, 185)(2, bound, Host("FacetModeler_Contour2D")));
       Assert.Equal(bound, grid.Bound);
+      // The cell the override finds goes back to the host.
+      uint cell = 0;
+      NativeHost.Callback<AECDbColumnGrid.SwigDelegateAECDbColumnGrid_186>(g, 186)(Host("OdGePoint3d"), ref cell);
+      Assert.Equal(9u, cell);
       // The host's colour call reaches the override, not the column grid's own wrapper.
       Assert.Equal(5, NativeHost.Callback<AECDbColumnGrid.SwigDelegateAECDbColumnGrid_61>(g, 61)(7, true));
       Assert.Equal(7, grid.ColorIndex);
