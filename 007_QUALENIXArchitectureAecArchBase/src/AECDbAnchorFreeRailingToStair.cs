@@ -330,7 +330,7 @@ public class AECDbAnchorFreeRailingToStair : AECDbAnchorRailing {
   public delegate void SwigDelegateAECDbAnchorFreeRailingToStair_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbAnchorFreeRailingToStair_49(global::System.IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer travels as a value here, not as a pointer.
+  /// MaintReleaseVer travels by reference here, not as a value.
   /// </summary>
   public delegate int SwigDelegateAECDbAnchorFreeRailingToStair_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbAnchorFreeRailingToStair_51(global::System.IntPtr pFiler);
@@ -1196,8 +1196,8 @@ public class AECDbAnchorFreeRailingToStair : AECDbAnchorRailing {
   }
 
   /// <summary>
-  /// The override takes pMaintVer by ref, as swigMethodTypes50 declares with MakeByRefType. Only
-  /// the int result is returned to native code.
+  /// The override takes pMaintVer by ref, as swigMethodTypes50 declares with MakeByRefType. Both
+  /// the int result and what the override writes to pMaintVer go back to native code.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     var ret = (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);

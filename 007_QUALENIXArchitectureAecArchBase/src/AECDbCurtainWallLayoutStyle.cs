@@ -1010,7 +1010,7 @@ public class AECDbCurtainWallLayoutStyle : AECDbGridAssemblyStyle {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
-    // pMaintVer arrives by value and is handed to the override by ref.
+    // pMaintVer arrives by ref and is handed to the override by ref.
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 

@@ -865,8 +865,8 @@ public class AECDbCurtainWallUnitStyle : QUALENIX.Architecture.AecBase.AECDbGrid
   }
 
   /// <summary>
-  /// Callback for appendToOwner. It is the only callback whose argument can be changed by the
-  /// override and must be written back to native code.
+  /// Callback for appendToOwner. It is the only callback whose changed argument must be written
+  /// back to native code through an update function.
   /// </summary>
   private void SwigDirectorMethodappendToOwner(global::System.IntPtr idPair, global::System.IntPtr pOwnerObject, global::System.IntPtr idMap) {
     global::System.IntPtr pUnpackedData;

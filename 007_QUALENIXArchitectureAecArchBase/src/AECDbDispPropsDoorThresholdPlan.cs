@@ -1251,8 +1251,8 @@ public class AECDbDispPropsDoorThresholdPlan : QUALENIX.Architecture.AecBase.AEC
   }
 
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
-    // The version arrives as an int cast to DwgVersion. The native caller receives only the raw
-    // pointer of whatever replacement object the override returns.
+    // The version arrives as an int cast to DwgVersion. The native caller receives the raw
+    // pointer of whatever replacement object the override returns, and exchangeXData.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

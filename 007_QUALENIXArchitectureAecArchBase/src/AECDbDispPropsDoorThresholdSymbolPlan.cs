@@ -1268,8 +1268,8 @@ public class AECDbDispPropsDoorThresholdSymbolPlan : QUALENIX.Architecture.AecBa
   }
 
   /// <summary>
-  /// ver is cast straight to DwgVersion with no range check; only the raw handle of the returned
-  /// object goes back to native.
+  /// ver is cast straight to DwgVersion with no range check; the raw handle of the returned
+  /// object and exchangeXData go back to native.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1547,7 +1547,7 @@ public class AECDbDispPropsDoorThresholdSymbolPlan : QUALENIX.Architecture.AecBa
   public delegate void SwigDelegateAECDbDispPropsDoorThresholdSymbolPlan_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsDoorThresholdSymbolPlan_49(global::System.IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value in this signature.
+  /// MaintReleaseVer crosses by reference in this signature.
   /// </summary>
   public delegate int SwigDelegateAECDbDispPropsDoorThresholdSymbolPlan_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsDoorThresholdSymbolPlan_51(global::System.IntPtr pFiler);

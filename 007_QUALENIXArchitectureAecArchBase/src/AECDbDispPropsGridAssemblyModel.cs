@@ -1153,7 +1153,7 @@ public class AECDbDispPropsGridAssemblyModel : global::QUALENIX.Architecture.Aec
   }
 
   /// <summary>
-  /// pMaintVer arrives by value through the delegate and is handed to the managed method by ref to
+  /// pMaintVer arrives by ref through the delegate and is handed to the managed method by ref to
   /// match its signature.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
@@ -1339,8 +1339,8 @@ public class AECDbDispPropsGridAssemblyModel : global::QUALENIX.Architecture.Aec
   private static Type[] swigMethodTypes50 = new Type[]{typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType()};
   private static Type[] swigMethodTypes51 = new Type[]{typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler)};
   /// <summary>
-  /// The trailing bool is a ref parameter in the managed signature, hence the by-ref type, although
-  /// the delegate for this slot takes it by value.
+  /// The trailing bool is a ref parameter in the managed signature, hence the by-ref type, and
+  /// the delegate for this slot takes it by ref too.
   /// </summary>
   private static Type[] swigMethodTypes52 = new Type[]{typeof(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType()};
   private static Type[] swigMethodTypes53 = new Type[]{typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType), typeof(global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType()};

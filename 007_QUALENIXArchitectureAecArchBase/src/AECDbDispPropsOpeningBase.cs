@@ -355,7 +355,7 @@ namespace QUALENIX.Architecture.AecArchBase
   public delegate void SwigDelegateAECDbDispPropsOpeningBase_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsOpeningBase_49(IntPtr pSource);
   /// <summary>
-  /// The maintenance version arrives by value. The director method passes it to the override by
+  /// The maintenance version arrives by ref. The director method passes it to the override by
   /// ref.
   /// </summary>
   public delegate int SwigDelegateAECDbDispPropsOpeningBase_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);

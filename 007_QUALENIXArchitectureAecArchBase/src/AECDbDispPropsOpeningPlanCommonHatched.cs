@@ -338,7 +338,7 @@ public class AECDbDispPropsOpeningPlanCommonHatched : AECDbDispPropsOpeningPlanC
   public delegate void SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value here, even though the managed method it feeds takes it by
+  /// MaintReleaseVer crosses by ref here, just as the managed method it feeds takes it by
   /// ref.
   /// </summary>
   public delegate int SwigDelegateAECDbDispPropsOpeningPlanCommonHatched_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);

@@ -1279,8 +1279,8 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
-    // ver is cast from int to DwgVersion unchecked. Only the native handle of the returned object
-    // goes back.
+    // ver is cast from int to DwgVersion unchecked. The native handle of the returned object and
+    // exchangeXData go back.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)(ver), new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1456,7 +1456,7 @@ public class AECDbDispPropsRailingModel : QUALENIX.Architecture.AecBase.AECDbDis
   public delegate void SwigDelegateAECDbDispPropsRailingModel_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsRailingModel_49(IntPtr pSource);
   /// <summary>
-  /// pMaintVer crosses by value here, while swigMethodTypes50 declares it by ref to match the
+  /// pMaintVer crosses by ref here, as swigMethodTypes50 declares it by ref to match the
   /// managed override.
   /// </summary>
   public delegate int SwigDelegateAECDbDispPropsRailingModel_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);

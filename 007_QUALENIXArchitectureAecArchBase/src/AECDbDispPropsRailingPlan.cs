@@ -1262,7 +1262,7 @@ public class AECDbDispPropsRailingPlan : AECDbDispProps {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
-    // This passes the local pMaintVer to the override by reference, matching the by-ref signature
+    // This passes pMaintVer to the override by reference, matching the by-ref signature
     // that swigMethodTypes50 registers.
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }

@@ -986,7 +986,7 @@ public class AECDbDispPropsRailingPlan50 : AECDbDispPropsRailingPlanCommon {
   }
 
   /// <summary>
-  /// pMaintVer is a by-value copy in this frame. The override receives it by reference, as its
+  /// pMaintVer arrives by reference from native code. The override receives it by reference, as its
   /// signature requires.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
@@ -998,8 +998,8 @@ public class AECDbDispPropsRailingPlan50 : AECDbDispPropsRailingPlanCommon {
   }
 
   /// <summary>
-  /// ver is an int cast to DwgVersion. replaceId is wrapped without ownership, and only the handle
-  /// of the returned object is passed back.
+  /// ver is an int cast to DwgVersion. replaceId is wrapped without ownership, and the handle
+  /// of the returned object is passed back along with exchangeXData.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

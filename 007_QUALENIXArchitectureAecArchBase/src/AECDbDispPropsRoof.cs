@@ -1292,7 +1292,7 @@ public class AECDbDispPropsRoof : QUALENIX.Architecture.AecBase.AECDbDispProps {
   public delegate void SwigDelegateAECDbDispPropsRoof_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsRoof_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value here.
+  /// MaintReleaseVer crosses by reference here.
   /// </summary>
   public delegate int SwigDelegateAECDbDispPropsRoof_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsRoof_51(IntPtr pFiler);

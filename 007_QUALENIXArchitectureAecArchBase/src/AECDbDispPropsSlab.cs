@@ -1192,7 +1192,7 @@ namespace QUALENIX.Architecture.AecArchBase {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    // pMaintVer arrives by value and is passed to the override by ref, matching the ref signature
+    // pMaintVer arrives by ref and is passed to the override by ref, matching the ref signature
     // in swigMethodTypes50.
     return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer));
   }
@@ -1380,7 +1380,7 @@ namespace QUALENIX.Architecture.AecArchBase {
   public delegate void SwigDelegateAECDbDispPropsSlab_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsSlab_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses the boundary as a value in this delegate.
+  /// MaintReleaseVer crosses the boundary by reference in this delegate.
   /// </summary>
   public delegate int SwigDelegateAECDbDispPropsSlab_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsSlab_51(IntPtr pFiler);

@@ -1320,8 +1320,8 @@ public class AECDbDispPropsSlabPlan : AECDbDispPropsSlab {
 
   /// <summary>
   /// Signatures of the callbacks that native code invokes. They must match the native callback
-  /// types exactly. Their parameters must stay plain values or carry explicit marshaling, as the
-  /// string parameters do.
+  /// types exactly. Their parameters must stay plain values, passed by value or by ref, or carry
+  /// explicit marshaling, as the string parameters do.
   /// </summary>
   public delegate IntPtr SwigDelegateAECDbDispPropsSlabPlan_0(IntPtr protocolClass);
   public delegate IntPtr SwigDelegateAECDbDispPropsSlabPlan_1();

@@ -1304,8 +1304,8 @@ public class AECDbDispPropsSpaceModel : global::QUALENIX.Architecture.AecBase.AE
   }
 
   /// <summary>
-  /// ver is cast to DwgVersion by number. Only the handle of the returned replacement object
-  /// reaches native code.
+  /// ver is cast to DwgVersion by number. The handle of the returned replacement object and
+  /// exchangeXData reach native code.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion) ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -1570,7 +1570,7 @@ public class AECDbDispPropsSpaceModel : global::QUALENIX.Architecture.AecBase.AE
   public delegate void SwigDelegateAECDbDispPropsSpaceModel_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsSpaceModel_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value in this delegate.
+  /// MaintReleaseVer crosses by reference in this delegate.
   /// </summary>
   public delegate int SwigDelegateAECDbDispPropsSpaceModel_50(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsSpaceModel_51(IntPtr pFiler);

@@ -1487,7 +1487,7 @@ namespace QUALENIX.Architecture.AecArchBase
     public delegate void SwigDelegateAECDbDispPropsStairModel_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbDispPropsStairModel_49(IntPtr pSource);
     /// <summary>
-    /// MaintReleaseVer is passed by value here, while the managed override takes it by ref.
+    /// MaintReleaseVer is passed by ref here, as the managed override takes it by ref.
     /// </summary>
     public delegate int SwigDelegateAECDbDispPropsStairModel_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispPropsStairModel_51(IntPtr pFiler);

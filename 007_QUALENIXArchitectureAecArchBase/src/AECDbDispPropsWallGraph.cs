@@ -1135,7 +1135,7 @@ public class AECDbDispPropsWallGraph : global::QUALENIX.Architecture.AecBase.AEC
   }
 
   /// <summary>
-  /// MaintReleaseVer arrives by value and is passed to the override by ref, matching the by-ref
+  /// MaintReleaseVer arrives by ref and is passed to the override by ref, matching the by-ref
   /// type in swigMethodTypes50.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
@@ -1334,7 +1334,7 @@ public class AECDbDispPropsWallGraph : global::QUALENIX.Architecture.AecBase.AEC
   public delegate void SwigDelegateAECDbDispPropsWallGraph_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsWallGraph_49(global::System.IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value here, even though the override receives it by ref.
+  /// MaintReleaseVer crosses by ref here, just as the override receives it by ref.
   /// </summary>
   public delegate int SwigDelegateAECDbDispPropsWallGraph_50(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsWallGraph_51(global::System.IntPtr pFiler);

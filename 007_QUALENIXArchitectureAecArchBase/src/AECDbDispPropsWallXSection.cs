@@ -699,8 +699,8 @@ public class AECDbDispPropsWallXSection : QUALENIX.Architecture.AecBase.AECDbDis
   }
 
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
-    // Only the raw pointer of the returned object goes back to native code. ver is cast from int
-    // to DwgVersion without a range check.
+    // The raw pointer of the returned object and exchangeXData go back to native code. ver is
+    // cast from int to DwgVersion without a range check.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

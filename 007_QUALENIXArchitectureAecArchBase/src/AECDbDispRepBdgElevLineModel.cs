@@ -1238,7 +1238,7 @@ public class AECDbDispRepBdgElevLineModel : QUALENIX.Architecture.AecBase.AECDbD
   public delegate void SwigDelegateAECDbDispRepBdgElevLineModel_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepBdgElevLineModel_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value here, although the override lookup expects it by ref.
+  /// MaintReleaseVer crosses by ref here, as the override lookup also expects it.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepBdgElevLineModel_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepBdgElevLineModel_51(IntPtr pFiler);

@@ -922,7 +922,7 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     /// <summary>
-    /// The maintenance version arrives by value and is passed to the override by ref.
+    /// The maintenance version arrives by ref and is passed to the override by ref.
     /// </summary>
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       int ret = (int)((OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);

@@ -1324,7 +1324,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
 		private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
 			// The version int is cast to DwgVersion unchecked. The returned object's native handle
-			// is what native code receives.
+			// and exchangeXData are what native code receives.
 			return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 		}
 

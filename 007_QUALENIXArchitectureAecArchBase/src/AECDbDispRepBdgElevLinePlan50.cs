@@ -1246,7 +1246,7 @@ public class AECDbDispRepBdgElevLinePlan50 : AECDbDispRepBdgElevLinePlan {
   public delegate void SwigDelegateAECDbDispRepBdgElevLinePlan50_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepBdgElevLinePlan50_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer is passed by value here, while the managed override declares it ref.
+  /// MaintReleaseVer is passed by ref here, as the managed override declares it.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepBdgElevLinePlan50_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepBdgElevLinePlan50_51(IntPtr pFiler);

@@ -1100,8 +1100,8 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString()); throw e;
   /// <summary>
   /// Parameter-type lists used by SwigDerivedClassHasMethod. Array N belongs to delegate N and to
   /// slot N of director_connect. The arrays describe the managed override's signature, not the
-  /// delegate's. That is why ref parameters appear here as by-ref types while the delegates take
-  /// raw pointers or plain values.
+  /// delegate's. That is why ref parameters appear here as by-ref types even where the delegates
+  /// take raw pointers.
   /// </summary>
   private static global::System.Type[] swigMethodTypes0 = new global::System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass) };
   /// <summary>

@@ -874,7 +874,7 @@ public class AECDbDispRepBdgSectionLinePlan100 : AECDbDispRepBdgSectionLinePlan 
   }
 
   /// <summary>
-  /// pMaintVer arrives by value and is passed by ref to the override. The integer returned is the
+  /// pMaintVer arrives by ref and is passed by ref to the override. The integer returned is the
   /// DwgVersion of the override cast to int.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
@@ -1045,7 +1045,7 @@ public class AECDbDispRepBdgSectionLinePlan100 : AECDbDispRepBdgSectionLinePlan 
   public delegate void SwigDelegateAECDbDispRepBdgSectionLinePlan100_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepBdgSectionLinePlan100_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer is passed by value on the native side and by ref to the override.
+  /// MaintReleaseVer is passed by ref on the native side and to the override.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepBdgSectionLinePlan100_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepBdgSectionLinePlan100_51(IntPtr pFiler);

@@ -212,7 +212,7 @@ public class AECDbDispRepCeilingGrid : AECDbDispRepLayoutGrid2d {
     public delegate void SwigDelegateAECDbDispRepCeilingGrid_48(IntPtr pObject);
     public delegate void SwigDelegateAECDbDispRepCeilingGrid_49(IntPtr pSource);
     /// <summary>
-    /// MaintReleaseVer crosses by value in this signature, although the managed override takes it
+    /// MaintReleaseVer crosses by ref in this signature, just as the managed override takes it
     /// by ref.
     /// </summary>
     public delegate int SwigDelegateAECDbDispRepCeilingGrid_50(IntPtr pFiler, ref Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);

@@ -1222,7 +1222,7 @@ namespace QUALENIX.Architecture.AecArchBase {
     public delegate void SwigDelegateAECDbDispRepCeilingGridModel_49(global::System.IntPtr pSource);
     public delegate global::System.IntPtr SwigDelegateAECDbDispRepCeilingGridModel_5();
     /// <summary>
-    /// MaintReleaseVer is passed by value here, even though the managed method takes it by ref.
+    /// MaintReleaseVer is passed by ref here, as the managed method takes it.
     /// </summary>
     public delegate int SwigDelegateAECDbDispRepCeilingGridModel_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepCeilingGridModel_51(global::System.IntPtr pFiler);

@@ -1390,7 +1390,7 @@ public class AECDbDispRepCeilingGridPlan100 : AECDbDispRepCeilingGrid {
 
   /// <summary>
   /// MakeByRefType matches the ref MaintReleaseVer parameter of getObjectSaveVersion. The delegate
-  /// receives the value directly.
+  /// receives it by ref as well.
   /// </summary>
   private static Type[] swigMethodTypes50 = new Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
 
@@ -1406,7 +1406,7 @@ public class AECDbDispRepCeilingGridPlan100 : AECDbDispRepCeilingGrid {
 
   /// <summary>
   /// bool.MakeByRefType matches the ref exchangeXData parameter of decomposeForSave. The delegate
-  /// receives the flag as a plain bool.
+  /// receives the flag by ref as well.
   /// </summary>
   private static Type[] swigMethodTypes52 = new Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
 

@@ -1190,7 +1190,7 @@ public class AECDbDispRepCeilingGridPlan50 : AECDbDispRepCeilingGrid {
   public delegate void SwigDelegateAECDbDispRepCeilingGridPlan50_49(IntPtr pSource);
   public delegate IntPtr SwigDelegateAECDbDispRepCeilingGridPlan50_5();
   /// <summary>
-  /// MaintReleaseVer comes from native code by value here, although the managed override takes it
+  /// MaintReleaseVer comes from native code by ref here, just as the managed override takes it
   /// by ref.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepCeilingGridPlan50_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);

@@ -1214,7 +1214,7 @@ public class AECDbDispRepCurtainWallLayoutPlan : AECDbDispRepCurtainWallLayout {
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutPlan_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepCurtainWallLayoutPlan_49(global::System.IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer is marshalled by value in this callback.
+  /// MaintReleaseVer is marshalled by reference in this callback.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutPlan_50(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepCurtainWallLayoutPlan_51(global::System.IntPtr pFiler);

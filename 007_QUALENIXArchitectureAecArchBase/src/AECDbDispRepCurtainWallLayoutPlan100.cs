@@ -1233,9 +1233,8 @@ throw ex;
     }
 
     /// <summary>
-    /// pMaintVer reaches this delegate by value and goes to the override by ref. Only the return
-    /// value goes back to native code, so any change the override makes to pMaintVer stays in this
-    /// frame.
+    /// pMaintVer reaches this delegate by ref and goes to the override by ref, so any change the
+    /// override makes to pMaintVer reaches native code.
     /// </summary>
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       // Attention. If changing the method signature also change the call that sets this delegate.
@@ -1254,7 +1253,7 @@ throw ex;
 
     /// <summary>
     /// ver is the native enum value passed as an int and cast to DwgVersion without a range check.
-    /// exchangeXData goes to the override by ref, but only the returned object pointer goes back.
+    /// exchangeXData goes to the override by ref and goes back with the returned object pointer.
     /// </summary>
     private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       // Attention. If changing the method signature also change the call that sets this delegate.

@@ -1135,8 +1135,8 @@ public class AECDbDispRepCurtainWallUnitModel : AECDbDispRepCurtainWallUnit {
   }
 
   /// <summary>
-  /// The native side passes the maintenance version as a plain value, and the override's ref
-  /// parameter is bound to this local copy.
+  /// The native side passes the maintenance version by ref, and the override's ref
+  /// parameter is bound to that reference.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);

@@ -1215,7 +1215,7 @@ public class AECDbDispRepCurtainWallUnitXSection : AECDbDispRepCurtainWallUnit {
   }
 
   /// <summary>
-  /// pMaintVer arrives by value. The override receives a reference to this local parameter.
+  /// pMaintVer arrives by ref, and the override receives that same reference.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)this).getObjectSaveVersion(TD_RootIntegrated.Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1227,7 +1227,7 @@ public class AECDbDispRepCurtainWallUnitXSection : AECDbDispRepCurtainWallUnit {
 
   /// <summary>
   /// The int version is converted to DwgVersion by plain cast, with no range check. exchangeXData
-  /// is a by-value parameter, passed to the override by ref. A null result becomes a null pointer
+  /// is a by-ref parameter, passed to the override by ref. A null result becomes a null pointer
   /// through getCPtr.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
@@ -1496,7 +1496,7 @@ public class AECDbDispRepCurtainWallUnitXSection : AECDbDispRepCurtainWallUnit {
   public delegate void SwigDelegateAECDbDispRepCurtainWallUnitXSection_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepCurtainWallUnitXSection_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value in this signature.
+  /// MaintReleaseVer crosses by reference in this signature.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepCurtainWallUnitXSection_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepCurtainWallUnitXSection_51(IntPtr pFiler);

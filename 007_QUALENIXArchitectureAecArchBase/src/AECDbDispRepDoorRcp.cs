@@ -971,7 +971,7 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString());
 }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    // pMaintVer is handed to the override by ref, while the delegate signature takes it by value.
+    // pMaintVer is handed to the override by ref, as the delegate signature takes it.
     return (int)getObjectSaveVersion((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler)QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject(pFiler, false, false), ref pMaintVer);
 }
 
@@ -1205,7 +1205,7 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString());throw e;
   public delegate void SwigDelegateAECDbDispRepDoorRcp_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepDoorRcp_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value in this delegate.
+  /// MaintReleaseVer crosses by reference in this delegate.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepDoorRcp_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepDoorRcp_51(IntPtr pFiler);

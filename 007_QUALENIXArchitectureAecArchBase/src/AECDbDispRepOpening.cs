@@ -1014,7 +1014,7 @@ public class AECDbDispRepOpening : AECDbDispRepOpeningBase {
   }
 
   /// <summary>
-  /// The maintenance version arrives by value and is passed to the override by ref.
+  /// The maintenance version arrives by ref and is passed to the override by ref.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);

@@ -1176,7 +1176,7 @@ return OdDbObjectId.getCPtr(((OdDbObject)this).removeField(fieldName)).Handle;
   public delegate void SwigDelegateAECDbDispRepOpeningPlanCommonHatched_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepOpeningPlanCommonHatched_49(global::System.IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer is passed by value in the delegate, unlike the by-ref entry in
+  /// MaintReleaseVer is passed by ref in the delegate, like the by-ref entry in
   /// swigMethodTypes50.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepOpeningPlanCommonHatched_50(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer);

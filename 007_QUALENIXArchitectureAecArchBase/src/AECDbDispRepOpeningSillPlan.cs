@@ -1221,12 +1221,12 @@ namespace QUALENIX.Architecture.AecArchBase {
       public delegate void SwigDelegateAECDbDispRepOpeningSillPlan_49(IntPtr pSource);
       public delegate IntPtr SwigDelegateAECDbDispRepOpeningSillPlan_5();
       /// <summary>
-      /// MaintReleaseVer crosses here as a value, unlike the pointers in the other signatures.
+      /// MaintReleaseVer crosses here by reference.
       /// </summary>
       public delegate int SwigDelegateAECDbDispRepOpeningSillPlan_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
       public delegate int SwigDelegateAECDbDispRepOpeningSillPlan_51(IntPtr pFiler);
       /// <summary>
-      /// ver is the DwgVersion value as an int, and exchangeXData arrives as a plain bool.
+      /// ver is the DwgVersion value as an int, and exchangeXData arrives by reference.
       /// </summary>
       public delegate IntPtr SwigDelegateAECDbDispRepOpeningSillPlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
       public delegate IntPtr SwigDelegateAECDbDispRepOpeningSillPlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
