@@ -1032,8 +1032,8 @@ public class AECDbDispRepRailingPlanCommon : AECDbDispRepRailingPlan {
   }
 
   /// <summary>
-  /// ver is cast directly to DwgVersion. exchangeXData is passed by ref to the override, but the
-  /// delegate receives it by value.
+  /// ver is cast directly to DwgVersion. exchangeXData is passed by ref to the override, and the
+  /// delegate receives it by ref.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

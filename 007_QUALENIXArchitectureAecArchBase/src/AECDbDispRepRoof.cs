@@ -196,7 +196,7 @@ public class AECDbDispRepRoof : QUALENIX.Architecture.AecBase.AECDbDispRep {
   public delegate void SwigDelegateAECDbDispRepRoof_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepRoof_49(IntPtr pSource);
   /// <summary>
-  /// The maintenance release value arrives by value, matching the native signature of this slot.
+  /// The maintenance release value arrives by ref, matching the native signature of this slot.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepRoof_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepRoof_51(IntPtr pFiler);

@@ -1038,7 +1038,7 @@ public class AECDbDispRepRoofPlan : AECDbDispRepRoof {
   }
 
   /// <summary>
-  /// pMaintVer is received by value and passed to the managed overload by ref.
+  /// pMaintVer is received by ref and passed to the managed overload by ref.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)(this)).getObjectSaveVersion((OdDbFiler)((Helpers.GetRXObject<OdDbFiler>(pFiler, false))), ref pMaintVer);
@@ -1049,7 +1049,7 @@ public class AECDbDispRepRoofPlan : AECDbDispRepRoof {
   }
 
   /// <summary>
-  /// ver arrives as an int and is cast to DwgVersion. exchangeXData is taken by value from native
+  /// ver arrives as an int and is cast to DwgVersion. exchangeXData is taken by ref from native
   /// code and handed to the managed method by ref.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
@@ -1333,8 +1333,8 @@ public class AECDbDispRepRoofPlan : AECDbDispRepRoof {
   public delegate void SwigDelegateAECDbDispRepRoofPlan_49(IntPtr pSource);
 
   /// <summary>
-  /// MaintReleaseVer is a ref parameter in the managed overload, so the array uses the by-ref type
-  /// while the delegate receives it by value.
+  /// MaintReleaseVer is a ref parameter in the managed overload, so the array uses the by-ref type,
+  /// and the delegate receives it by ref.
   /// </summary>
   private static Type[] swigMethodTypes50 = new Type[] { typeof(OdDbFiler), typeof(global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
   public delegate int SwigDelegateAECDbDispRepRoofPlan_50(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);

@@ -366,8 +366,7 @@ public delegate void SwigDelegateAECDbDispRepRoofPlan50_47(global::System.IntPtr
 public delegate void SwigDelegateAECDbDispRepRoofPlan50_48(global::System.IntPtr pObject);
 public delegate void SwigDelegateAECDbDispRepRoofPlan50_49(global::System.IntPtr pSource);
 /// <summary>
-/// The MaintReleaseVer value is passed by value, so the callback receives a copy of the caller's
-/// value.
+/// The MaintReleaseVer value is passed by ref, so the callback can change the caller's value.
 /// </summary>
 public delegate int SwigDelegateAECDbDispRepRoofPlan50_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 public delegate int SwigDelegateAECDbDispRepRoofPlan50_51(global::System.IntPtr pFiler);
@@ -1120,8 +1119,8 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes50 = new global::System.Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    // pMaintVer arrives by value, so the override updates this method's local copy. The int
-    // result is the enum value of the save version.
+    // pMaintVer arrives by ref, so the override updates the native caller's value. The int result
+    // is the enum value of the save version.
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);
   }
 
@@ -1132,8 +1131,8 @@ public delegate ushort SwigDelegateAECDbDispRepRoofPlan50_61();
 
   private static global::System.Type[] swigMethodTypes52 = new global::System.Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.DwgVersion), typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId), typeof(bool).MakeByRefType() };
   private nint SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
-    // exchangeXData is a by-value parameter here, so changes made by the override stay local to
-    // this method. Only the returned object pointer reaches native code, and null becomes zero.
+    // exchangeXData is a by-ref parameter here, so changes made by the override reach native code.
+    // The returned object pointer goes back too, and null becomes zero.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

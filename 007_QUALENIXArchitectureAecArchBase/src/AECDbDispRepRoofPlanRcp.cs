@@ -1057,8 +1057,8 @@ public class AECDbDispRepRoofPlanRcp : AECDbDispRepRoofPlan {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    // The maintenance version is passed to the override by ref only because the overridden
-    // signature declares it so; the value it started with is the one the native side supplied.
+    // The maintenance version is passed to the override by ref, so what it writes reaches the
+    // native side; the value it started with is the one the native side supplied.
     int behaviourMarshalIn_ = (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     return behaviourMarshalIn_;
   }

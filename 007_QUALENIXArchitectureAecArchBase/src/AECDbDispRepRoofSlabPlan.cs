@@ -1199,7 +1199,7 @@ namespace QUALENIX.Architecture.AecArchBase {
         private static System.Type[] swigMethodTypes49 = new System.Type[1] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
         /// <summary>
         /// MaintReleaseVer is listed by ref because getObjectSaveVersion takes it with ref.
-        /// Delegate 50 receives it by value.
+        /// Delegate 50 receives it by ref.
         /// </summary>
         private static System.Type[] swigMethodTypes50 = new System.Type[2]
         {
@@ -1309,7 +1309,7 @@ namespace QUALENIX.Architecture.AecArchBase {
         public delegate void SwigDelegateAECDbDispRepRoofSlabPlan_48(nint pObject);
         public delegate void SwigDelegateAECDbDispRepRoofSlabPlan_49(nint pSource);
         /// <summary>
-        /// MaintReleaseVer crosses as a value here, while the managed getObjectSaveVersion takes it
+        /// MaintReleaseVer crosses with ref here, and the managed getObjectSaveVersion takes it
         /// with ref.
         /// </summary>
         public delegate int SwigDelegateAECDbDispRepRoofSlabPlan_50(nint pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);

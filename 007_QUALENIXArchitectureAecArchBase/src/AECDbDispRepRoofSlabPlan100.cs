@@ -226,8 +226,8 @@ public class AECDbDispRepRoofSlabPlan100 : global::QUALENIX.Architecture.AecArch
   public delegate void SwigDelegateAECDbDispRepRoofSlabPlan100_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepRoofSlabPlan100_49(IntPtr pSource);
   /// <summary>
-  /// The maintenance version crosses by value in this delegate, while the managed override takes it
-  /// by ref.
+  /// The maintenance version crosses by ref in this delegate, and the managed override takes it by
+  /// ref.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepRoofSlabPlan100_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepRoofSlabPlan100_51(IntPtr pFiler);

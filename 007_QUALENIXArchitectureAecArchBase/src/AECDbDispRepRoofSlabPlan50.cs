@@ -982,8 +982,8 @@ public class AECDbDispRepRoofSlabPlan50 : AECDbDispRepRoofSlabPlan {
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
-    // ver is cast to DwgVersion without a range check, and only the raw handle of the returned
-    // object goes back to native code.
+    // ver is cast to DwgVersion without a range check, and the raw handle of the returned object
+    // goes back to native code.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 

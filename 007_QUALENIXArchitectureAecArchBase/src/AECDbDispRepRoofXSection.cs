@@ -1452,8 +1452,8 @@ public class AECDbDispRepRoofXSection : AECDbDispRepRoof {
   public delegate int SwigDelegateAECDbDispRepRoofXSection_60(global::System.IntPtr pClsid);
   public delegate ushort SwigDelegateAECDbDispRepRoofXSection_61();
   /// <summary>
-  /// Unlike the other delegates, this one takes MaintReleaseVer by value. The director method of
-  /// the same index keeps that parameter form.
+  /// This one takes MaintReleaseVer by ref. The director method of the same index keeps that
+  /// parameter form.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepRoofXSection_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepRoofXSection_51(global::System.IntPtr pFiler);

@@ -1009,7 +1009,7 @@ public class AECDbDispRepSlabPlan: AECDbDispRepSlab {
   }
 
   /// <summary>
-  /// The maintenance version comes in by value and is handed to the override by ref.
+  /// The maintenance version comes in by ref and is handed to the override by ref.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1178,7 +1178,7 @@ public class AECDbDispRepSlabPlan: AECDbDispRepSlab {
   private static Type[] swigMethodTypes49 = new Type[] { typeof(OdRxObject) };
   /// <summary>
   /// MakeByRefType matches the ref MaintReleaseVer parameter of the override. The delegate below
-  /// still receives it by value.
+  /// also receives it by ref.
   /// </summary>
   private static Type[] swigMethodTypes50 = new Type[] { typeof(OdDbFiler), typeof(MaintReleaseVer).MakeByRefType() };
   private static Type[] swigMethodTypes51 = new Type[] { typeof(OdDbFiler) };
@@ -1260,14 +1260,14 @@ public class AECDbDispRepSlabPlan: AECDbDispRepSlab {
   public delegate void SwigDelegateAECDbDispRepSlabPlan_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepSlabPlan_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value here, so this signature has no path for passing a changed
-  /// value back to the caller.
+  /// MaintReleaseVer crosses by ref here, so this signature passes a changed value back to the
+  /// caller.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepSlabPlan_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepSlabPlan_51(IntPtr pFiler);
   /// <summary>
-  /// exchangeXData is a plain bool on this boundary, so the native side only sees the value passed
-  /// in.
+  /// exchangeXData is a ref bool on this boundary, so the native side sees the value the override
+  /// writes.
   /// </summary>
   public delegate IntPtr SwigDelegateAECDbDispRepSlabPlan_52(int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate IntPtr SwigDelegateAECDbDispRepSlabPlan_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);

@@ -1123,7 +1123,7 @@ lock(this) {
   public delegate int SwigDelegateAECDbDispRepSlabPlan50_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepSlabPlan50_51(IntPtr pFiler);
   /// <summary>
-  /// exchangeXData crosses as a plain bool. Delegate 53 does the same.
+  /// exchangeXData crosses as a ref bool. Delegate 53 does the same.
   /// </summary>
   public delegate IntPtr SwigDelegateAECDbDispRepSlabPlan50_52(int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate IntPtr SwigDelegateAECDbDispRepSlabPlan50_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);

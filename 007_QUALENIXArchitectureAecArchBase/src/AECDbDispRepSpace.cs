@@ -935,8 +935,8 @@ public class AECDbDispRepSpace : QUALENIX.Architecture.AecBase.AECDbDispRep {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    // The maintenance version arrives by value and is passed by ref only to match the overridden
-    // signature found through swigMethodTypes50.
+    // The maintenance version arrives by ref and is passed by ref to match the overridden signature
+    // found through swigMethodTypes50.
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 

@@ -229,7 +229,7 @@ namespace QUALENIX.Architecture.AecArchBase {
   public delegate void SwigDelegateAECDbDispRepSpaceModel_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepSpaceModel_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer arrives by value. The callback passes its local copy by ref to the override.
+  /// MaintReleaseVer arrives by ref. The callback passes it by ref to the override.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepSpaceModel_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepSpaceModel_51(IntPtr pFiler);

@@ -138,7 +138,7 @@ namespace QUALENIX.Architecture.AecArchBase {
         public delegate void SwigDelegateAECDbDispRepSpacePlan_48(IntPtr pObject);
         public delegate void SwigDelegateAECDbDispRepSpacePlan_49(IntPtr pSource);
         /// <summary>
-        /// MaintReleaseVer is passed by value here, although the managed override takes it by ref.
+        /// MaintReleaseVer is passed by ref here, and the managed override takes it by ref.
         /// </summary>
         public delegate int SwigDelegateAECDbDispRepSpacePlan_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int SwigDelegateAECDbDispRepSpacePlan_51(IntPtr pFiler);

@@ -1251,7 +1251,7 @@ public delegate void SwigDelegateAECDbDispRepSpacePlan50_47(IntPtr objectId);
 public delegate void SwigDelegateAECDbDispRepSpacePlan50_48(IntPtr pObject);
 public delegate void SwigDelegateAECDbDispRepSpacePlan50_49(IntPtr pSource);
 /// <summary>
-/// MaintReleaseVer crosses this delegate by value.
+/// MaintReleaseVer crosses this delegate by ref.
 /// </summary>
 public delegate int SwigDelegateAECDbDispRepSpacePlan50_50(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 public delegate int SwigDelegateAECDbDispRepSpacePlan50_51(IntPtr pFiler);

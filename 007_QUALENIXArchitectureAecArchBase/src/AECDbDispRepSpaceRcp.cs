@@ -219,7 +219,7 @@ QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<AEC
   public delegate void SwigDelegateAECDbDispRepSpaceRcp_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepSpaceRcp_49(global::System.IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses as a plain value here, not as a pointer.
+  /// MaintReleaseVer crosses by ref here, not as a plain value.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepSpaceRcp_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepSpaceRcp_51(global::System.IntPtr pFiler);

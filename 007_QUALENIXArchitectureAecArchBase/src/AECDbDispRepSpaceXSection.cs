@@ -1247,7 +1247,7 @@ return tmpHandleRef.Handle;
   public delegate void SwigDelegateAECDbDispRepSpaceXSection_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepSpaceXSection_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value here.
+  /// MaintReleaseVer crosses by ref here.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepSpaceXSection_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepSpaceXSection_51(IntPtr pFiler);

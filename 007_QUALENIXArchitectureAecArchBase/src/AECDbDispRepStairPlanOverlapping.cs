@@ -1219,8 +1219,8 @@ public class AECDbDispRepStairPlanOverlapping : AECDbDispRepStairPlan {
   }
 
   /// <summary>
-  /// Only the returned version goes back to native code. The maintenance version goes to the
-  /// override by ref, but this callback received it by value.
+  /// The returned version goes back to native code. The maintenance version goes to the override by
+  /// ref, and this callback received it by ref.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1429,7 +1429,7 @@ public class AECDbDispRepStairPlanOverlapping : AECDbDispRepStairPlan {
   private static Type[] swigMethodTypes49 = new Type[] { typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject) };
   /// <summary>
   /// The maintenance version is ByRef in the lookup, so an override must declare it ref. The
-  /// delegate in slot 50 receives it by value.
+  /// delegate in slot 50 receives it by ref.
   /// </summary>
   private static Type[] swigMethodTypes50 = new Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler), typeof(QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer).MakeByRefType() };
   private static Type[] swigMethodTypes51 = new Type[] { typeof(QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler) };

@@ -1467,7 +1467,7 @@ public class AECDbDispRepStairRcp : AECDbDispRepStairPlan {
   public delegate void SwigDelegateAECDbDispRepStairRcp_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepStairRcp_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer is passed by value in this delegate.
+  /// MaintReleaseVer is passed by ref in this delegate.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepStairRcp_50(IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepStairRcp_51(IntPtr pFiler);

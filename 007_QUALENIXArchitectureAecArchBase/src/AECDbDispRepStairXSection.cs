@@ -1038,8 +1038,8 @@ public class AECDbDispRepStairXSection : AECDbDispRepStair {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    // pMaintVer arrives by value and is passed to the override by ref. Whatever the override
-    // writes to it stays in this local copy.
+    // pMaintVer arrives by ref and is passed to the override by ref. Whatever the override writes
+    // to it reaches the native caller.
     return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1049,7 +1049,7 @@ public class AECDbDispRepStairXSection : AECDbDispRepStair {
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // Native enum values arrive as int and are cast to DwgVersion before the override is called.
-    // exchangeXData is handed by ref to a local copy in the same way.
+    // exchangeXData is handed by ref to the override in the same way.
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1260,8 +1260,7 @@ public class AECDbDispRepStairXSection : AECDbDispRepStair {
   public delegate void SwigDelegateAECDbDispRepStairXSection_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepStairXSection_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value here, matching
-  /// SwigDirectorMethodgetObjectSaveVersion__SWIG_0.
+  /// MaintReleaseVer crosses by ref here, matching SwigDirectorMethodgetObjectSaveVersion__SWIG_0.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepStairXSection_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepStairXSection_51(IntPtr pFiler);

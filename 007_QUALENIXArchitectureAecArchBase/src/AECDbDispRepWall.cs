@@ -874,7 +874,8 @@ AecArchBase_Globals.throw_native_exception_string(e.ToString()); }
 
   /// <summary>
   /// The override takes pMaintVer by ref, so it works on a local copy. MaintReleaseVer is a value
-  /// the native side passes by value, so what the override assigns stays in that copy.
+  /// the native side passes by ref, so what the override assigns is copied back to the native
+  /// caller.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
         var T_pMaintVer = pMaintVer;

@@ -1286,13 +1286,12 @@ namespace QUALENIX.Architecture.AecArchBase {
     public delegate void SwigDelegateAECDbDispRepWallGraph_48(global::System.IntPtr pObject);
     public delegate void SwigDelegateAECDbDispRepWallGraph_49(global::System.IntPtr pSource);
     /// <summary>
-    /// The maintenance version is passed by value here, while the managed override receives it by
-    /// ref.
+    /// The maintenance version is passed by ref here, and the managed override receives it by ref.
     /// </summary>
     public delegate int SwigDelegateAECDbDispRepWallGraph_50(global::System.IntPtr pFiler, ref global::QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepWallGraph_51(global::System.IntPtr pFiler);
     /// <summary>
-    /// exchangeXData is passed by value here, while the override takes it by ref. The same holds in
+    /// exchangeXData is passed by ref here, and the override takes it by ref. The same holds in
     /// overload 53.
     /// </summary>
     public delegate global::System.IntPtr SwigDelegateAECDbDispRepWallGraph_52(int ver, global::System.IntPtr replaceId, ref bool exchangeXData);

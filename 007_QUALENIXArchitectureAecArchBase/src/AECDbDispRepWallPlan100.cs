@@ -372,7 +372,7 @@ public class AECDbDispRepWallPlan100 : QUALENIX.Architecture.AecArchBase.AECDbDi
   public delegate void SwigDelegateAECDbDispRepWallPlan100_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepWallPlan100_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer is passed by value to this callback, while the override receives it by ref.
+  /// MaintReleaseVer is passed by ref to this callback, and the override receives it by ref.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepWallPlan100_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWallPlan100_51(IntPtr pFiler);
@@ -1181,9 +1181,8 @@ public class AECDbDispRepWallPlan100 : QUALENIX.Architecture.AecArchBase.AECDbDi
   }
 
   /// <summary>
-  /// pMaintVer is passed by ref to the override, but this method receives it by value and returns
-  /// only the version number. A value assigned by the override is therefore not sent back to native
-  /// code.
+  /// pMaintVer is passed by ref to the override, and this method receives it by ref and returns the
+  /// version number. A value assigned by the override is therefore sent back to native code.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     int result = (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1197,7 +1196,7 @@ public class AECDbDispRepWallPlan100 : QUALENIX.Architecture.AecArchBase.AECDbDi
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // The version arrives as an int and is cast to DwgVersion. exchangeXData is passed by ref to
-    // the override, but only the returned object's handle goes back to native code.
+    // the override, and it goes back to native code with the returned object's handle.
     IntPtr result = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     return result;
   }

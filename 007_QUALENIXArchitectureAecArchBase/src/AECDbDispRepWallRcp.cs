@@ -1141,7 +1141,7 @@ public class AECDbDispRepWallRcp : AECDbDispRepWallPlan {
   public delegate void SwigDelegateAECDbDispRepWallRcp_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepWallRcp_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses here by value, while the override receives it by ref.
+  /// MaintReleaseVer crosses here by ref, and the override receives it by ref.
   /// </summary>
   public delegate Int32 SwigDelegateAECDbDispRepWallRcp_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate Int32 SwigDelegateAECDbDispRepWallRcp_51(IntPtr pFiler);

@@ -1060,7 +1060,7 @@ private SwigDelegateAECDbDispRepWallSchem_61 swigDelegate61;
     }
 
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-      // The version arrives by value from native code but is passed to the override by `ref`. This
+      // The version arrives by `ref` from native code and is passed to the override by `ref`. This
       // matches the by-ref type in `swigMethodTypes50`.
       return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }

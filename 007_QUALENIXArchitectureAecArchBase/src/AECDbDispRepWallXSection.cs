@@ -1242,7 +1242,7 @@ public class AECDbDispRepWallXSection : AECDbDispRepWall {
 
 
   /// <summary>
-  /// pMaintVer arrives by value and is passed by ref to match the managed overload that
+  /// pMaintVer arrives by ref and is passed by ref to match the managed overload that
   /// swigMethodTypes50 selects.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(

@@ -1421,7 +1421,7 @@ System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.
   public delegate void SwigDelegateAECDbDispRepWindowAssemblyPlan100_49(IntPtr pSource);
   public delegate IntPtr SwigDelegateAECDbDispRepWindowAssemblyPlan100_5();
   /// <summary>
-  /// MaintReleaseVer crosses into managed code by value in this signature.
+  /// MaintReleaseVer crosses into managed code by ref in this signature.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepWindowAssemblyPlan100_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWindowAssemblyPlan100_51(IntPtr pFiler);

@@ -218,7 +218,7 @@ public class AECDbDispRepWindowAssemblyPlan50 : AECDbDispRepWindowAssemblyPlan {
 	public delegate void SwigDelegateAECDbDispRepWindowAssemblyPlan50_48(IntPtr pObject);
 	public delegate void SwigDelegateAECDbDispRepWindowAssemblyPlan50_49(IntPtr pSource);
 	/// <summary>
-	/// MaintReleaseVer arrives by value here, while the managed member takes it by ref.
+	/// MaintReleaseVer arrives by ref here, and the managed member takes it by ref.
 	/// </summary>
 	public delegate int SwigDelegateAECDbDispRepWindowAssemblyPlan50_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 	public delegate int SwigDelegateAECDbDispRepWindowAssemblyPlan50_51(IntPtr pFiler);

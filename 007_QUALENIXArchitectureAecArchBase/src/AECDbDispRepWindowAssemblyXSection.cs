@@ -1139,8 +1139,8 @@ public class AECDbDispRepWindowAssemblyXSection : AECDbDispRepWindowAssembly {
   }
 
   /// <summary>
-  /// pMaintVer arrives by value and is passed to the override by ref, so the override works on a
-  /// local copy. Only the returned version goes back, as an int.
+  /// pMaintVer arrives by ref and is passed to the override by ref, so the override works on the
+  /// caller's value. The returned version goes back, as an int.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int) this.getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1151,8 +1151,8 @@ public class AECDbDispRepWindowAssemblyXSection : AECDbDispRepWindowAssembly {
   }
 
   /// <summary>
-  /// ver arrives as an int and is cast to DwgVersion. exchangeXData is a local copy passed by ref.
-  /// The native pointer of the returned object goes back.
+  /// ver arrives as an int and is cast to DwgVersion. exchangeXData is the caller's value passed by
+  /// ref. The native pointer of the returned object goes back.
   /// </summary>
   private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(this.decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

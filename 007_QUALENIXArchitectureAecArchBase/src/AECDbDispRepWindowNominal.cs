@@ -1049,8 +1049,8 @@ public class AECDbDispRepWindowNominal : AECDbDispRepWindowPlan {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-    // pMaintVer reaches the override by ref, but the delegate receives it by value, so only the
-    // int version result goes back to native code.
+    // pMaintVer reaches the override by ref, and the delegate receives it by ref, so it goes back
+    // to native code with the int version result.
     return (int)(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer));
   }
 

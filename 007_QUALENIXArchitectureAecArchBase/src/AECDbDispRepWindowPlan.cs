@@ -789,7 +789,7 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-      // MaintReleaseVer arrives by value and is passed by ref, to match the overload that
+      // MaintReleaseVer arrives by ref and is passed by ref, to match the overload that
       // swigMethodTypes50 selects.
       return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
@@ -1005,8 +1005,7 @@ namespace QUALENIX.Architecture.AecArchBase {
     public delegate void SwigDelegateAECDbDispRepWindowPlan_48(global::System.IntPtr pObject);
     public delegate void SwigDelegateAECDbDispRepWindowPlan_49(global::System.IntPtr pSource);
     /// <summary>
-    /// MaintReleaseVer is marshalled by value here, although the managed override receives it by
-    /// ref.
+    /// MaintReleaseVer is marshalled by ref here, and the managed override receives it by ref.
     /// </summary>
     public delegate int SwigDelegateAECDbDispRepWindowPlan_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
     public delegate int SwigDelegateAECDbDispRepWindowPlan_51(global::System.IntPtr pFiler);

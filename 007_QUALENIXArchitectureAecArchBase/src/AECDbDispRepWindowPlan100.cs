@@ -1422,7 +1422,7 @@ public class AECDbDispRepWindowPlan100 : AECDbDispRepWindowPlan {
   public delegate void SwigDelegateAECDbDispRepWindowPlan100_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepWindowPlan100_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer is received by value here, even though the managed override takes it by ref.
+  /// MaintReleaseVer is received by ref here, and the managed override takes it by ref.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepWindowPlan100_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepWindowPlan100_51(IntPtr pFiler);

@@ -341,7 +341,7 @@ public class AECDbDispRepZone : QUALENIX.Architecture.AecBase.AECDbDispRep {
   public delegate void SwigDelegateAECDbDispRepZone_49(global::System.IntPtr pSource);
 
   /// <summary>
-  /// MaintReleaseVer is passed by value here, while the managed override takes it by ref.
+  /// MaintReleaseVer is passed by ref here, and the managed override takes it by ref.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepZone_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
 
@@ -1314,7 +1314,7 @@ public class AECDbDispRepZone : QUALENIX.Architecture.AecBase.AECDbDispRep {
   }
 
   /// <summary>
-  /// pMaintVer is a by-value parameter of this method, passed by ref to the override.
+  /// pMaintVer is a by-ref parameter of this method, passed by ref to the override.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)(this as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);

@@ -1351,7 +1351,7 @@ public class AECDbOpeningEndcapStyle : AECDbDictRecord {
   private static Type[] swigMethodTypes49 = new Type[] { typeof(OdRxObject) };
   /// <summary>
   /// The maintenance version is a ref parameter of the managed overload, so it is listed by-ref
-  /// here even though delegate 50 passes it by value.
+  /// here, and delegate 50 passes it by ref.
   /// </summary>
   private static Type[] swigMethodTypes50 = new Type[] { typeof(OdDbFiler), typeof(MaintReleaseVer).MakeByRefType() };
   private static Type[] swigMethodTypes51 = new Type[] { typeof(OdDbFiler) };

@@ -1654,8 +1654,8 @@ private void SwigDirectorMethodappendToOwner(global::System.IntPtr idPair, globa
   }
 
   /// <summary>
-  /// pMaintVer arrives by value and is passed to the override by ref. Whatever the override writes
-  /// stays in this local copy.
+  /// pMaintVer arrives by ref and is passed to the override by ref. Whatever the override writes
+  /// reaches the native caller.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)(((OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer));
@@ -1667,7 +1667,7 @@ private void SwigDirectorMethodappendToOwner(global::System.IntPtr idPair, globa
 
 /// <summary>
 /// exchangeXData is passed by ref to the override and is matched by typeof(bool).MakeByRefType() in
-/// swigMethodTypes52. Only the returned object handle goes back to native.
+/// swigMethodTypes52. The returned object handle also goes back to native.
 /// </summary>
 private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

@@ -1169,8 +1169,8 @@ public class AECDbRoofSlabEdgeStyle : AECDbSlabEdgeStyle {
   }
 
   /// <summary>
-  /// The version int is cast to DwgVersion without a range check. Only the raw handle of the
-  /// returned object goes back to native code.
+  /// The version int is cast to DwgVersion without a range check. The raw handle of the returned
+  /// object goes back to native code.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr((this as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

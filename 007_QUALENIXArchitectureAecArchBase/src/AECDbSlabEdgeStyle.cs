@@ -499,7 +499,7 @@ public class AECDbSlabEdgeStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord 
   public delegate void SwigDelegateAECDbSlabEdgeStyle_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbSlabEdgeStyle_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value in this signature.
+  /// MaintReleaseVer crosses by ref in this signature.
   /// </summary>
   public delegate int SwigDelegateAECDbSlabEdgeStyle_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbSlabEdgeStyle_51(IntPtr pFiler);
@@ -1421,8 +1421,7 @@ public class AECDbSlabEdgeStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord 
   }
 
   /// <summary>
-  /// The version int is cast to DwgVersion. Only the native pointer of the returned object crosses
-  /// back.
+  /// The version int is cast to DwgVersion. The native pointer of the returned object crosses back.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

@@ -1245,8 +1245,8 @@ public class AECDbSlabStyle : AECDbDictRecord {
   }
 
   /// <summary>
-  /// pMaintVer arrives by value. The override receives it by ref, but any change it makes only
-  /// updates this local copy and is not passed back to the native caller.
+  /// pMaintVer arrives by ref. The override receives it by ref, and any change it makes is passed
+  /// back to the native caller.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     return (int)((OdDbObject)this).getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1257,8 +1257,8 @@ public class AECDbSlabStyle : AECDbDictRecord {
   }
 
   /// <summary>
-  /// exchangeXData is a by-value parameter here as well, so a value the override assigns through
-  /// ref stays in this method. The same holds for the four-argument overload below.
+  /// exchangeXData is a by-ref parameter here as well, so a value the override assigns through ref
+  /// reaches the native caller. The same holds for the four-argument overload below.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return OdDbObject.getCPtr(((OdDbObject)this).decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

@@ -1178,8 +1178,8 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
-      // The maintenance release value arrives by value and is passed by ref only because the
-      // managed override's signature takes it by ref.
+      // The maintenance release value arrives by ref and is passed by ref, as the managed
+      // override's signature takes it by ref.
       return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler), ref pMaintVer);
     }
 

@@ -1645,8 +1645,8 @@ public class AECDbStairStyle : AECDbDictRecord {
   }
 
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
-    // pMaintVer reaches this method by value through the delegate. The ref hands the override this
-    // local copy.
+    // pMaintVer reaches this method by ref through the delegate. The ref hands the override the
+    // native caller's value.
     return (int)getObjectSaveVersion(Helpers.GetRXObject<OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
 
@@ -1655,8 +1655,8 @@ public class AECDbStairStyle : AECDbDictRecord {
   }
 
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
-    // exchangeXData is a by-value delegate parameter. The ref passes the override this method's
-    // local copy. The int version is cast to DwgVersion unchecked.
+    // exchangeXData is a by-ref delegate parameter. The ref passes the override the native caller's
+    // value. The int version is cast to DwgVersion unchecked.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
 
@@ -1826,8 +1826,7 @@ public class AECDbStairStyle : AECDbDictRecord {
   public delegate void SwigDelegateAECDbStairStyle_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbStairStyle_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer is passed by value here. Only the managed call in the director method uses
-  /// ref.
+  /// MaintReleaseVer is passed by ref here, as in the managed call in the director method.
   /// </summary>
   public delegate int SwigDelegateAECDbStairStyle_50(IntPtr pFiler, ref MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbStairStyle_51(IntPtr pFiler);

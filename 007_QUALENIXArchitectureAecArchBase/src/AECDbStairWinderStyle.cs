@@ -1277,7 +1277,7 @@ namespace QUALENIX.Architecture.AecArchBase {
     }
 
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-      // pMaintVer arrives by value and is handed to the override by reference.
+      // pMaintVer arrives by reference and is handed to the override by reference.
       return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     }
 
@@ -1287,7 +1287,7 @@ namespace QUALENIX.Architecture.AecArchBase {
 
     private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       // The version int is cast to DwgVersion, and exchangeXData is passed by reference to the
-      // override. The native pointer of the returned object is what goes back to the caller.
+      // override. The native pointer of the returned object also goes back to the caller.
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     }
 

@@ -1285,8 +1285,8 @@ namespace QUALENIX.Architecture.AecArchBase
     }
 
     /// <summary>
-    /// pMaintVer reaches this method by value from the delegate. Anything the override writes
-    /// through ref changes only this local copy. Native code receives just the int result.
+    /// pMaintVer reaches this method by ref from the delegate. Anything the override writes through
+    /// ref reaches native code, along with the int result.
     /// </summary>
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -1297,9 +1297,9 @@ namespace QUALENIX.Architecture.AecArchBase
     }
 
     /// <summary>
-    /// exchangeXData is a by-value delegate parameter, so a change made through ref by the override
-    /// is not seen by the native caller. Only the returned object pointer goes back, and a null
-    /// object becomes a zero pointer.
+    /// exchangeXData is a by-ref delegate parameter, so a change made through ref by the override
+    /// is seen by the native caller. The returned object pointer also goes back, and a null object
+    /// becomes a zero pointer.
     /// </summary>
     private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
       return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject)this).decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

@@ -1004,8 +1004,8 @@ public class AECDbStairWinderTypeManual : AECDbStairWinderType {
   }
 
   /// <summary>
-  /// ver is cast to DwgVersion unchecked. Only the raw handle of the returned object goes back to
-  /// native code.
+  /// ver is cast to DwgVersion unchecked. The raw handle of the returned object goes back to native
+  /// code.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;

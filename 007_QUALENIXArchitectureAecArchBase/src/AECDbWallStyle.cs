@@ -1525,7 +1525,7 @@ public class AECDbWallStyle : AECDbDictRecord {
   }
 
   /// <summary>
-  /// pMaintVer arrives as a value in this callback. It is handed to the override by ref so that the
+  /// pMaintVer arrives by ref in this callback. It is handed to the override by ref so that the
   /// by-ref overload chosen by swigMethodTypes50 matches.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {

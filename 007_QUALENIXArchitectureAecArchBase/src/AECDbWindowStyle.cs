@@ -1273,7 +1273,7 @@ public class AECDbWindowStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord {
   }
 
   /// <summary>
-  /// The maintenance version arrives by value, and the override receives a local copy of it by ref.
+  /// The maintenance version arrives by ref, and the override receives it by ref.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler QUALENIX_Drawings_TD_DbCoreIntegrated_OdDbFiler_null_pFiler = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false);

@@ -429,14 +429,13 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   public delegate void SwigDelegateAECDbZoneDef_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbZoneDef_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value in this signature.
+  /// MaintReleaseVer crosses by ref in this signature.
   /// </summary>
   public delegate int SwigDelegateAECDbZoneDef_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbZoneDef_51(IntPtr pFiler);
   public delegate IntPtr SwigDelegateAECDbZoneDef_52(int ver, IntPtr replaceId, ref bool exchangeXData);
   /// <summary>
-  /// The bool is passed by value here. The managed override's ref value is assigned to the local
-  /// parameter only.
+  /// The bool is passed by ref here. The managed override's ref value reaches the native caller.
   /// </summary>
   public delegate IntPtr SwigDelegateAECDbZoneDef_53(int format, int ver, IntPtr replaceId, ref bool exchangeXData);
   public delegate void SwigDelegateAECDbZoneDef_54(int format, int version, IntPtr pAuditInfo);
@@ -1364,7 +1363,7 @@ public class AECDbZoneDef : global::QUALENIX.Architecture.AecBase.AECDbDictRecor
   }
 
   /// <summary>
-  /// The managed override's ref value is written to the local parameter only.
+  /// The managed override's ref value is written through to the native caller.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);

@@ -1229,8 +1229,7 @@ public class AECDbZoneStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord {
   }
 
   /// <summary>
-  /// The maintenance release value arrives by value and is passed to the override as a ref
-  /// argument.
+  /// The maintenance release value arrives by ref and is passed to the override as a ref argument.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false), ref pMaintVer);

@@ -1573,7 +1573,7 @@ System.Reflection.BindingFlags.NonPublic, null, methodTypes, null);
   public delegate void SwigDelegateAECDbDispPropsWindowNominal_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispPropsWindowNominal_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value in this delegate.
+  /// MaintReleaseVer crosses by ref in this delegate.
   /// </summary>
   public delegate int SwigDelegateAECDbDispPropsWindowNominal_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispPropsWindowNominal_51(IntPtr pFiler);
