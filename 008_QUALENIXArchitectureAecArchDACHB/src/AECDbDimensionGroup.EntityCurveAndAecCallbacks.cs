@@ -369,7 +369,7 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
   }
 
   /// <summary>
-  /// param arrives by value, and the override writes into the local copy through out.
+  /// param arrives by ref, so what the override writes through out reaches the native caller.
   /// </summary>
   private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
@@ -392,12 +392,12 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
   }
 
   private int SwigDirectorMethodgetParamAtPoint(global::System.IntPtr arg0, ref double arg1) {
-    // arg1 is a by-value parameter passed as out, so any change stays local to this method.
+    // arg1 is a by-ref parameter passed as out, so any change reaches the native caller.
     return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
   private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
-    // dist is a local copy here. Only the returned status code is sent back to native.
+    // dist arrives by ref here, so it goes back to native along with the status code.
     return (int)getDistAtParam(param, out dist);
   }
 
@@ -484,7 +484,7 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
   }
 
   /// <summary>
-  /// area behaves like the start and end parameters: the override fills a local through out.
+  /// area behaves like the start and end parameters: the override fills it through out.
   /// </summary>
   private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);

@@ -146,8 +146,8 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
 	/// straight out of the callback into native code, unlike the void wrappers above.
 	/// </summary>
 	private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
-		// pMaintVer is passed by ref, but the value came in by value from native code. Any change
-		// the override makes is not seen by the caller.
+		// pMaintVer is passed by ref, and the value came in by ref from native code. Any change
+		// the override makes is seen by the caller.
 		return (int)getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler), ref pMaintVer);
 	}
 
@@ -160,8 +160,8 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
 	/// null, getCPtr yields a zero handle, as long as getCPtr treats null as zero.
 	/// </summary>
 	private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
-		// exchangeXData is a by-value parameter passed by ref here. An update made by the override
-		// stays in this frame and never reaches native code.
+		// exchangeXData arrives by ref and is passed by ref here. An update made by the override
+		// reaches native code.
 		return QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 	}
 
@@ -567,8 +567,8 @@ public partial class AECDbDimensionGroup : QUALENIX.Architecture.AecBase.AECDbGe
 	}
 
 	/// <summary>
-	/// planarity is a by-value parameter that the override writes through out. The result is
-	/// discarded when this method returns, and only the status code reaches native code.
+	/// planarity is a by-ref parameter that the override writes through out. The result reaches
+	/// native code along with the status code.
 	/// </summary>
 	private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
 		return (int)getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);

@@ -1336,13 +1336,13 @@ public class AECDbDimensionStyle : QUALENIX.Architecture.AecBase.AECDbDictRecord
   public delegate void SwigDelegateAECDbDimensionStyle_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDimensionStyle_49(IntPtr pSource);
   /// <summary>
-  /// Here the maintenance release value is passed by value, while the matching override signature
-  /// in swigMethodTypes50 takes it by ref.
+  /// Here the maintenance release value is passed by ref, and the matching override signature
+  /// in swigMethodTypes50 takes it by ref too.
   /// </summary>
   public delegate int SwigDelegateAECDbDimensionStyle_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDimensionStyle_51(IntPtr pFiler);
   /// <summary>
-  /// exchangeXData is passed by value here, while the override receives it by ref, as
+  /// exchangeXData is passed by ref here, and the override receives it by ref, as
   /// swigMethodTypes52 and 53 record.
   /// </summary>
   public delegate IntPtr SwigDelegateAECDbDimensionStyle_52(int ver, IntPtr replaceId, ref bool exchangeXData);

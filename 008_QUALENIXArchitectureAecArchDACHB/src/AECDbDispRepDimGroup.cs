@@ -226,7 +226,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
   public delegate void SwigDelegateAECDbDispRepDimGroup_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepDimGroup_49(global::System.IntPtr pSource);
   /// <summary>
-  /// The maintenance version arrives by value. The reflection signature in swigMethodTypes50
+  /// The maintenance version arrives by ref. The reflection signature in swigMethodTypes50
   /// declares it by ref, to match the managed override.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepDimGroup_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
@@ -1329,7 +1329,7 @@ public class AECDbDispRepDimGroup : QUALENIX.Architecture.AecBase.AECDbDispRep {
 
 
   /// <summary>
-  /// The maintenance version is passed by ref into a local copy, so native code receives only the
+  /// The maintenance version is passed by ref, so native code receives it along with the
   /// returned int.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {

@@ -1332,8 +1332,8 @@ namespace QUALENIX.Architecture.AecArchDACHBase {
   public delegate void SwigDelegateAECDbDispRepDimGroupPlan_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepDimGroupPlan_49(global::System.IntPtr pSource);
   /// <summary>
-  /// The maintenance version is passed by value here. Only the managed call in the director method
-  /// takes it by ref.
+  /// The maintenance version is passed by ref here, and the managed call in the director method
+  /// takes it by ref too.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepDimGroupPlan_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepDimGroupPlan_51(global::System.IntPtr pFiler);

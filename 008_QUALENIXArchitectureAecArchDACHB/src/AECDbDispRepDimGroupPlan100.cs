@@ -1183,8 +1183,8 @@ public class AECDbDispRepDimGroupPlan100 : global::QUALENIX.Architecture.AecArch
   }
 
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
-    // The version int is cast to DwgVersion without validation. The ref flag is updated only on
-    // this method's local copy.
+    // The version int is cast to DwgVersion without validation. The ref flag the override
+    // sets reaches the native caller.
     global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject ret = this.decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData);
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(ret).Handle;
   }

@@ -1123,7 +1123,7 @@ public class AECDbDispRepDimGroupPlan50 : AECDbDispRepDimGroup {
   }
 
   /// <summary>
-  /// The maintenance version arrives by value but is passed by ref, because the override is looked
+  /// The maintenance version arrives by ref and is passed by ref, because the override is looked
   /// up with a by-ref type in swigMethodTypes50.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
@@ -1302,7 +1302,7 @@ public class AECDbDispRepDimGroupPlan50 : AECDbDispRepDimGroup {
   public delegate void SwigDelegateAECDbDispRepDimGroupPlan50_48(IntPtr pObject);
   public delegate void SwigDelegateAECDbDispRepDimGroupPlan50_49(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer crosses by value here, even though the managed override takes it by ref.
+  /// MaintReleaseVer crosses by ref here, as the managed override takes it by ref.
   /// </summary>
   public delegate int SwigDelegateAECDbDispRepDimGroupPlan50_50(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
   public delegate int SwigDelegateAECDbDispRepDimGroupPlan50_51(IntPtr pFiler);

@@ -1573,7 +1573,7 @@ public class AECDbVarsMunich : QUALENIX.Architecture.AecBase.AECDbVars {
   public delegate void SwigDelegateAECDbVarsMunich_48(global::System.IntPtr pObject);
   public delegate void SwigDelegateAECDbVarsMunich_49(global::System.IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer is passed by value in this delegate, while the matching type array declares it
+  /// MaintReleaseVer is passed by ref in this delegate, and the matching type array declares it
   /// by ref for the managed override.
   /// </summary>
   public delegate int SwigDelegateAECDbVarsMunich_50(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);

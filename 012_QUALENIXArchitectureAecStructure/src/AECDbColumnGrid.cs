@@ -25,9 +25,8 @@ public partial class AECDbColumnGrid : QUALENIX.Architecture.AecBase.AECDbLayout
       return (int) getOdGeCurve(ref pCurve_AsOdGeCurve3d, new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
     } finally {
       // The managed override may replace the curve object through the ref parameter, so the handle
-      // is read back from whatever object it now holds. This assignment only changes the local
-      // parameter copy; the native side sees the new object only through whatever the wrapper
-      // itself does.
+      // is read back from whatever object it now holds. This assignment hands that handle to
+      // the native caller.
       pGeCurve = QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(pCurve_AsOdGeCurve3d).Handle;
     }
   }
@@ -103,8 +102,8 @@ public partial class AECDbColumnGrid : QUALENIX.Architecture.AecBase.AECDbLayout
   }
 
   private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint,ref uint iIndex) {
-    // The index is passed by value, so whatever the override writes through out stays in this
-    // method and never reaches the native caller.
+    // The index is passed by ref, so whatever the override writes through out reaches the
+    // native caller.
     return (int) GetClosestNodeTo(     new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out  iIndex);
   }
 

@@ -36,8 +36,8 @@ public partial class AECSDbMember : QUALENIX.Architecture.AecBase.AECDbLayoutToo
     return returnValue;
       } finally {
         // After the override runs, the parameter is pointed at the handle of the curve the
-        // override produced; pGeCurve is a local copy, so this assignment does not reach the
-        // native caller.
+        // override produced; pGeCurve is passed by ref, so this assignment reaches the native
+        // caller.
         pGeCurve = QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(pGeCurve_temp).Handle;
       }
   }
@@ -130,8 +130,8 @@ public partial class AECSDbMember : QUALENIX.Architecture.AecBase.AECDbLayoutToo
   }
 
   private int SwigDirectorMethodGetClosestNodeTo(IntPtr ptGivenPoint, ref uint iIndex) {
-    // iIndex is passed by value, so whatever the override writes to it is discarded here and never
-    // reaches the native caller.
+    // iIndex is passed by ref, so whatever the override writes to it reaches the native
+    // caller.
     int returnValue = (int)GetClosestNodeTo(new OdGePoint3d(ptGivenPoint, false), out iIndex);
     return returnValue;
   }

@@ -267,7 +267,7 @@ return (int)subGetTransformedCopy(new global::QUALENIX.Kernel.TD_RootIntegrated.
   }
 
   /// <summary>
-  /// The native value arrives as a by-value double, and the override writes to a local copy through
+  /// The native value arrives as a by-ref double, and the override writes to it through
   /// out.
   /// </summary>
   private int SwigDirectorMethodgetStartParam(ref double param) {
