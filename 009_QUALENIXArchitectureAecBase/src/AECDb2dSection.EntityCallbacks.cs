@@ -62,7 +62,7 @@ public partial class AECDb2dSection : global::QUALENIX.Architecture.AecBase.AECD
   /// frees the native id.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
-    // Only the raw native handle of the returned object goes back to native code. The managed
+    // The raw native handle of the returned object goes back to native code. The managed
     // wrapper from decomposeForSave is not kept past this call.
     return global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(decomposeForSave((global::QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new global::QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
 }

@@ -202,9 +202,9 @@ public partial class AECDb2dSection : AECDbGeo {
   }
 
   /// <summary>
-  /// param is received by value, so the value written through out stays local and is not passed
-  /// back to the native caller. The same applies to getEndParam, getParamAtPoint, getDistAtParam,
-  /// getParamAtDist, getDistAtPoint and getArea.
+  /// param is received by ref, so the value written through out is passed back to the native
+  /// caller. The same applies to getEndParam, getParamAtPoint, getDistAtParam, getParamAtDist,
+  /// getDistAtPoint and getArea.
   /// </summary>
   private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
@@ -384,8 +384,8 @@ public partial class AECDb2dSection : AECDbGeo {
     try {
       return (int)getOdGeCurve(ref pGeCurve_wrapper_local, new OdGeTol(tol, false));
     } finally {
-      // The new handle is assigned only to the local parameter pGeCurve, which is an IntPtr held
-      // by value. This assignment therefore does not by itself reach the native caller.
+      // The new handle is assigned to the parameter pGeCurve, which is an IntPtr held by ref.
+      // This assignment therefore reaches the native caller.
       pGeCurve = OdGeCurve3d.getCPtr(pGeCurve_wrapper_local).Handle;
     }
   }

@@ -1346,7 +1346,7 @@ public class AECDbAnchorEntToGridAssembly : AECDbAnchorToRef {
   public delegate void ModifiedGraphicsDelegate(IntPtr pObject);
   public delegate void CopyMeFromDelegate(IntPtr pSource);
   /// <summary>
-  /// MaintReleaseVer arrives by value. The reflection lookup still looks for the override with a
+  /// MaintReleaseVer arrives by ref. The reflection lookup also looks for the override with a
   /// by-ref parameter, as swigMethodTypes50 shows.
   /// </summary>
   public delegate int SaveVersionWithReleaseVerDelegate(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);

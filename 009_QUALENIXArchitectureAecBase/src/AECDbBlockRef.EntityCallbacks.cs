@@ -46,8 +46,8 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   }
 
   /// <summary>
-  /// pMaintVer is passed by ref to a local copy. Whatever getObjectSaveVersion writes to it stays
-  /// on the managed side and is not returned through this parameter.
+  /// pMaintVer is passed by ref. Whatever getObjectSaveVersion writes to it reaches the native
+  /// caller through this parameter.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     return (int)getObjectSaveVersion(TD_RootIntegrated.Helpers.GetRXObject<TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -62,9 +62,8 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   }
 
   /// <summary>
-  /// exchangeXData arrives by value and is only a local ref target here. The flag that
-  /// decomposeForSave sets is not returned to the caller, and only the replacement object's handle
-  /// is.
+  /// exchangeXData arrives by ref here. The flag that decomposeForSave sets is returned to the
+  /// caller, and so is the replacement object's handle.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     // The id is wrapped with ownership false. This wrapper only borrows the native id that
@@ -471,8 +470,8 @@ AecBase_Globals.throw_native_exception_string(e.ToString());
   }
 
   /// <summary>
-  /// planarity is a by-value copy used as an out target. The planarity written by getPlane is not
-  /// passed back through this parameter, and only the OdResult and the plane filled in place are.
+  /// planarity is a by-ref parameter used as an out target. The planarity written by getPlane is
+  /// passed back through this parameter, as are the OdResult and the plane filled in place.
   /// </summary>
   private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref TD_DbCoreIntegrated.OdDb_Planarity planarity) {
     // The plane is borrowed, so getPlane fills the native plane that the caller supplied.

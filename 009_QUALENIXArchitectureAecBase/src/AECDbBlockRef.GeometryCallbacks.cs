@@ -213,8 +213,8 @@ public partial class AECDbBlockRef : AECDbGeo {
   }
 
   /// <summary>
-  /// param is an out parameter of the override but is received here by value, so the value the
-  /// override writes is not sent back to the caller through this signature. The same applies to the
+  /// param is an out parameter of the override and is received here by ref, so the value the
+  /// override writes is sent back to the caller through this signature. The same applies to the
   /// other double results below.
   /// </summary>
   private int SwigDirectorMethodgetStartParam(ref double param) {
@@ -385,8 +385,8 @@ public partial class AECDbBlockRef : AECDbGeo {
   }
 
   /// <summary>
-  /// The new curve pointer is assigned only to the local pGeCurve copy. The caller's argument is
-  /// not changed by this assignment.
+  /// The new curve pointer is assigned to pGeCurve, which is by ref. The caller's argument is
+  /// changed by this assignment.
   /// </summary>
   private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref IntPtr pGeCurve, IntPtr tol) {
     // The curve is wrapped with ownership true before the override replaces it through the ref

@@ -204,9 +204,9 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   }
 
   /// <summary>
-  /// The double parameter is passed by value, so whatever the override writes through out param
-  /// stays inside this method and native code does not see it. The same holds for the other
-  /// out-style doubles and the index wrappers below.
+  /// The double parameter is passed by ref, so whatever the override writes through out param
+  /// reaches native code. The same holds for the other out-style doubles and the index wrappers
+  /// below.
   /// </summary>
   private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
@@ -367,8 +367,8 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
 
   /// <summary>
   /// The curve wrapper is created owning the native pointer. After the call, pGeCurve is reassigned
-  /// to the handle of whatever curve the override left in the ref, but pGeCurve is a by-value
-  /// IntPtr local.
+  /// to the handle of whatever curve the override left in the ref, and pGeCurve is a by-ref
+  /// IntPtr, so the native caller sees that handle.
   /// </summary>
   private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d swigPGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);
@@ -456,8 +456,8 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   }
 
   /// <summary>
-  /// iIndex is by value, so the closest-node index from the out argument does not reach the caller;
-  /// only the int result does.
+  /// iIndex is by ref, so the closest-node index from the out argument reaches the caller, as does
+  /// the int result.
   /// </summary>
   private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, ref uint iIndex) {
     return (int)GetClosestNodeTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
@@ -506,7 +506,7 @@ public partial class AECDbCellLayoutTool : AECDbLayoutTool {
   }
 
   /// <summary>
-  /// As with GetClosestNodeTo, the found cell index is written only to the local iIndex.
+  /// As with GetClosestNodeTo, the found cell index reaches the caller through iIndex.
   /// </summary>
   private int SwigDirectorMethodGetClosestCellTo(global::System.IntPtr ptGivenPoint, ref uint iIndex) {
     return (int)GetClosestCellTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);

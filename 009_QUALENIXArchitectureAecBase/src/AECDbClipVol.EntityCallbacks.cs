@@ -41,8 +41,8 @@ namespace QUALENIX.Architecture.AecBase {
     }
 
     /// <summary>
-    /// pMaintVer is a by-value struct passed by ref to the override. Whatever the override writes
-    /// to it changes only this local copy.
+    /// pMaintVer arrives by ref and is passed by ref to the override. Whatever the override writes
+    /// to it reaches the native caller.
     /// </summary>
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       // This overload calls GetRXObject with only the pointer, while the other overloads pass two
@@ -57,7 +57,7 @@ namespace QUALENIX.Architecture.AecBase {
     }
 
     /// <summary>
-    /// exchangeXData arrives by value, so the value the override sets stays inside this method.
+    /// exchangeXData arrives by ref, so the value the override sets reaches the native caller.
     /// The returned handle points at the OdDbObject that getCPtr wraps. If the override returns
     /// null, the caller gets whatever getCPtr gives for null.
     /// </summary>
@@ -486,8 +486,8 @@ namespace QUALENIX.Architecture.AecBase {
     }
 
     /// <summary>
-    /// planarity is a by-value parameter passed as out, so the value the override sets does not
-    /// reach the native caller. The plane is wrapped without ownership, so the override writes into
+    /// planarity is a by-ref parameter passed as out, so the value the override sets reaches the
+    /// native caller. The plane is wrapped without ownership, so the override writes into
     /// the caller's native plane.
     /// </summary>
     private int SwigDirectorMethodgetPlane(IntPtr plane, ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {

@@ -55,8 +55,8 @@ namespace QUALENIX.Architecture.AecBase
 
     /// <summary>
     /// No try/catch here: an exception thrown by the override is not converted to a native error.
-    /// The maintenance release version is passed by reference, so an override may change it, but
-    /// the updated value is not written back to the native caller from this wrapper.
+    /// The maintenance release version is passed by reference, so an override may change it, and
+    /// the updated value reaches the native caller.
     /// </summary>
     private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
       return (int)this.getObjectSaveVersion(Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
@@ -71,8 +71,8 @@ namespace QUALENIX.Architecture.AecBase
     }
 
     /// <summary>
-    /// exchangeXData arrives by value and is passed on by ref, so whatever the
-    /// override sets is seen only inside this method, never by the native caller. The returned
+    /// exchangeXData arrives by ref and is passed on by ref, so whatever the
+    /// override sets is seen by the native caller. The returned
     /// handle is the raw pointer of the object the override produced; no reference is added here.
     /// </summary>
     private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, System.IntPtr replaceId, ref bool exchangeXData) {
@@ -80,8 +80,8 @@ namespace QUALENIX.Architecture.AecBase
     }
 
     /// <summary>
-    /// Unlike the overload above, exchangeXData is passed by ref, so the override sees the incoming
-    /// value, yet changes still stay local to this wrapper.
+    /// As in the overload above, exchangeXData is passed by ref, so the override sees the incoming
+    /// value, and changes reach the native caller.
     /// </summary>
     private System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData) {
       return OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
@@ -478,8 +478,8 @@ throw e;
     }
 
     /// <summary>
-    /// planarity is a by-value parameter filled through out, so the planarity the entity reports is
-    /// not returned to the native caller from this wrapper. The plane wrapper is not owned and
+    /// planarity is a by-ref parameter filled through out, so the planarity the entity reports is
+    /// returned to the native caller from this wrapper. The plane wrapper is not owned and
     /// writes into the caller's plane object.
     /// </summary>
     private int SwigDirectorMethodgetPlane(System.IntPtr plane, ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {

@@ -47,8 +47,8 @@ public partial class AECDbEntRef : AECDbBlockRef {
   }
 
   /// <summary>
-  /// The value written into pMaintVer never reaches the native caller. The parameter is a
-  /// by-value copy, so only the returned version integer crosses back.
+  /// The value written into pMaintVer reaches the native caller. The parameter is passed by
+  /// ref, so it crosses back along with the returned version integer.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(IntPtr pFiler, ref MaintReleaseVer pMaintVer) {
     // The result is cast to int because enums cross the native boundary as plain integers.
@@ -60,8 +60,8 @@ public partial class AECDbEntRef : AECDbBlockRef {
   }
 
   /// <summary>
-  /// exchangeXData is a by-value parameter here too. The ref assignment is dropped, and the native
-  /// side sees only the returned pointer.
+  /// exchangeXData is a by-ref parameter here too. The native side sees the ref assignment as well
+  /// as the returned pointer.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
     // Only the raw handle is returned. The managed wrapper does not keep the native object alive,
@@ -490,8 +490,8 @@ public partial class AECDbEntRef : AECDbBlockRef {
   }
 
   /// <summary>
-  /// The planarity result from getPlane is an out value on a by-value parameter, so the native
-  /// caller never receives it. Only the status code returns.
+  /// The planarity result from getPlane is an out value on a by-ref parameter, so the native
+  /// caller receives it along with the status code.
   /// </summary>
   private bool SwigDirectorMethodisPlanar() {
     var basePtr = (OdDbEntity)(this);

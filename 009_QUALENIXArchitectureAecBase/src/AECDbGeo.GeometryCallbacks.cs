@@ -276,8 +276,8 @@ public partial class AECDbGeo : AECDbEntity {
   }
 
   /// <summary>
-  /// The native double is received by value and the override fills it through out. The value
-  /// produced here is not returned to the native caller by this method; only the status code is.
+  /// The native double is received by ref and the override fills it through out. The value
+  /// produced here is returned to the native caller by this method, as is the status code.
   /// </summary>
   private int SwigDirectorMethodgetStartParam(ref double param) {
     // Marshalling for ref|byref parameter: byref double
@@ -306,7 +306,7 @@ public partial class AECDbGeo : AECDbEntity {
 
   /// <summary>
   /// The point is wrapped without ownership, and the parameter result comes back through out into a
-  /// by-value local. Only the status code leaves this method.
+  /// by-ref parameter. It leaves this method along with the status code.
   /// </summary>
   private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, ref double arg1) {
     // An unmatched const OdGePoint3d’ isn’t modified by the native side
@@ -499,8 +499,8 @@ public partial class AECDbGeo : AECDbEntity {
     try {
       return (System.Int32)getOdGeCurve(ref __pGeCurve_local, (QUALENIX.Kernel.TD_RootIntegrated.OdGeTol)new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
     } finally {
-      // This stores the new handle only in the local IntPtr parameter. That parameter is passed by
-      // value, so the assignment does not leave this method.
+      // This stores the new handle in the IntPtr parameter. That parameter is passed by ref, so the
+      // assignment reaches the native caller.
       pGeCurve= QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(__pGeCurve_local).Handle;
     }
   }

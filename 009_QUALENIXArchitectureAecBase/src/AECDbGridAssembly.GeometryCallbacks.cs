@@ -211,8 +211,8 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   }
 
   /// <summary>
-  /// param is a by-value copy, so the value the override writes to out param is not returned to
-  /// native. Only the status code crosses.
+  /// param is passed by ref, so the value the override writes to out param is returned to native,
+  /// along with the status code.
   /// </summary>
   private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
@@ -235,14 +235,14 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   }
 
   /// <summary>
-  /// arg1 is by value, so the parameter that getParamAtPoint finds stays in this frame.
+  /// arg1 is by ref, so the parameter that getParamAtPoint finds reaches the native caller.
   /// </summary>
   private int SwigDirectorMethodgetParamAtPoint(IntPtr arg0, ref double arg1) {
     return (int)getParamAtPoint(new OdGePoint3d(arg0, false), out arg1);
   }
 
   /// <summary>
-  /// dist is written by the override, but it is a local copy and is not passed back.
+  /// dist is written by the override and is passed back by ref.
   /// </summary>
   private int SwigDirectorMethodgetDistAtParam(double param, ref double dist) {
     return (int)getDistAtParam(param, out dist);
@@ -322,8 +322,8 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   }
 
   /// <summary>
-  /// The area that the override writes goes into a by-value parameter, and only the status is
-  /// returned.
+  /// The area that the override writes goes into a by-ref parameter, and is returned along with the
+  /// status.
   /// </summary>
   private int SwigDirectorMethodgetArea(ref double area) {
     return (int)getArea(out area);
@@ -392,8 +392,8 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   }
 
   /// <summary>
-  /// Assigning to pGeCurve in finally changes only the local parameter copy, so native does not see
-  /// a replaced curve through this assignment.
+  /// Assigning to pGeCurve in finally changes the caller's by-ref argument, so native sees a
+  /// replaced curve through this assignment.
   /// </summary>
   private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref IntPtr pGeCurve, IntPtr tol) {
     OdGeCurve3d tmppGeCurve = new OdGeCurve3d(pGeCurve, true);
@@ -485,8 +485,8 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   }
 
   /// <summary>
-  /// iIndex is a by-value copy, so the closest node index that the override finds does not reach
-  /// native. Only the status does.
+  /// iIndex is passed by ref, so the closest node index that the override finds reaches native,
+  /// along with the status.
   /// </summary>
   private int SwigDirectorMethodGetClosestNodeTo(IntPtr ptGivenPoint, ref uint iIndex) {
     return (int)GetClosestNodeTo(new OdGePoint3d(ptGivenPoint, false), out iIndex);
@@ -538,7 +538,7 @@ public partial class AECDbGridAssembly : AECDbCellLayoutTool {
   }
 
   /// <summary>
-  /// As with GetClosestNodeTo, the out index stays local and only the status is returned.
+  /// As with GetClosestNodeTo, the out index is returned by ref along with the status.
   /// </summary>
   private int SwigDirectorMethodGetClosestCellTo(IntPtr ptGivenPoint, ref uint iIndex) {
     return (int)GetClosestCellTo(new OdGePoint3d(ptGivenPoint, false), out iIndex);

@@ -69,8 +69,8 @@ public partial class AECDbLayoutGrid3d : AECDbVolumeLayoutTool {
   /// id wraps the native pointer without ownership.
   /// </summary>
   private IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, IntPtr replaceId, ref bool exchangeXData) {
-    // exchangeXData is passed by value, so the value decomposeForSave leaves in it stays in this
-    // method and never reaches the native caller.
+    // exchangeXData is passed by ref, so the value decomposeForSave leaves in it reaches the native
+    // caller.
     return OdDbObject.getCPtr(decomposeForSave((DwgVersion)ver, new OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
   }
   
@@ -509,7 +509,7 @@ public partial class AECDbLayoutGrid3d : AECDbVolumeLayoutTool {
   }
   
   /// <summary>
-  /// planarity is a by-value parameter. The out result of getPlane is therefore not returned to the
+  /// planarity is a by-ref parameter. The out result of getPlane is therefore returned to the
   /// caller, while plane is written through the wrapped native pointer.
   /// </summary>
   private int SwigDirectorMethodgetPlane(IntPtr plane, ref OdDb_Planarity planarity)  {

@@ -265,8 +265,8 @@ return (int)subGetTransformedCopy(new global::QUALENIX.Kernel.TD_RootIntegrated.
   }
 
   /// <summary>
-  /// The native value arrives as a by-value double, and the override writes to a local copy through
-  /// out.
+  /// The native value arrives as a by-ref double, and the override writes to it through out, so the
+  /// native caller sees the result.
   /// </summary>
   private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
@@ -458,8 +458,8 @@ return (int)getProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGe
     try {
       return (int)getOdGeCurve(ref tmp_pGeCurve, new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
 } finally {
-      // This assignment changes only the local parameter. No update hook is called here, unlike
-      // the entity variants.
+      // This assignment reaches the native caller through the ref. No update hook is called here,
+      // unlike the entity variants.
       pGeCurve = global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(tmp_pGeCurve).Handle;
     }
   }
@@ -557,8 +557,8 @@ return (int)getProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGe
 
   private int SwigDirectorMethodGetClosestNodeTo(global::System.IntPtr ptGivenPoint, ref uint iIndex) {
     int jresult;
-    // The index is written through out to a by-value local. Only the result code goes back to the
-    // caller.
+    // The index is written through out to the by-ref iIndex. It goes back to the caller with the
+    // result code.
     jresult = (int)GetClosestNodeTo(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
     return jresult;
   }

@@ -239,8 +239,8 @@ public partial class AECDbMassElem : AECDbGeo {
   }
 
   /// <summary>
-  /// The double arrives by value, so the value the override writes through out param stays in this
-  /// local and does not reach the caller. Only the status code goes back.
+  /// The double arrives by ref, so the value the override writes through out param reaches the
+  /// caller. The status code goes back too.
   /// </summary>
   private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);

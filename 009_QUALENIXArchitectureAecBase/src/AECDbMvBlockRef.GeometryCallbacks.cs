@@ -250,9 +250,9 @@ private bool SwigDirectorMethodisPeriodic() {
 }
 
 private int SwigDirectorMethodgetStartParam(ref double param) {
-    // The parameter is received by value and the override writes through out to this local copy,
-    // so the returned value exists only inside this method. The same pattern applies to every
-    // double out parameter below.
+    // The parameter is received by ref and the override writes through out to it, so the returned
+    // value reaches the native caller. The same pattern applies to every double out parameter
+    // below.
     int result = (int)getStartParam(out param);
     return result;
 }
@@ -440,8 +440,8 @@ private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref System.IntPtr pGeCurve, S
     // responsible for the native curve it wraps.
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d tmp_pGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, /*ownMemory*/ true);
     int result = (int)getOdGeCurve(ref tmp_pGeCurve, new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
-    // Assigning the new handle only changes this method's by-value copy of the pointer, so a curve
-    // the override substitutes is not passed back through the argument.
+    // Assigning the new handle changes the caller's pointer through the ref, so a curve the
+    // override substitutes is passed back through the argument.
     pGeCurve = QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(tmp_pGeCurve).Handle;
     return result;
 }

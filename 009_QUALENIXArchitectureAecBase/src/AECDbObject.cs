@@ -1545,14 +1545,13 @@ namespace QUALENIX.Architecture.AecBase
         public delegate void ModifiedGraphicsCallback(System.IntPtr pObject);
         public delegate void CopyMeFromCallback(System.IntPtr pSource);
         /// <summary>
-        /// MaintReleaseVer crosses here by value, as the matching director method's parameter
+        /// MaintReleaseVer crosses here by ref, as the matching director method's parameter
         /// shows.
         /// </summary>
         public delegate int GetObjectSaveVersionFullCallback(System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer);
         public delegate int GetObjectSaveVersionFileCallback(System.IntPtr pFiler);
         /// <summary>
-        /// Like the other delegates here, both decomposeForSave callbacks take exchangeXData as a
-        /// plain bool.
+        /// Both decomposeForSave callbacks take exchangeXData as a ref bool.
         /// </summary>
         public delegate System.IntPtr DecomposeForSaveVersionCallback(int ver, System.IntPtr replaceId, ref bool exchangeXData);
         public delegate System.IntPtr DecomposeForSaveFormatCallback(int format, int ver, System.IntPtr replaceId, ref bool exchangeXData);

@@ -221,8 +221,8 @@ public partial class AECDbPoint : AECDbGeo {
   }
 
   /// <summary>
-  /// param arrives by value and is passed as out, so whatever the override writes stays in this
-  /// local and does not reach the caller. The same holds for every double out-parameter below.
+  /// param arrives by ref and is passed as out, so whatever the override writes reaches the
+  /// caller. The same holds for every double out-parameter below.
   /// </summary>
   private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
@@ -388,8 +388,8 @@ public partial class AECDbPoint : AECDbGeo {
 
   /// <summary>
   /// Here the curve pointer is wrapped with ownership true, and the handle is copied back into
-  /// pGeCurve afterwards. pGeCurve is a by-value parameter, so that assignment does not change any
-  /// value the native caller sees.
+  /// pGeCurve afterwards. pGeCurve is a by-ref parameter, so that assignment changes the value the
+  /// native caller sees.
   /// </summary>
   private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
     QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d out_pGeCurve = new QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d(pGeCurve, true);

@@ -54,8 +54,8 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_0(global::System.IntPtr pFiler, ref QUALENIX.Kernel.TD_RootIntegrated.MaintReleaseVer pMaintVer) {
     
-    // pMaintVer is a by-value parameter, so the ref write by the override updates only this local
-    // and the caller gets back just the returned version number.
+    // pMaintVer is a by-ref parameter, so the ref write by the override reaches the caller along
+    // with the returned version number.
     int _result = (int)this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
     return _result;
   }
@@ -68,16 +68,16 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
 
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_0(int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     
-    // The ref argument updates the local exchangeXData only, so the value chosen by the
-    // override never reaches native code through this bool parameter.
+    // The ref argument updates exchangeXData, so the value chosen by the
+    // override reaches native code through this bool parameter.
     global::System.IntPtr _result = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     return _result;
   }
 
   private global::System.IntPtr SwigDirectorMethoddecomposeForSave__SWIG_1(int format, int ver, global::System.IntPtr replaceId, ref bool exchangeXData) {
     
-    // Unlike the overload above, exchangeXData is passed by ref, so the override sees the incoming
-    // value, but the change still stays in this local copy.
+    // As in the overload above, exchangeXData is passed by ref, so the override sees the incoming
+    // value, and the change reaches native code.
     global::System.IntPtr _result = QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObject.getCPtr(this.decomposeForSave((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_SaveType)format, (QUALENIX.Kernel.TD_RootIntegrated.DwgVersion)ver, new QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbObjectId(replaceId, false), ref exchangeXData)).Handle;
     return _result;
   }
@@ -537,9 +537,9 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
 
   private int SwigDirectorMethodgetPlane(global::System.IntPtr plane, ref QUALENIX.Drawings.TD_DbCoreIntegrated.OdDb_Planarity planarity) {
     
-    // planarity is an out argument on a by-value parameter, so the planarity reported by the
-    // override stays in this local; only the status code and any change made through the wrapped
-    // plane reach native code.
+    // planarity is an out argument on a by-ref parameter, so the planarity reported by the
+    // override reaches native code, as do the status code and any change made through the wrapped
+    // plane.
     int _result = (int)((QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbEntity)this).getPlane(new QUALENIX.Kernel.TD_RootIntegrated.OdGePlane(plane, false), out planarity);
     return _result;
   }

@@ -206,8 +206,8 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
   }
 
   /// <summary>
-  /// The param argument arrives by value. The value the override writes through out param only
-  /// lands in this local copy and never reaches the caller. Only the returned status crosses back.
+  /// The param argument arrives by ref. The value the override writes through out param reaches
+  /// the caller, and the returned status crosses back too.
   /// </summary>
   private int SwigDirectorMethodgetStartParam(ref double param) {
     return (int)getStartParam(out param);
@@ -230,8 +230,8 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
   }
 
   private int SwigDirectorMethodgetParamAtPoint(System.IntPtr arg0, ref double arg1) {
-    // As with the other out-style callbacks, arg1 is a by-value copy. The override's result stays
-    // in the local copy, and only the status code is returned.
+    // As with the other out-style callbacks, arg1 is passed by ref. The override's result reaches
+    // the caller, and the status code is returned.
     return (int)getParamAtPoint(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(arg0, false), out arg1);
   }
 
@@ -382,8 +382,8 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
     try {
       return (int)getOdGeCurve(ref localpGeCurve, new QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
     } finally {
-      // This assignment only changes the local parameter copy. The native caller does not see a
-      // replaced curve through it.
+      // This assignment changes the caller's by-ref argument. The native caller sees a replaced
+      // curve through it.
       pGeCurve = QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(localpGeCurve).Handle;
     }
   }
@@ -469,8 +469,8 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
   }
 
   private int SwigDirectorMethodGetClosestNodeTo(System.IntPtr ptGivenPoint, ref uint iIndex) {
-    // iIndex is a by-value copy. The closest node index found by the override is not passed back,
-    // only the status code.
+    // iIndex is passed by ref. The closest node index found by the override is passed back, as is
+    // the status code.
     return (int)GetClosestNodeTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
   }
 
@@ -514,8 +514,8 @@ public partial class AECDbVolumeLayoutTool : AECDbCellLayoutTool {
   }
 
   private int SwigDirectorMethodGetClosestCellTo(System.IntPtr ptGivenPoint, ref uint iIndex) {
-    // As with GetClosestNodeTo, the found cell index stays in the local copy of iIndex. Only the
-    // status code is returned.
+    // As with GetClosestNodeTo, the found cell index goes back through the by-ref iIndex, along
+    // with the status code.
     return (int)GetClosestCellTo(new QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d(ptGivenPoint, false), out iIndex);
   }
 
