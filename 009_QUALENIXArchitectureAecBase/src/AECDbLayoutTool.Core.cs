@@ -251,8 +251,8 @@ public partial class AECDbLayoutTool : AECDbGeo {
   public delegate int SwigDelegateAECDbLayoutTool_166(global::System.IntPtr params_, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbLayoutTool_167(global::System.IntPtr points, global::System.IntPtr curveSegments);
   public delegate int SwigDelegateAECDbLayoutTool_168();
-  public delegate int SwigDelegateAECDbLayoutTool_169(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol);
-  public delegate int SwigDelegateAECDbLayoutTool_170(ref global::System.IntPtr pGeCurve);
+  public delegate int SwigDelegateAECDbLayoutTool_169(global::System.IntPtr pGeCurve, global::System.IntPtr tol);
+  public delegate int SwigDelegateAECDbLayoutTool_170(global::System.IntPtr pGeCurve);
   public delegate int SwigDelegateAECDbLayoutTool_171(global::System.IntPtr geCurve, global::System.IntPtr normal, global::System.IntPtr tol);
   public delegate int SwigDelegateAECDbLayoutTool_172(global::System.IntPtr geCurve, global::System.IntPtr normal);
   public delegate int SwigDelegateAECDbLayoutTool_173(global::System.IntPtr geCurve);

@@ -450,7 +450,7 @@ return (int)getProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGe
   /// The geometric curve is wrapped directly as owned rather than looked up as an RX object, unlike
   /// the database-object cases.
   /// </summary>
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
     global::System.IntPtr pGeCurve_nativeObject;
     global::System.IntPtr pGeCurve_swigOwnerDelMethodFieldInfo;
     global::QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(pGeCurve, out pGeCurve_nativeObject, out pGeCurve_swigOwnerDelMethodFieldInfo);
@@ -458,13 +458,16 @@ return (int)getProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGe
     try {
       return (int)getOdGeCurve(ref tmp_pGeCurve, new global::QUALENIX.Kernel.TD_RootIntegrated.OdGeTol(tol, false));
 } finally {
-      // This assignment reaches the native caller through the ref. No update hook is called here,
-      // unlike the entity variants.
-      pGeCurve = global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(tmp_pGeCurve).Handle;
+      // As in the entity variants, a curve the override put in goes back through the update hook,
+      // and the packed data is released.
+      System.IntPtr pGeCurveRawNativeObjectPtr = global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(tmp_pGeCurve).Handle;
+      if (pGeCurve_nativeObject != pGeCurveRawNativeObjectPtr)
+        global::QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_callUpdateFunction(pGeCurve_swigOwnerDelMethodFieldInfo, pGeCurveRawNativeObjectPtr);
+      global::QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_freeData(pGeCurve);
     }
   }
 
-  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
+  private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
     global::System.IntPtr pGeCurve_nativeObject;
     global::System.IntPtr pGeCurve_swigOwnerDelMethodFieldInfo;
     global::QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_UnpackData(pGeCurve, out pGeCurve_nativeObject, out pGeCurve_swigOwnerDelMethodFieldInfo);
@@ -472,7 +475,10 @@ return (int)getProjectedCurve(new global::QUALENIX.Kernel.TD_RootIntegrated.OdGe
     try {
       return (int)getOdGeCurve(ref tmp_pGeCurve);
 } finally {
-      pGeCurve = global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(tmp_pGeCurve).Handle;
+      System.IntPtr pGeCurveRawNativeObjectPtr = global::QUALENIX.Kernel.TD_RootIntegrated.OdGeCurve3d.getCPtr(tmp_pGeCurve).Handle;
+      if (pGeCurve_nativeObject != pGeCurveRawNativeObjectPtr)
+        global::QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_callUpdateFunction(pGeCurve_swigOwnerDelMethodFieldInfo, pGeCurveRawNativeObjectPtr);
+      global::QUALENIX.Kernel.TD_RootIntegrated.OdSwigDirectorHelper.director_freeData(pGeCurve);
     }
   }
 

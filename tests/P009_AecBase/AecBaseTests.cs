@@ -33,6 +33,12 @@ namespace Tests
     class Clip : AECDbClipVol { public override uint GetLayoutNodeIndex(uint iPos) => iPos + 1; }
     class Offsets : AECDbGridAssembly { public override bool GetArchGridAssemblyCellStartOffset(ushort iCellIndex, OdGeVector2d offset) => iCellIndex == 2; }
 
+    class Tool : AECDbLayoutTool
+    {
+      public OdGeCurve3d Made;
+      public override OdResult getOdGeCurve(ref OdGeCurve3d pGeCurve) { pGeCurve = Made; return OdResult.eOk; }
+    }
+
     /// <summary>Replaces the copy it is asked for; fails to close.</summary>
     class Moved : AECDbGeo
     {
@@ -192,6 +198,9 @@ namespace Tests
       NativeHost.Callback<AECDbLayoutCurve.SwigDelegateAECDbLayoutCurve_100>(c, 100)(Host("OdGePlane"), ref planarity);
       NativeHost.Callback<AECDbLayoutCurve.SwigDelegateAECDbLayoutCurve_170>(c, 170)(ref made);
       Assert.Equal((0.25, OdDb_Planarity.kLinear, OdGeCurve3d.getCPtr(curve.Made).Handle), (start, planarity, made));
+      using var tool = new Tool { Made = curve.Made };
+      NativeHost.Callback<AECDbLayoutTool.SwigDelegateAECDbLayoutTool_170>(P(tool), 170)(OdSwigDirectorHelper.director_PackData(IntPtr.Zero, x => reported = x));
+      Assert.Equal(made, reported);
 
       // subClose has no result: its failure reaches the host as the text of the managed one.
       var close = NativeHost.Callback<AECDbGeo.SwigDelegateAECDbGeo_10>(m, 10);
