@@ -67,13 +67,12 @@ public partial class AECDbLayoutTool : AECDbGeo {
     ) {
     // The result is cast to int because the native side receives the version as an integer enum
     // value.
-    return (int)this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject(pFiler, false, false) as QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler, ref pMaintVer);
+    return (int)this.getObjectSaveVersion(QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<QUALENIX.Drawings.TD_DbCoreIntegrated.OdDbFiler>(pFiler, false, false), ref pMaintVer);
   }
   
 
   /// <summary>
-  /// This overload has no maintenance-release output. Unlike the one above, it uses the generic
-  /// GetRXObject form.
+  /// This overload has no maintenance-release output.
   /// </summary>
   private int SwigDirectorMethodgetObjectSaveVersion__SWIG_1(
     /*OdDbFiler **/ System.IntPtr pFiler

@@ -36,7 +36,9 @@ namespace Tests
     class Tool : AECDbLayoutTool
     {
       public OdGeCurve3d Made;
+      public OdDbFiler Filer;
       public override OdResult getOdGeCurve(ref OdGeCurve3d pGeCurve) { pGeCurve = Made; return OdResult.eOk; }
+      public override DwgVersion getObjectSaveVersion(OdDbFiler f, ref MaintReleaseVer v) { Filer = f; return (DwgVersion)27; }
     }
 
     /// <summary>Replaces the copy it is asked for; fails to close.</summary>
@@ -201,6 +203,11 @@ namespace Tests
       using var tool = new Tool { Made = curve.Made };
       NativeHost.Callback<AECDbLayoutTool.SwigDelegateAECDbLayoutTool_170>(P(tool), 170)(OdSwigDirectorHelper.director_PackData(IntPtr.Zero, x => reported = x));
       Assert.Equal(made, reported);
+      // A save hands the override the host's filer, whatever native class the host's filer is.
+      IntPtr filer = Host("HostFiler");
+      var maint = (MaintReleaseVer)0;
+      Assert.Equal(27, NativeHost.Callback<AECDbLayoutTool.SwigDelegateAECDbLayoutTool_48>(P(tool), 48)(filer, ref maint));
+      Assert.Equal(filer, P(tool.Filer));
 
       // subClose has no result: its failure reaches the host as the text of the managed one.
       var close = NativeHost.Callback<AECDbGeo.SwigDelegateAECDbGeo_10>(m, 10);

@@ -23,7 +23,9 @@ namespace Tests
     class Beam : AECSDbMember
     {
       public double Deriv;
+      public OdDbFiler Filer;
       public override uint GetLayoutNodeCount() => 3;
+      public override DwgVersion getObjectSaveVersion(OdDbFiler f, ref MaintReleaseVer v) { Filer = f; return (DwgVersion)27; }
       public override OdResult getFirstDeriv(double param, OdGeVector3d firstDeriv) { Deriv = param; return base.getFirstDeriv(param, firstDeriv); }
     }
 
@@ -55,6 +57,11 @@ namespace Tests
       // The override runs, and its base call goes on to the host instead of back into it.
       Assert.Equal((int)OdResult.eOk, NativeHost.Callback<AECSDbMember.SwigDelegateAECSDbMember_150>(b, 150)(0.75, Host("OdGeVector3d")));
       Assert.Equal(0.75, beam.Deriv);
+      // A save hands the override the host's filer, whatever native class the host's filer is.
+      IntPtr filer = Host("HostFiler");
+      var maint = (MaintReleaseVer)0;
+      Assert.Equal(27, NativeHost.Callback<AECSDbMember.SwigDelegateAECSDbMember_48>(b, 48)(filer, ref maint));
+      Assert.Equal(filer, P(beam.Filer));
 
       beam.SetType(AECDefs_MemberType.emtBrace);
       beam.SetStartOffset(0.5);
